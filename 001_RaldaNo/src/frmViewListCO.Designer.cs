@@ -1,0 +1,275 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Linq;
+
+namespace RaldaNo
+{
+    partial class frmViewListCO
+    {
+        private void SignCO()
+        {
+            var cer = Lib.CAPICOMSignature.SelectCert();
+            CompanyLicenseAPI.CompanyLicenseService proxyCompanyLicense = new CompanyLicenseAPI.CompanyLicenseService();
+            var xmlCerttificate = Lib.CAPICOMSignature.LoadCertInfo(cer);
+            var taxCode = xmlCerttificate.Split('|')[0];
+            var serialNumber = xmlCerttificate.Split('|')[1];
+            var dateExpired = Convert.ToDateTime(xmlCerttificate.Split('|')[2]);
+            if (dateExpired.Date < proxyCompanyLicense.GetDatetime().Date)
+            {
+                MessageBox.Show("Chữ ký bạn sử dụng đã hết hạn!", "Thông báo");
+                return;
+            }
+            if (Lib.Constants.companyInfo.TaxCode.Contains(taxCode))
+            {
+                var providerList = Lib.ProviderSignature.GetProviders();
+                bool isVeryfy = false;
+                for (int i = 0; i < grvCO.RowCount; i++)
+                {
+                    CertificateOriginAPI.UpdateCertificateOriginStatusRequest request;
+                    var isChecked = Convert.ToBoolean(grvCO.Rows[i].Cells[5].Value);
+                    if (isChecked)
+                    {
+                        int id = Convert.ToInt32(grvCO.Rows[i].Cells[0].Value.ToString());
+                        int status = Convert.ToInt32(grvCO.Rows[i].Cells[2].Value.ToString());
+                        int tripNumber = Convert.ToInt32(grvCO.Rows[i].Cells[1].Value.ToString());
+                        int printStatus = Convert.ToInt32(grvCO.Rows[i].Cells[3].Value.ToString());
+                        if ((tripNumber > 1 && printStatus == 1) || (tripNumber == 2 && status == 0) || tripNumber >= 5)
+                        {
+                            continue;
+                        }
+                        CertificateOriginAPI.CertificateOriginServiceSoap proxyCO = new CertificateOriginAPI.CertificateOriginServiceSoapClient("CertificateOriginServiceSoap");
+                        //lay thông tin chi tiet CO
+                        var getCORequest = new CertificateOriginAPI.GetCertificateOriginRequest(new CertificateOriginAPI.AuthHeader(), id);
+                        getCORequest.AuthHeader.Token = Lib.Constants.TOKEN;
+                        var coOjb = proxyCO.GetCertificateOrigin(getCORequest).GetCertificateOriginResult;
+                        //tao chuoi de ky
+                        var stringToSign = coOjb.CompanyID.ToString() + coOjb.CountryID.ToString() + coOjb.DeclarationNo + coOjb.DischargePort + coOjb.DeliveryDate.ToString() + coOjb.FormCOID.ToString() + coOjb.GroupCoID.ToString() + coOjb.ID.ToString() + coOjb.ImportCompanyID.ToString() + coOjb.LoadingPort + coOjb.Name + coOjb.NumberCO + coOjb.NumberTrips + coOjb.OrderNo + coOjb.Products + coOjb.ShippingMark + coOjb.Notes;
+                        //ky trong lai doi tuong
+                        SignRSA256.Sign256 signedCert256 = new SignRSA256.Sign256();
+                        string plainB64ToSign = Lib.CAPICOMSignature.Base64Encode(stringToSign);
+                        byte[] plainToSign = Convert.FromBase64String(plainB64ToSign);
+                        string resultSign = signedCert256.SignRSA(plainToSign, cer);
+                        //Kiem tra chữ ký hiện tại có thuộc công ty phát hành hay không
+                        isVeryfy = proxyCompanyLicense.VerifySHA256(signedCert256.GetCertBase64(cer), serialNumber, Lib.Constants.companyInfo.SerialNumber);
+                        if (isVeryfy)
+                        {
+
+                            ListGoodCOAPI.ListGoodCOServiceSoap proxyListGood = new ListGoodCOAPI.ListGoodCOServiceSoapClient("ListGoodCOServiceSoap");
+                            ListGoodCOAPI.GetAllListGoodsCOByCOIDRequest lstGoodRequest = new ListGoodCOAPI.GetAllListGoodsCOByCOIDRequest(new ListGoodCOAPI.AuthHeader(), id);
+                            lstGoodRequest.AuthHeader.Token = Lib.Constants.TOKEN;
+                            var listGoodOjb = proxyListGood.GetAllListGoodsCOByCOID(lstGoodRequest).GetAllListGoodsCOByCOIDResult;
+                            if (listGoodOjb != null && listGoodOjb.Length > 0)
+                            {
+                                request = new CertificateOriginAPI.UpdateCertificateOriginStatusRequest(new CertificateOriginAPI.AuthHeader(), id, resultSign);
+                                request.AuthHeader.Token = Lib.Constants.TOKEN;
+                                proxyCO.UpdateCertificateOriginStatus(request);
+                            }
+                        }
+                        else//nếu là cơ quan xác thực
+                        {
+                            PersonCompanyAPI.PersonCompanyServiceSoap proxyPersonCompany = new PersonCompanyAPI.PersonCompanyServiceSoapClient("PersonCompanyServiceSoap");
+                            PersonCompanyAPI.GetAllPersonCompanyByTypeRequest reqType = new PersonCompanyAPI.GetAllPersonCompanyByTypeRequest(new PersonCompanyAPI.AuthHeader(), -1);
+                            reqType.AuthHeader.Token = Lib.Constants.TOKEN;
+                            var results = proxyPersonCompany.GetAllPersonCompanyByType(reqType).GetAllPersonCompanyByTypeResult;
+                            string certificateStr = "";
+                            bool isSignDefault = false;
+                            foreach (var personObj in results)
+                            {
+                                isSignDefault = proxyCompanyLicense.VerifySHA256(signedCert256.GetCertBase64(cer), serialNumber, personObj.SerialNumber);
+                                if (isSignDefault)
+                                {
+                                    certificateStr = personObj.Certificate;
+                                    break;
+                                }
+                            }
+                            //cập nhật dữ liệu có thể kí duyệt
+                            if (isSignDefault)
+                            {
+                                ListGoodCOAPI.ListGoodCOServiceSoap proxyListGood = new ListGoodCOAPI.ListGoodCOServiceSoapClient("ListGoodCOServiceSoap");
+                                ListGoodCOAPI.GetAllListGoodsCOByCOIDRequest lstGoodRequest = new ListGoodCOAPI.GetAllListGoodsCOByCOIDRequest(new ListGoodCOAPI.AuthHeader(), id);
+                                lstGoodRequest.AuthHeader.Token = Lib.Constants.TOKEN;
+                                var listGoodOjb = proxyListGood.GetAllListGoodsCOByCOID(lstGoodRequest).GetAllListGoodsCOByCOIDResult;
+                                if (listGoodOjb != null && listGoodOjb.Length > 0)
+                                {
+                                    request = new CertificateOriginAPI.UpdateCertificateOriginStatusRequest(new CertificateOriginAPI.AuthHeader(), id, resultSign);
+                                    request.AuthHeader.Token = Lib.Constants.TOKEN;
+                                    proxyCO.UpdateCertificateOriginStatus(request);
+                                }
+                            }
+                        }
+                    }
+                }
+                LoadData();
+                MessageBox.Show("Đã ký duyệt thành công nhiều bộ hồ sơ!", "Thông báo");
+            }
+            else
+            {
+                MessageBox.Show("Chữ ký số đang dùng không trùng với với mã số thuế đăng ký!", "Thông báo");
+            }
+        }
+        private List<Models.CounTryCache> LoadCountry()
+        {
+            var cacheCountries = new List<Models.CounTryCache>();
+
+            var fileName = System.Windows.Forms.Application.StartupPath + @"\CacheData\CounTry.xml";
+            var doc = XDocument.Load(fileName);
+            var nodes = doc.Descendants("Root").Descendants("Item").ToList();
+            if (nodes != null && nodes.Count > 0)
+            {
+                foreach (var item in nodes)
+                {
+                    var c = new Models.CounTryCache();
+                    c.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
+                    c.Name = item.Descendants("Name").Single().Value;
+                    cacheCountries.Add(c);
+                }
+            }
+            else
+            {
+                CountryAPI.CountryServiceSoap proxyCountry = new CountryAPI.CountryServiceSoapClient("CountryServiceSoap");
+                var coutryLst = proxyCountry.GetAll();
+                XmlDocument document = new XmlDocument();
+                document.XmlResolver = null;
+                document.Load(fileName);
+                var root = document.SelectSingleNode("Root");
+                foreach (var item in coutryLst)
+                {
+                    var c = new Models.CounTryCache();
+                    c.Id = item.ID;
+                    c.Name = item.Name;
+                    cacheCountries.Add(c);
+                    //Save to cache
+                    var noteItem = document.CreateElement("Item");
+                    Utils.XMLUtils.AddNode(document, noteItem, "Id", item.ID.ToString());
+                    Utils.XMLUtils.AddNode(document, noteItem, "Name", item.Name);
+                    root.AppendChild(noteItem);
+                }
+                document.Save(fileName);
+            }
+
+            return cacheCountries;
+        }
+
+        /// <summary>
+        /// Lấy danh sách mẫu CO
+        /// </summary>
+        /// <returns></returns>
+        private FormCOAPI.FormCO[] LoadFormCO(int countryId)
+        {
+            FormCOAPI.FormCOServiceSoap proxyFormCO = new FormCOAPI.FormCOServiceSoapClient("FormCOServiceSoap");
+            var list = proxyFormCO.GetAllFormCOByCountry(countryId);
+            return list;
+        }
+
+        /// <summary>
+        /// Lấy danh sách doanh nghiệp nhập khẩu
+        /// </summary>
+        /// <returns></returns>
+        private ImportCompanyAPI.ImportCompany[] LoadImportCompany()
+        {
+            ImportCompanyAPI.ImportCompanyServiceSoap proxyImportCompany = new ImportCompanyAPI.ImportCompanyServiceSoapClient("ImportCompanyServiceSoap");
+            ImportCompanyAPI.GetAllImportCompanyRequest importRequest = new ImportCompanyAPI.GetAllImportCompanyRequest(new ImportCompanyAPI.AuthHeader());
+            importRequest.AuthHeader.Token = Lib.Constants.TOKEN;
+            var results = proxyImportCompany.GetAllImportCompany(importRequest).GetAllImportCompanyResult;
+            return results;
+        }
+
+        private int GetCountryId(List<Models.CounTryCache> list, string countryName)
+        {
+            int id = 0;
+            if (list == null || list.Count == 0)
+                return 0;
+            System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(countryName.Trim());
+            foreach (var item in list)
+            {
+                if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == countryName.Trim())
+                    return item.Id;
+            }
+            return id;
+        }
+
+        private int GetFormID(FormCOAPI.FormCO[] list, string name)
+        {
+            int id = 0;
+            if (list.Length <= 0)
+                return 0;
+            foreach (var item in list)
+            {
+                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(name.Trim());
+                if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
+                    return item.ID;
+            }
+            return id;
+        }
+
+        private int GetImportCompanyId(ImportCompanyAPI.ImportCompany[] list, string name)
+        {
+            int id = 0;
+            if (list.Length <= 0)
+                return 0;
+            foreach (var item in list)
+            {
+                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(name.Trim());
+                if (rgxExpan.IsMatch(item.FullName.Trim()) || item.FullName.Trim() == name.Trim())
+                    return item.Id;
+            }
+            return id;
+        }
+
+        private int GetOriginCriteria(OriginCriteriaAPI.OriginCriteria[] list, string name)
+        {
+            int id = 0;
+            if (list.Length <= 0)
+                return 0;
+            foreach (var item in list)
+            {
+                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(name.Trim());
+                if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
+                    return item.Id;
+            }
+            return id;
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < grvCO.RowCount; i++)
+            {
+                var check = Convert.ToBoolean(grvCO.Rows[i].Cells[5].Value);
+                if (check)
+                {
+                    int id = Convert.ToInt32(grvCO.Rows[i].Cells[0].Value.ToString());
+                    int tripNumber = Convert.ToInt32(grvCO.Rows[i].Cells[1].Value.ToString());
+                    int status = Convert.ToInt32(grvCO.Rows[i].Cells[2].Value.ToString());
+                    int printStatus = Convert.ToInt32(grvCO.Rows[i].Cells[3].Value.ToString());
+                    //Lấn 1 có thể in mẫu mới, in lạnh
+                    //Các lần sau Chỉ có thể In lại, in bổ sung
+                    if (tripNumber > 1 || (tripNumber == 1 && printStatus >= 1))
+                    {
+                        frmPrint printFrm = new frmPrint(id);
+                        printFrm.ShowDialog();
+                    }
+                }
+            }
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,306 @@
+using RaldaNo.Lib;
+using RaldaNo.Models;
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Linq;
+using System.Linq;
+using System.Text.RegularExpressions;
+using RaldaNo.CertificateOriginAPI;
+using RaldaNo.ListGoodCOAPI;
+using System.Security.Cryptography.X509Certificates;
+using RaldaNo.CompanyLicenseAPI;
+using RaldaNo.PersonCompanyAPI;
+
+namespace RaldaNo
+{
+	public partial class frmViewListGCN : Form
+	{
+        private void SignCO()
+        {
+            X509Certificate2 cert = CAPICOMSignature.SelectCert();
+            string info = CAPICOMSignature.LoadCertInfo(cert);
+            // LoadCertInfo returns '|'-separated fields: the subject first, the issuer second and
+            // the expiry date third.
+            string subjectName = info.Split('|')[0];
+            string issuerName = info.Split('|')[1];
+            CompanyLicenseService serviceCheckDeadline = new CompanyLicenseService();
+            DateTime time = Convert.ToDateTime(info.Split('|')[2]);
+            // Expiry is compared with the service's date rather than the local clock, and only by
+            // date, so a certificate expiring today still passes.
+            if(time.Date < serviceCheckDeadline.GetDatetime().Date)
+            {
+                MessageBox.Show("Chữ ký bạn sử dụng đã hết hạn!","Thông báo");
+                return;
+            }
+            // This is a substring test, so the subject only has to occur somewhere inside the
+            // registered tax code.
+            if(Constants.companyInfo.TaxCode.Contains(subjectName))
+            {
+                List<String[]> issuerList = ProviderSignature.GetProviders();
+
+                for (int j = 0; j < grvCO.RowCount; j++)
+                {
+                    // Cell 5 is the selection checkbox; a null value converts to false, so
+                    // unticked rows are skipped.
+                    bool checkRow = Convert.ToBoolean(grvCO.Rows[j].Cells[5].Value);
+                    if (checkRow == true)
+                    {
+                        // Cells 0 to 3 hold the id, CoNum, status and IssueType; an empty cell
+                        // throws on ToString.
+                        int coId = Convert.ToInt32(grvCO.Rows[j].Cells[0].Value.ToString());
+                        int CoNum = Convert.ToInt32(grvCO.Rows[j].Cells[1].Value.ToString());
+                        int status = Convert.ToInt32(grvCO.Rows[j].Cells[2].Value.ToString());
+                        int IssueType = Convert.ToInt32(grvCO.Rows[j].Cells[3].Value.ToString());
+                        // && binds tighter than ||, so a row is skipped when CoNum > 1 with
+                        // IssueType 1, when CoNum is 2 with status 0, or whenever CoNum is 5 or
+                        // more.
+                        if (CoNum > 1 && IssueType == 1 || CoNum == 2 && status == 0 || CoNum >= 5)
+                            continue;
+                        CertificateOriginServiceSoapClient cOServices = new CertificateOriginServiceSoapClient("CertificateOriginServiceSoap");
+                        GetCertificateOriginRequest request = new GetCertificateOriginRequest(new CertificateOriginAPI.AuthHeader(), coId);
+                        request.AuthHeader.Token = Constants.TOKEN;
+                        CertificateOrigin certificateOrigin = cOServices.GetCertificateOrigin(request).GetCertificateOriginResult;
+                        // The field order and each ToString form define the exact text that is
+                        // signed, so reordering or reformatting any field changes the signature.
+                        string strData = certificateOrigin.CompanyID.ToString() + certificateOrigin.CountryID.ToString() + certificateOrigin.DeclarationNo + certificateOrigin.DischargePort +
+                                       certificateOrigin.DeliveryDate.ToString() + certificateOrigin.FormCOID.ToString() + certificateOrigin.GroupCoID.ToString() + certificateOrigin.ID.ToString() +
+                                       certificateOrigin.ImportCompanyID.ToString() + certificateOrigin.LoadingPort + certificateOrigin.Name + certificateOrigin.NumberCO + certificateOrigin.NumberTrips +
+                                       certificateOrigin.OrderNo + certificateOrigin.Products + certificateOrigin.ShippingMark + certificateOrigin.Notes;
+                        SignRSA256.Sign256 signer = new SignRSA256.Sign256();
+                        var plainTextBase64 = CAPICOMSignature.Base64Encode(strData);
+                        // Encoding to Base64 and decoding it again gives the bytes of strData in
+                        // whatever encoding Base64Encode uses, so that encoding decides the signed
+                        // bytes.
+                        var toSignPlain = Convert.FromBase64String(plainTextBase64);
+                        string sign = signer.SignRSA(toSignPlain, cert);
+                        // The certificate is first checked against the company's own serial
+                        // number; only if that fails are the serial numbers of the company's
+                        // persons tried.
+                        bool IsVerifySHA256 = serviceCheckDeadline.VerifySHA256(signer.GetCertBase64(cert), issuerName, Constants.companyInfo.SerialNumber);
+                        if (IsVerifySHA256)
+                        {
+                            ListGoodCOServiceSoapClient listGoodCOServices = new ListGoodCOServiceSoapClient("ListGoodCOServiceSoap");
+                            GetAllListGoodsCOByCOIDRequest requestGoods = new GetAllListGoodsCOByCOIDRequest(new ListGoodCOAPI.AuthHeader(), coId);
+                            requestGoods.AuthHeader.Token = Constants.TOKEN;
+                            ListGoodsCO[] lstGoodCO = listGoodCOServices.GetAllListGoodsCOByCOID(requestGoods).GetAllListGoodsCOByCOIDResult;
+                            // An application with no goods is skipped without updating its status,
+                            // and the success message below still appears.
+                            if (lstGoodCO == null || lstGoodCO.Length == 0) continue;
+                            UpdateCertificateOriginStatusRequest updateCertificateOriginStatusRequest = new UpdateCertificateOriginStatusRequest(new CertificateOriginAPI.AuthHeader(), coId, sign);
+                            updateCertificateOriginStatusRequest.AuthHeader.Token = Constants.TOKEN;
+                            cOServices.UpdateCertificateOriginStatus(updateCertificateOriginStatusRequest);
+                        }
+                        else
+                        {
+                            PersonCompanyServiceSoapClient personCompanyServices = new PersonCompanyServiceSoapClient("PersonCompanyServiceSoap");
+                            GetAllPersonCompanyByTypeRequest requestPerson = new GetAllPersonCompanyByTypeRequest(new PersonCompanyAPI.AuthHeader(), -1);
+                            requestPerson.AuthHeader.Token = Constants.TOKEN;
+                            PersonCompany[] persons = personCompanyServices.GetAllPersonCompanyByType(requestPerson).GetAllPersonCompanyByTypeResult;
+                            string certificate = "";
+                            bool isHave = false;
+                            foreach (PersonCompany person in persons)
+                            {
+                                // The first person whose serial number verifies wins; the loop
+                                // stops there.
+                                isHave = serviceCheckDeadline.VerifySHA256(signer.GetCertBase64(cert), issuerName, person.SerialNumber);
+                                if (isHave)
+                                {
+                                    certificate = person.Certificate;
+                                    break;
+                                }
+                            }
+                            if (isHave)
+                            {
+                                ListGoodCOServiceSoapClient listGoodCOServices = new ListGoodCOServiceSoapClient("ListGoodCOServiceSoap");
+                                GetAllListGoodsCOByCOIDRequest requestGoods = new GetAllListGoodsCOByCOIDRequest(new ListGoodCOAPI.AuthHeader(), coId);
+                                requestGoods.AuthHeader.Token = Constants.TOKEN;
+                                ListGoodsCO[] lstGoodCO = listGoodCOServices.GetAllListGoodsCOByCOID(requestGoods).GetAllListGoodsCOByCOIDResult;
+                                // Same rule as the company branch: no goods means no status
+                                // update.
+                                if (lstGoodCO == null || lstGoodCO.Length == 0) continue;
+                                UpdateCertificateOriginStatusRequest updateCertificateOriginStatusRequest = new UpdateCertificateOriginStatusRequest(new CertificateOriginAPI.AuthHeader(), coId, sign);
+                                updateCertificateOriginStatusRequest.AuthHeader.Token = Constants.TOKEN;
+                                cOServices.UpdateCertificateOriginStatus(updateCertificateOriginStatusRequest);
+                            }
+                        }
+                    }
+                }
+                // The grid is reloaded only after every row has been read, because the loop reads
+                // rows by index.
+                LoadData();
+                MessageBox.Show("Đã ký duyệt thành công nhiều bộ hồ sơ!", "Thông báo");
+            }
+            else
+            {
+                MessageBox.Show("Chữ ký số đang dùng không trùng với với mã số thuế đăng ký!", "Thông báo");
+            }
+
+
+        }
+        //load country cache
+        private List<CounTryCache> LoadCountry()
+        {
+            List<CounTryCache> countries = new List<CounTryCache>();
+            string source = Application.StartupPath;
+            string path = @"\CacheData\CounTry.xml";
+            string pathSource = source + path;
+
+            // The cache file must exist and contain a Root element, or loading throws.
+            XDocument doc = XDocument.Load(pathSource);
+            List<XElement> list = doc.Descendants("Root").Descendants("Item").ToList();
+
+            if (list != null && list.Count > 0)
+            {
+                foreach (XElement element in list)
+                {
+                    CounTryCache country = new CounTryCache();
+                    // Single throws if an Item has no Id or Name, or more than one.
+                    country.Id = Convert.ToInt32(element.Descendants("Id").Single().Value);
+                    country.Name = element.Descendants("Name").Single().Value;
+                    countries.Add(country);
+
+                }
+            }
+            else
+            {
+                // An empty cache is filled from the service and saved, so later calls read from
+                // the file.
+                RaldaNo.CountryAPI.CountryServiceSoapClient service = new RaldaNo.CountryAPI.CountryServiceSoapClient("CountryServiceSoap");
+                RaldaNo.CountryAPI.Country[] allCountries = service.GetAll();
+
+                XmlDocument xmlDoc = new XmlDocument();
+                xmlDoc.Load(pathSource);
+                XmlNode node = xmlDoc.SelectSingleNode("Root");
+
+                foreach (RaldaNo.CountryAPI.Country country in allCountries)
+                {
+                    CounTryCache coun = new CounTryCache();
+                    coun.Id = country.ID;
+                    coun.Name = country.Name;
+                    countries.Add(coun);
+
+                    XmlElement xmlnode = xmlDoc.CreateElement("Item");
+                    Utils.XMLUtils.AddNode(xmlDoc, xmlnode, "Id", country.ID.ToString());
+                    Utils.XMLUtils.AddNode(xmlDoc, xmlnode, "Name", country.Name);
+                    node.AppendChild(xmlnode);
+                }
+                xmlDoc.Save(pathSource);
+            }
+
+            return countries;
+        }
+        //load struct CO
+        private RaldaNo.FormCOAPI.FormCO[] LoadFormCO(int countryId)
+        {
+            RaldaNo.FormCOAPI.FormCOServiceSoapClient service = new RaldaNo.FormCOAPI.FormCOServiceSoapClient("FormCOServiceSoap");
+            RaldaNo.FormCOAPI.FormCO[] formCollections = service.GetAllFormCOByCountry(countryId);
+
+            return formCollections;
+        }
+        //load importcompany
+        private RaldaNo.ImportCompanyAPI.ImportCompany[] LoadImportCompany()
+        {
+            RaldaNo.ImportCompanyAPI.ImportCompanyServiceSoapClient service = new RaldaNo.ImportCompanyAPI.ImportCompanyServiceSoapClient("ImportCompanyServiceSoap");
+            RaldaNo.ImportCompanyAPI.GetAllImportCompanyRequest request = new RaldaNo.ImportCompanyAPI.GetAllImportCompanyRequest(new RaldaNo.ImportCompanyAPI.AuthHeader());
+            request.AuthHeader.Token = Lib.Constants.TOKEN;
+            RaldaNo.ImportCompanyAPI.ImportCompany[] importCompany = service.GetAllImportCompany(request).GetAllImportCompanyResult;
+            return importCompany;
+        }
+        //get CountryId
+        private int GetCountryId(List<CounTryCache> list, string countryName)
+        {
+            int id = 0;
+            if (list == null || list.Count == 0) return 0;
+            // The trimmed name is used as a regex pattern and can match anywhere in a country
+            // name, so the first country in list order that contains it wins. An empty name
+            // matches the first entry.
+            Regex regex = new Regex(countryName.Trim());
+            foreach (CounTryCache country in list)
+            {
+                if (regex.IsMatch(country.Name.Trim()) || country.Name.Trim() == countryName.Trim())
+                    return country.Id;
+            }
+            // 0 means no country matched.
+            return id;
+        }
+        //Get FormTypeCO
+        private int GetFormID(RaldaNo.FormCOAPI.FormCO[] list, string name)
+        {
+            int result = 0;
+            // Returns 0 for an empty list or when nothing matches; matching follows the same rules
+            // as GetCountryId.
+            if (list.Length <= 0) return 0;
+            foreach (RaldaNo.FormCOAPI.FormCO item in list)
+            {
+                Regex regex = new Regex(name.Trim());
+                if (regex.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
+                    return item.ID;
+            }
+            return result;
+        }
+        //Get ImportCompanyId
+        private int GetImportCompanyId(RaldaNo.ImportCompanyAPI.ImportCompany[] list, string name)
+        {
+            int result = 0;
+            // Same matching as GetFormID, but it compares against FullName and returns Id.
+            if (list.Length <= 0) return 0;
+            foreach (RaldaNo.ImportCompanyAPI.ImportCompany item in list)
+            {
+                Regex regex = new Regex(name.Trim());
+                if (regex.IsMatch(item.FullName.Trim()) || item.FullName.Trim() == name.Trim())
+                    return item.Id;
+            }
+            return result;
+        }
+        //Get criteria
+        private int GetOriginCriteria(RaldaNo.OriginCriteriaAPI.OriginCriteria[] list, string name)
+        {
+            int result = 0;
+            // Same matching as GetFormID; 0 means no criterion matched.
+            if(list.Length <= 0) return 0;
+            foreach(RaldaNo.OriginCriteriaAPI.OriginCriteria item in list)
+            {
+                Regex regex = new Regex(name.Trim());
+                if(regex.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
+                    return item.Id;
+            }
+            return result;
+        }
+        protected override void Dispose(bool disposing)
+        {
+            // Designer-managed components are released only on an explicit Dispose, not during
+            // finalization.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            for (int j = 0; j < grvCO.RowCount; j++)
+            {
+                bool checkRow = Convert.ToBoolean(grvCO.Rows[j].Cells[5].Value);
+                if (checkRow == true)
+                {
+                    int coId = Convert.ToInt32(grvCO.Rows[j].Cells[0].Value.ToString());
+                    int CoNum = Convert.ToInt32(grvCO.Rows[j].Cells[1].Value.ToString());
+                    int status = Convert.ToInt32(grvCO.Rows[j].Cells[2].Value.ToString());
+                    int IssueType = Convert.ToInt32(grvCO.Rows[j].Cells[3].Value.ToString());
+                    // Printing needs CoNum above 1, or CoNum of exactly 1 with IssueType 1 or
+                    // more; rows with CoNum 0 are never printed.
+                    if (CoNum > 1 || CoNum == 1 && IssueType >= 1)
+                    {
+                        frmPrint frm = new frmPrint(coId);
+                        // Each print dialog is modal, so the selected applications print one after
+                        // another.
+                        frm.ShowDialog();
+                    }
+                }
+            }
+        }
+    }
+}
