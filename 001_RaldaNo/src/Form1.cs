@@ -22,6 +22,9 @@ namespace RaldaNo
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Application.Exit below raises this event again; that closing only ends the program.
+            if (e.CloseReason == CloseReason.ApplicationExitCall)
+                return;
             string url = "https://download.example/covan_guid.html";
             System.Diagnostics.Process.Start(url);
             Application.Exit();

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace RaldaNo
@@ -6,15 +8,27 @@ namespace RaldaNo
     static class Program
     {
         /// <summary>
-        /// The main entry point for the application.
+        /// The main entry point for the application. With no argument it shows Form1; otherwise
+        /// the first argument names a form of this namespace, opened through its constructor that
+        /// takes the remaining arguments, after the company is read from the portal.
         /// </summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             // Must run before the first form is created, or it throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1());
+            if (args.Length == 0)
+            {
+                Application.Run(new Form1());
+                return;
+            }
+            CompanyAPI.CompanyServiceSoap companyService = new CompanyAPI.CompanyServiceSoapClient("CompanyServiceSoap");
+            Lib.Constants.companyInfo = companyService.GetCompany(new CompanyAPI.GetCompanyRequest(new CompanyAPI.AuthHeader())).GetCompanyResult;
+            Type type = typeof(Program).Assembly.GetType("RaldaNo." + args[0], true);
+            ConstructorInfo ctor = type.GetConstructors().First(c => c.GetParameters().Length == args.Length - 1);
+            object[] values = ctor.GetParameters().Select(p => Convert.ChangeType(args[p.Position + 1], p.ParameterType)).ToArray();
+            Application.Run((Form)ctor.Invoke(values));
         }
     }
 }

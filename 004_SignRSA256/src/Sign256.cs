@@ -48,9 +48,10 @@ namespace SignRSA256
 
                 byte[] signBytes = null;
 
-                // SHA1 signs with the certificate's key object directly; every other hash goes
-                // through a second provider opened on the same container.
-                if (hashAlg == "SHA1")
+                // SHA1, or a key held in no named container (as Mono hands it out), signs with the
+                // certificate's key object directly; every other hash goes through a second
+                // provider opened on the same container.
+                if (hashAlg == "SHA1" || string.IsNullOrEmpty(key.CspKeyContainerInfo.KeyContainerName))
                 {
                     signBytes = key.SignData(dataToSign, CryptoConfig.MapNameToOID(hashAlg));
                 }
@@ -155,7 +156,7 @@ namespace SignRSA256
                     }
                     byte[] signBytes = null;
 
-                    if (hashAlg == "SHA1")
+                    if (hashAlg == "SHA1" || string.IsNullOrEmpty(key.CspKeyContainerInfo.KeyContainerName))
                     {
                         signBytes = key.SignData(signData, CryptoConfig.MapNameToOID(hashAlg));
                     }

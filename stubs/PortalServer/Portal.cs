@@ -1,0 +1,80 @@
+// Stand-in for the SOAP portal (the real one is a server that cannot be had here). It hosts the
+// program's own service contracts with WCF on the addresses of the program's client endpoints
+// (App.config), on 127.0.0.1, and does each called operation's work on the data of PortalData.xml.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.ServiceModel;
+using System.ServiceModel.Configuration;
+using System.Threading;
+
+namespace PortalServer
+{
+    public static class Portal
+    {
+        /// <summary>
+        /// Opens one host per client endpoint whose contract has a service here, and returns them.
+        /// </summary>
+        public static List<ServiceHost> Start(string dataFile)
+        {
+            PortalData data = PortalData.Load(dataFile);
+            Assembly program = typeof(RaldaNo.UnitAPI.UnitServiceSoap).Assembly;
+            var hosts = new List<ServiceHost>();
+            var client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
+            foreach (ChannelEndpointElement endpoint in client.Endpoints)
+            {
+                Type contract = program.GetTypes().First(t => t.IsInterface && t.GetCustomAttribute<ServiceContractAttribute>()?.ConfigurationName == endpoint.Contract);
+                Type service = typeof(Portal).Assembly.GetTypes().FirstOrDefault(t => contract.IsAssignableFrom(t));
+                if (service == null)
+                    continue;
+                var host = new ServiceHost(Activator.CreateInstance(service, data), endpoint.Address);
+                host.AddServiceEndpoint(contract, new BasicHttpBinding { MaxReceivedMessageSize = 67108864, HostNameComparisonMode = HostNameComparisonMode.Exact }, endpoint.Address);
+                host.Open();
+                hosts.Add(host);
+            }
+            ServeSite(hosts[0].BaseAddresses[0].GetLeftPart(UriPartial.Authority) + "/");
+            return hosts;
+        }
+
+        /// <summary>
+        /// The portal's web site beside its services: its home page answers, any other path is
+        /// not found.
+        /// </summary>
+        private static void ServeSite(string prefix)
+        {
+            var listener = new HttpListener();
+            listener.Prefixes.Add(prefix);
+            listener.Start();
+            new Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    context.Response.StatusCode = context.Request.Url.AbsolutePath == "/" ? 200 : 404;
+                    context.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// True when the keyword is empty or found, ignoring case, in one of the fields.
+        /// </summary>
+        public static bool Matches(string keyword, params string[] fields)
+        {
+            return string.IsNullOrWhiteSpace(keyword) || fields.Any(f => f != null && f.IndexOf(keyword.Trim(), StringComparison.OrdinalIgnoreCase) >= 0);
+        }
+
+        /// <summary>
+        /// One page (pageIndex counts from 1) of the items; total gets the count of all of them.
+        /// </summary>
+        public static T[] Page<T>(IEnumerable<T> items, int pageIndex, int pageSize, ref int total)
+        {
+            List<T> all = items.ToList();
+            total = all.Count;
+            return all.Skip((pageIndex - 1) * pageSize).Take(pageSize).ToArray();
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Pkcs;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
+using X509Certificate2 = System.Security.Cryptography.X509Certificates.X509Certificate2;
+using X509KeyStorageFlags = System.Security.Cryptography.X509Certificates.X509KeyStorageFlags;
+
+namespace RaldaNo.Tests.Libraries
+{
+    /// <summary>Certificates made in code with BouncyCastle (net48 has no certificate builder that Mono runs).</summary>
+    static class TestCerts
+    {
+        static int serial = 1000;
+
+        public static AsymmetricCipherKeyPair NewKey()
+        {
+            RsaKeyPairGenerator generator = new RsaKeyPairGenerator();
+            generator.Init(new KeyGenerationParameters(new SecureRandom(), 1024));
+            return generator.GenerateKeyPair();
+        }
+
+        /// <summary>Issues a certificate for key; self-signed when issuerKey is null.</summary>
+        public static X509Certificate Issue(string subject, AsymmetricCipherKeyPair key, string algorithm = "SHA256WITHRSA",
+            string issuer = null, AsymmetricCipherKeyPair issuerKey = null, string caIssuersUrl = null, string crlUrl = null)
+        {
+            X509V3CertificateGenerator generator = new X509V3CertificateGenerator();
+            generator.SetSerialNumber(BigInteger.ValueOf(++serial));
+            generator.SetSubjectDN(new X509Name(subject));
+            generator.SetIssuerDN(new X509Name(issuer ?? subject));
+            generator.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+            generator.SetNotAfter(DateTime.UtcNow.AddYears(1));
+            generator.SetPublicKey(key.Public);
+            if (caIssuersUrl != null)
+                generator.AddExtension(X509Extensions.AuthorityInfoAccess, false, new AuthorityInformationAccess(
+                    AccessDescription.IdADCAIssuers, new GeneralName(GeneralName.UniformResourceIdentifier, caIssuersUrl)));
+            if (crlUrl != null)
+                generator.AddExtension(X509Extensions.CrlDistributionPoints, false, new CrlDistPoint(new[] { new DistributionPoint(
+                    new DistributionPointName(new GeneralNames(new GeneralName(GeneralName.UniformResourceIdentifier, crlUrl))), null, null) }));
+            return generator.Generate(new Asn1SignatureFactory(algorithm, (issuerKey ?? key).Private));
+        }
+
+        /// <summary>The certificate with its private key, loaded the way a .pfx file is.</summary>
+        public static X509Certificate2 WithKey(X509Certificate cert, AsymmetricCipherKeyPair key)
+        {
+            Pkcs12Store store = new Pkcs12StoreBuilder().Build();
+            store.SetKeyEntry("key", new AsymmetricKeyEntry(key.Private), new[] { new X509CertificateEntry(cert) });
+            MemoryStream pfx = new MemoryStream();
+            store.Save(pfx, "pw".ToCharArray(), new SecureRandom());
+            return new X509Certificate2(pfx.ToArray(), "pw", X509KeyStorageFlags.Exportable);
+        }
+    }
+}

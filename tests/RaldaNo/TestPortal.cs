@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using System.Windows.Forms;
+using Xunit;
+
+// The program's state is static and its forms share one display: run the tests one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RaldaNo.Tests
+{
+    /// <summary>
+    /// Starts the portal stand-in in this process once, on the addresses of the program's App.config,
+    /// and gives the tests the program's own ways in: its start, its private members, its cache files.
+    /// </summary>
+    public static class TestPortal
+    {
+        private static List<ServiceHost> hosts;
+
+        public static void Start()
+        {
+            if (hosts == null)
+                hosts = PortalServer.Portal.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortalData.xml"));
+        }
+
+        /// <summary>
+        /// Runs Program.Main with these arguments; act gets the first form once it is shown.
+        /// </summary>
+        public static void RunProgram(Action<Form> act, params string[] args)
+        {
+            WhenShown(act);
+            typeof(Form1).Assembly.GetType("RaldaNo.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { args });
+        }
+
+        /// <summary>
+        /// From a WinForms timer, hands the newest open form to act once one is shown.
+        /// </summary>
+        public static void WhenShown(Action<Form> act)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Stop();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        public static T Get<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        public static void Call(object target, string name, params object[] args)
+        {
+            target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        /// <summary>
+        /// The program's cache file of that name, beside the running executable as the program keeps it.
+        /// </summary>
+        public static string CacheFile(string name, string content = "<Root />")
+        {
+            string path = Path.Combine(Application.StartupPath, "CacheData", name);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, content);
+            return path;
+        }
+    }
+}
