@@ -22,8 +22,9 @@ namespace RaldaNo.Tests
 
         public static void Start()
         {
+            // Opened off the test thread, so the services take no synchronization context of the tests.
             if (hosts == null)
-                hosts = PortalServer.Portal.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortalData.xml"));
+                hosts = System.Threading.Tasks.Task.Run(() => PortalServer.Portal.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortalData.xml"))).Result;
         }
 
         /// <summary>
