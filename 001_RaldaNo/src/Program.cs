@@ -15,6 +15,9 @@ namespace RaldaNo
         [STAThread]
         static void Main(string[] args)
         {
+            // The services are called synchronously from the forms; under Mono such a call on a thread
+            // with the Windows Forms context waits on that thread's own message loop and times out.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             // Must run before the first form is created, or it throws.
             Application.SetCompatibleTextRenderingDefault(false);

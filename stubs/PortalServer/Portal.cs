@@ -16,18 +16,21 @@ namespace PortalServer
     public static class Portal
     {
         /// <summary>
-        /// Opens one host per client endpoint whose contract has a service here, and returns them.
+        /// Opens one host per client endpoint whose contract is in the program and has a service here, and returns them.
         /// </summary>
         public static List<ServiceHost> Start(string dataFile)
         {
             PortalData data = PortalData.Load(dataFile);
+            // Mono's WCF keeps a pool thread waiting for each open host: enough threads that calls
+            // don't queue behind them.
+            ThreadPool.SetMinThreads(64, 64);
             Assembly program = typeof(RaldaNo.UnitAPI.UnitServiceSoap).Assembly;
             var hosts = new List<ServiceHost>();
             var client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
             foreach (ChannelEndpointElement endpoint in client.Endpoints)
             {
-                Type contract = program.GetTypes().First(t => t.IsInterface && t.GetCustomAttribute<ServiceContractAttribute>()?.ConfigurationName == endpoint.Contract);
-                Type service = typeof(Portal).Assembly.GetTypes().FirstOrDefault(t => contract.IsAssignableFrom(t));
+                Type contract = program.GetTypes().FirstOrDefault(t => t.IsInterface && t.GetCustomAttribute<ServiceContractAttribute>()?.ConfigurationName == endpoint.Contract);
+                Type service = typeof(Portal).Assembly.GetTypes().FirstOrDefault(t => contract != null && contract.IsAssignableFrom(t));
                 if (service == null)
                     continue;
                 var host = new ServiceHost(Activator.CreateInstance(service, data), endpoint.Address);

@@ -22,6 +22,8 @@ namespace RaldaNo.Tests
 
         public static void Start()
         {
+            // As the program's start has it, for the forms that the tests build themselves.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             // Opened off the test thread, so the services take no synchronization context of the tests.
             if (hosts == null)
                 hosts = System.Threading.Tasks.Task.Run(() => PortalServer.Portal.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortalData.xml"))).Result;
