@@ -24,13 +24,14 @@ namespace PortalServer
             // Mono's WCF keeps a pool thread waiting for each open host: enough threads that calls
             // don't queue behind them.
             ThreadPool.SetMinThreads(64, 64);
-            Assembly program = typeof(RaldaNo.UnitAPI.UnitServiceSoap).Assembly;
+            Type[] contracts = typeof(RaldaNo.UnitAPI.UnitServiceSoap).Assembly.GetTypes().Where(t => t.IsInterface).ToArray();
+            Type[] services = typeof(Portal).Assembly.GetTypes();
             var hosts = new List<ServiceHost>();
             var client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
             foreach (ChannelEndpointElement endpoint in client.Endpoints)
             {
-                Type contract = program.GetTypes().FirstOrDefault(t => t.IsInterface && t.GetCustomAttribute<ServiceContractAttribute>()?.ConfigurationName == endpoint.Contract);
-                Type service = typeof(Portal).Assembly.GetTypes().FirstOrDefault(t => contract != null && contract.IsAssignableFrom(t));
+                Type contract = contracts.FirstOrDefault(t => t.GetCustomAttribute<ServiceContractAttribute>()?.ConfigurationName == endpoint.Contract);
+                Type service = contract == null ? null : services.FirstOrDefault(t => contract.IsAssignableFrom(t));
                 if (service == null)
                     continue;
                 var host = new ServiceHost(Activator.CreateInstance(service, data), endpoint.Address);
