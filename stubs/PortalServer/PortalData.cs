@@ -7,7 +7,7 @@ namespace PortalServer
 {
     [XmlRoot(Namespace = "http://tempuri.org/")]
     [XmlType(Namespace = "http://tempuri.org/")]
-    public class PortalData
+    public partial class PortalData
     {
         public RaldaNo.CompanyAPI.Company Company;
         public List<RaldaNo.UnitAPI.Unit> Units;
