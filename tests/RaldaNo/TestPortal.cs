@@ -40,14 +40,16 @@ namespace RaldaNo.Tests
         }
 
         /// <summary>
-        /// From a WinForms timer, hands the newest open form to act once one is shown.
+        /// From a WinForms timer, hands act the first window shown after this call: a form, a
+        /// message box or a file dialog's window.
         /// </summary>
         public static void WhenShown(Action<Form> act)
         {
+            var before = Application.OpenForms.Cast<Form>().ToList();
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !before.Contains(f));
                 if (form == null)
                     return;
                 timer.Stop();
@@ -56,9 +58,33 @@ namespace RaldaNo.Tests
             timer.Start();
         }
 
-        public static T Get<T>(object target, string name)
+        /// <summary>
+        /// Answers the next message box, keeping its text in texts.
+        /// </summary>
+        public static void AnswerMessage(List<string> texts, DialogResult answer = DialogResult.OK)
         {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+            WhenShown(box =>
+            {
+                texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                box.DialogResult = answer;
+            });
+        }
+
+        /// <summary>
+        /// Answers the file dialog's next window with this path, as a user types it and presses its button.
+        /// </summary>
+        public static void ChooseFile(FileDialog dialog, string path)
+        {
+            WhenShown(window =>
+            {
+                Get<ComboBox>(dialog, "fileNameComboBox", typeof(FileDialog)).Text = path;
+                Get<Button>(dialog, "openSaveButton", typeof(FileDialog)).PerformClick();
+            });
+        }
+
+        public static T Get<T>(object target, string name, Type type = null)
+        {
+            return (T)(type ?? target.GetType()).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
         public static void Call(object target, string name, params object[] args)
