@@ -12,7 +12,7 @@ namespace RaldaNo.Report
 	/// <summary>
 	/// Summary description for CachedFormTR.
 	/// </summary>
-    [ToolboxBitmap(typeof(ExportOptions), "report.bmp")]
+    [ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
 	public class CachedFormTR : Component, ICachedReport
 	{
 		public CachedFormTR()
