@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using RaldaNo.ListGoodCOAPI;
 using RaldaNo.CoDCompAPI;
 using RaldaNo.AttachmentAPI;
-using RaldaNo.Lib.XmlCO;
 using System.IO.Compression;
 using System.Net;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using RaldaNo.OriginCriteriaAPI;
 using RaldaNo.Lib;
-using RaldaNo.PurchaseOrderAPI;
 using RaldaNo.ListGoodCOAPI;
 using RaldaNo.Models;
 using System.ServiceModel;

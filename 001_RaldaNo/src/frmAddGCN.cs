@@ -1,13 +1,7 @@
-using RaldaNo.CertifyOriginAPI;
-using RaldaNo.Common;
 using RaldaNo.CompanyAPI;
-using RaldaNo.GoodsDescriptionCOAPI;
 using RaldaNo.ListGoodCOAPI;
-using RaldaNo.LogErrorAPI;
-using RaldaNo.MasterDataAPI;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using RaldaNo.CertificateAPI;
 using RaldaNo.CommentAPI;
 
 namespace RaldaNo

@@ -23,7 +23,7 @@ namespace RaldaNo
             {
                 // The client is built from the named endpoint in the application configuration;
                 // the other services below are built the same way.
-                CertificateOriginServiceSoapClient srv = new CertificateOriginServiceSoapClient("RexCertificateOriginServiceSoap");
+                CertificateOriginServiceSoap srv = new CertificateOriginServiceSoapClient("RexCertificateOriginServiceSoap");
                 REX_CertificateOrigin item = new REX_CertificateOrigin();
 
                 item.Id = id;

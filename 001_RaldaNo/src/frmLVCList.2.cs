@@ -1,6 +1,5 @@
 using RaldaNo.APICommodityList;
 using RaldaNo.Lib;
-using RaldaNo.Manager;
 using RaldaNo.Models;
 using System;
 using System.Collections.Generic;

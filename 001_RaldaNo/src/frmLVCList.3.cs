@@ -2,15 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using RaldaNo.APICommodityList;
-using RaldaNo.APICommodityListDetail;
-using RaldaNo.APIInvoice;
-using RaldaNo.APIOriginCriteria;
-using RaldaNo.APIProductSpecific;
-using RaldaNo.APIUser;
-using RaldaNo.GridViewFormat;
 using RaldaNo.Lib;
 using Microsoft.Office.Interop.Excel;
-using RaldaNo.APIMailForm;
 
 namespace RaldaNo
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using RaldaNo.Lib;
 using Excel = Microsoft.Office.Interop.Excel;
-using RaldaNo.CustomsAdvService;
 using RaldaNo.APICommodityList;
 namespace RaldaNo
 {

@@ -125,7 +125,7 @@ namespace RaldaNo
             // Export ignores the grid's paging and asks for page 1 with 4000 rows, so only the
             // first 4000 matches are exported. An empty or null result exports nothing and shows
             // no message.
-            GetAllByUserIdRequest request = new GetAllByUserIdRequest(new RexCertificateOriginAPI.AuthHeader(), 1, 4000, keyWord, additionalCode, startDate, endDate,
+            RexCertificateOriginAPI.GetAllByUserIdRequest request = new RexCertificateOriginAPI.GetAllByUserIdRequest(new RexCertificateOriginAPI.AuthHeader(), 1, 4000, keyWord, additionalCode, startDate, endDate,
                 companyImportId, status_order, certification_status, subsidiaryCode);
             request.AuthHeader.Token = Constants.TOKEN;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using RaldaNo.com.dornebex;
 using RaldaNo.Lib;
 
 namespace RaldaNo

@@ -1,5 +1,4 @@
 using RaldaNo.APICommodityList;
-using RaldaNo.APIComoditySign;
 using RaldaNo.Lib;
 using System;
 using System.Collections.Generic;
@@ -7,7 +6,6 @@ using System.ComponentModel;
 using System.Web.Services;
 using System.Windows.Forms;
 using SignRSA256;
-using RaldaNo.OldReport;
 
 namespace RaldaNo
 {
