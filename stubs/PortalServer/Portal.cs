@@ -24,14 +24,19 @@ namespace PortalServer
             // Mono's WCF keeps a pool thread waiting for each open host: enough threads that calls
             // don't queue behind them.
             ThreadPool.SetMinThreads(64, 64);
-            Type[] contracts = typeof(RaldaNo.UnitAPI.UnitServiceSoap).Assembly.GetTypes().Where(t => t.IsInterface).ToArray();
             Type[] services = typeof(Portal).Assembly.GetTypes();
+            // The program's contracts, and the stand-in's own for the program's two web references.
+            Type[] contracts = typeof(RaldaNo.UnitAPI.UnitServiceSoap).Assembly.GetTypes().Concat(services).Where(t => t.IsInterface).ToArray();
             var hosts = new List<ServiceHost>();
             var client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
-            foreach (ChannelEndpointElement endpoint in client.Endpoints)
+            var settings = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/RaldaNo.Properties.Settings");
+            // A web reference's address is the setting that its contract names as configuration name.
+            var endpoints = client.Endpoints.Cast<ChannelEndpointElement>().Select(e => (e.Contract, e.Address))
+                .Concat(settings.Settings.Cast<SettingElement>().Select(s => (Contract: s.Name, Address: new Uri(s.Value.ValueXml.InnerText))));
+            foreach (var endpoint in endpoints)
             {
                 Type contract = contracts.FirstOrDefault(t => t.GetCustomAttribute<ServiceContractAttribute>()?.ConfigurationName == endpoint.Contract);
-                Type service = contract == null ? null : services.FirstOrDefault(t => contract.IsAssignableFrom(t));
+                Type service = contract == null ? null : services.FirstOrDefault(t => t.IsClass && contract.IsAssignableFrom(t));
                 if (service == null)
                     continue;
                 var host = new ServiceHost(Activator.CreateInstance(service, data), endpoint.Address);

@@ -46,6 +46,6 @@ namespace RaldaNo.Lib
         public static string USERNAME = "YOUR_USERNAME";
         public static string PASSWORD = "YOUR_PASSWORD";
         public static string SETTING = "";
-        public static string HTTP = "http://portal.example";
+        public static string HTTP = Properties.Settings.Default.PortalSite;
     }
 }
