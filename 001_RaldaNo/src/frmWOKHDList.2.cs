@@ -357,5 +357,248 @@ namespace RaldaNo
             frm.parentForm = this;
             frm.ShowDialog();
         }
+
+        #region Utils
+        private void LoadUnit()
+        {
+            // The shared loader, so the list shows units as the import matches them.
+            ddlUnit.DataSource = FuntionLib.LoadUnit();
+        }
+
+        private void LoadCurrency()
+        {
+            ddlCurrency.DataSource = FuntionLib.LoadCurrency();
+        }
+
+        private void SetComboboxUnit(string unit)
+        {
+            foreach (Models.UnitCache item in ddlUnit.Items)
+            {
+                if (item.Code == unit)
+                {
+                    ddlUnit.SelectedItem = item;
+                    break;
+                }
+            }
+        }
+
+        private void SetComboboxCurrency(string UoM)
+        {
+            foreach (Models.CurrencyCache item in ddlCurrency.Items)
+            {
+                if (item.Code == UoM)
+                {
+                    ddlCurrency.SelectedItem = item;
+                    break;
+                }
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Reads the grid back into a list, in the grid's row order.
+        /// </summary>
+        private List<CommodityDetail> GetDataCommodityDetail()
+        {
+            var result = new List<CommodityDetail>();
+            for (int i = 0; i < grvListGoodsCO.Rows.Count; i++)
+            {
+                DataGridViewCellCollection cells = grvListGoodsCO.Rows[i].Cells;
+                var item = new CommodityDetail();
+                item.Id = Convert.ToInt32(cells["colId"].Value.ToString());
+                if (cells["CommodityListId"].Value != null) item.CommodityListId = Convert.ToInt32(cells["CommodityListId"].Value.ToString());
+                if (cells["PurchaseDate"].Value != null) item.PurchaseDate = Convert.ToDateTime(cells["PurchaseDate"].Value);
+                if (cells["SellerName"].Value != null) item.SellerName = cells["SellerName"].Value.ToString();
+                if (cells["SellerAddress"].Value != null) item.SellerAddress = cells["SellerAddress"].Value.ToString();
+                if (cells["SellerIdentityCard"].Value != null) item.SellerIdentityCard = cells["SellerIdentityCard"].Value.ToString();
+                if (cells["IssueDate"].Value != null) item.IssueDate = Convert.ToDateTime(cells["IssueDate"].Value);
+                item.IngredientName = cells["IngredientName"].Value.ToString();
+                if (cells["HSCode"].Value != null) item.HSCode = cells["HSCode"].Value.ToString();
+                if (cells["MiningAddress"].Value != null) item.MiningAddress = cells["MiningAddress"].Value.ToString();
+                if (cells["Quantity"].Value != null) item.Quantity = Convert.ToDouble(cells["Quantity"].Value);
+                if (cells["UoM"].Value != null) item.UoM = cells["UoM"].Value.ToString();
+                if (cells["Price"].Value != null) item.Price = Convert.ToDouble(cells["Price"].Value);
+                if (cells["UoMPrice"].Value != null) item.UoMPrice = cells["UoMPrice"].Value.ToString();
+                if (cells["TotalAmount"].Value != null) item.TotalAmount = Convert.ToDouble(cells["TotalAmount"].Value);
+                if (cells["ForeignCurrency"].Value != null) item.ForeignCurrency = cells["ForeignCurrency"].Value.ToString();
+                if (cells["Notes"].Value != null) item.Notes = cells["Notes"].Value.ToString();
+                item.IsDeleted = false;
+                item.CreatedBy = Constants.companyInfo.UserID;
+                item.CreatedOn = DateTime.Now;
+                item.ModifiedBy = Constants.companyInfo.UserID;
+                item.ModifiedOn = DateTime.Now;
+                result.Add(item);
+            }
+            return result;
+        }
+
+        private void LoadDetails(int id)
+        {
+            CommodityListService service = new CommodityListService();
+            LoadDetails(service.GetCommodityList(id), service.GetAllCommodityDetail(id));
+        }
+
+        /// <summary>
+        /// Fills the form from a list in hand (a copy): its rows get Id 0, so saving adds them to
+        /// the new list.
+        /// </summary>
+        private void LoadDetails(CommodityList info)
+        {
+            if (info != null && info.Id > 0)
+            {
+                CommodityDetail[] listDetail = new CommodityListService().GetAllCommodityDetail(info.Id);
+                foreach (var item in listDetail)
+                    item.Id = 0;
+                LoadDetails(info, listDetail);
+            }
+        }
+
+        private void LoadDetails(CommodityList info, CommodityDetail[] listDetail)
+        {
+            // A null result or an Id of 0 or less leaves the form unchanged.
+            if (info != null && info.Id > 0)
+            {
+                txtCustomsDeclaration.Text = info.CustomsDeclaration;
+                txtHSCode.Text = info.HSCode;
+                txtHSName.Text = info.HSName;
+                txtName.Text = info.Name;
+                txtName_Vi.Text = Constants.companyInfo.Name_Vi;
+                txtTaxCode.Text = Constants.companyInfo.TaxCode;
+                txtOriginCriteria.Text = info.OriginCriteriaNameDetails;
+                if (info.Quantity > 0) txtQuantity.Text = info.Quantity.ToString();
+                txtSigningPlace.Text = info.SigningPlace;
+                if (info.TotalAmount > 0) txtTotalAmount.Text = info.TotalAmount.ToString();
+                txtPurchasePerson.Text = info.PurchasePerson;
+                txtPurchaseAddress.Text = info.PurchaseAddress;
+                txtPurchaseIdentityCard.Text = info.PurchaseIdentityCard;
+                originCriteriaId = Convert.ToInt32(info.OriginCriteriaId);
+                SetComboboxUnit(info.UoM);
+                SetComboboxCurrency(info.ForeignCurrency);
+                grvListGoodsCO.AutoGenerateColumns = false;
+                grvListGoodsCO.DataSource = listDetail;
+            }
+        }
+
+        /// <summary>
+        /// Saves the list: an id above 0 updates it and then deletes the queued rows, otherwise a
+        /// new list is added. Returns the list's id, or 0 when the portal reports an error.
+        /// </summary>
+        private new int Update()
+        {
+            var service = new CommodityListService();
+            CommodityList info = new CommodityList();
+            info.Id = id;
+            info.UserId = Constants.companyInfo.UserID;
+            info.CreatedBy = Constants.companyInfo.UserID;
+            info.CreatedOn = DateTime.Now;
+            info.CustomsDeclaration = txtCustomsDeclaration.Text;
+            info.ForeignCurrency = ddlCurrency.SelectedValue.ToString();
+            info.HSCode = txtHSCode.Text;
+            info.HSName = txtHSName.Text;
+            info.IsDeleted = false;
+            info.ModifiedBy = Constants.companyInfo.UserID;
+            info.ModifiedOn = DateTime.Now;
+            info.Name = txtName.Text;
+            info.Notes = string.Empty;
+            info.OriginCriteriaId = originCriteriaId;
+            info.OriginCriteriaName = txtOriginCriteria.Text;
+            if (!string.IsNullOrEmpty(txtQuantity.Text.Trim()))
+                info.Quantity = Convert.ToDouble(txtQuantity.Text);
+            else
+                info.Quantity = 0;
+            info.TaxCode = txtTaxCode.Text;
+            if (!string.IsNullOrEmpty(txtTotalAmount.Text.Trim()))
+                info.TotalAmount = Convert.ToDouble(txtTotalAmount.Text);
+            else
+                info.TotalAmount = 0;
+            info.UoM = ddlUnit.SelectedValue.ToString();
+            info.SigningPlace = txtSigningPlace.Text;
+            info.PurchasePerson = txtPurchasePerson.Text;
+            info.PurchaseAddress = txtPurchaseAddress.Text;
+            info.PurchaseIdentityCard = txtPurchaseIdentityCard.Text;
+            var listDetail = GetDataCommodityDetail();
+            StatusInfo statusInfo;
+            if (info.Id > 0)
+            {
+                statusInfo = service.UpdateCommodityList(info, listDetail.ToArray());
+                if (statusInfo.ID > 0)
+                {
+                    parent.LoadData();
+                    MessageBox.Show("Cập nhật thành công!", "Thông báo");
+                    foreach (var item in listId)
+                    {
+                        service.DeleteCommodityDetail(item);
+                    }
+                    return info.Id;
+                }
+                MessageBox.Show("Có lỗi xảy ra: " + statusInfo.Error, "Thông báo");
+                return 0;
+            }
+            statusInfo = service.AddCommodityList(info, listDetail.ToArray());
+            if (statusInfo.ID > 0)
+            {
+                if (isCopy == 1)
+                    parent.LoadData();
+                MessageBox.Show("Cập nhật thành công!", "Thông báo");
+                return statusInfo.ID;
+            }
+            MessageBox.Show("Có lỗi xảy ra: " + statusInfo.Error, "Thông báo");
+            return 0;
+        }
+
+        private bool CheckForm()
+        {
+            double number;
+            if (!string.IsNullOrEmpty(txtQuantity.Text.Trim()) && !double.TryParse(txtQuantity.Text, out number))
+            {
+                MessageBox.Show("Số lượng không đúng định dạng!", "Thông báo");
+                txtQuantity.Focus();
+                return false;
+            }
+            if (!string.IsNullOrEmpty(txtTotalAmount.Text.Trim()) && !double.TryParse(txtTotalAmount.Text, out number))
+            {
+                MessageBox.Show("Tổng giá trị không đúng định dạng!", "Thông báo");
+                txtTotalAmount.Focus();
+                return false;
+            }
+            if (ddlCurrency.SelectedIndex < 0)
+            {
+                MessageBox.Show("Bạn phải chọn ngoại tệ từ danh sách!", "Thông báo");
+                ddlCurrency.Focus();
+                return false;
+            }
+            if (ddlUnit.SelectedIndex < 0)
+            {
+                MessageBox.Show("Bạn phải chọn đơn vị tính từ danh sách!", "Thông báo");
+                ddlUnit.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Appends a row (from the import, a copy or the details dialog). A row without a list id
+        /// gets this list's, as edit and copy read that cell without a null check.
+        /// </summary>
+        public void LoadCommodityDetail(CommodityDetail info)
+        {
+            var commodityDetails = GetDataCommodityDetail();
+            info.CommodityListId = info.CommodityListId ?? id;
+            commodityDetails.Add(info);
+            grvListGoodsCO.AutoGenerateColumns = false;
+            grvListGoodsCO.DataSource = commodityDetails;
+        }
+
+        /// <summary>
+        /// Puts the details dialog's row back at indexListGood, the row last opened for edit.
+        /// </summary>
+        public void UpdateDataCommodityDetail(CommodityDetail info)
+        {
+            var commodityDetails = GetDataCommodityDetail();
+            commodityDetails.RemoveAt(indexListGood);
+            commodityDetails.Insert(indexListGood, info);
+            grvListGoodsCO.AutoGenerateColumns = false;
+            grvListGoodsCO.DataSource = commodityDetails;
+        }
     }
 }
