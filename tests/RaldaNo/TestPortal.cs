@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 // The program's state is static and its forms share one display: run the tests one at a time.
@@ -24,6 +25,16 @@ namespace RaldaNo.Tests
         {
             // As the program's start has it, for the forms that the tests build themselves.
             WindowsFormsSynchronizationContext.AutoInstall = false;
+            // Under the test host, Mono's settings provider reads the host program's configuration file and
+            // Mono's web services, once used, put in a configuration system that does the same: the tests
+            // keep their own system, and the program's settings (web service addresses) take their values.
+            FieldInfo configSystem = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            System.Configuration.ConfigurationManager.GetSection("system.serviceModel/client");
+            object own = configSystem.GetValue(null);
+            System.Web.Services.Configuration.WebServicesSection.Current.ToString();
+            configSystem.SetValue(null, own);
+            foreach (XElement setting in XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("setting"))
+                Properties.Settings.Default[(string)setting.Attribute("name")] = setting.Element("value").Value;
             // Opened off the test thread, so the services take no synchronization context of the tests.
             if (hosts == null)
                 hosts = System.Threading.Tasks.Task.Run(() => PortalServer.Portal.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortalData.xml"))).Result;
