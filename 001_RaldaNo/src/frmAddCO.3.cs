@@ -4,12 +4,10 @@ using RaldaNo.CommentAPI;
 using System.Windows.Forms;
 using RaldaNo.Lib;
 using RaldaNo.CertificateOriginAPI;
-using RaldaNo.NoteAPI;
 using RaldaNo.ListGoodCOAPI;
 using RaldaNo.AttachmentAPI;
 using RaldaNo.VoucherAPI;
 using RaldaNo.CoDCompAPI;
-using RaldaNo.WebsiteAPI;
 
 namespace RaldaNo
 {
@@ -87,12 +85,12 @@ namespace RaldaNo
                 // attachments and packing details, and only once the main record has been saved.
                 if (info.ID == 0)
                 {
-                    StatusInfo status1 = new StatusInfo();
+                    CertificateOriginAPI.StatusInfo status1 = new CertificateOriginAPI.StatusInfo();
                     // Only status 1 together with approved 1 uses the signing call, which also
                     // sends the signature; any other pair saves without it.
                     if (status == 1 && approved == 1)
                     {
-                        status1 = cos.AddCertificateOriginSign(new AddCertificateOriginSignRequest(new AuthHeader(), info, signature)
+                        status1 = cos.AddCertificateOriginSign(new AddCertificateOriginSignRequest(new CertificateOriginAPI.AuthHeader(), info, signature)
                             {
                                 AuthHeader =
                                 {
@@ -102,7 +100,7 @@ namespace RaldaNo
                     }
                     else
                     {
-                        status1 = cos.AddCertificateOrigin(new AddCertificateOriginRequest(new AuthHeader(), info)
+                        status1 = cos.AddCertificateOrigin(new AddCertificateOriginRequest(new CertificateOriginAPI.AuthHeader(), info)
                             {
                                 AuthHeader =
                                     {
@@ -127,7 +125,7 @@ namespace RaldaNo
                         // made.
                         if (!string.IsNullOrEmpty(voucherId.Trim()))
                         {
-                            voucherCos.AddVoucher(new AddVoucherRequest(new AuthHeader(), voucherId, status1.ID)
+                            voucherCos.AddVoucher(new AddVoucherRequest(new VoucherAPI.AuthHeader(), voucherId, status1.ID)
                                 {
                                     AuthHeader =
                                         {
@@ -138,7 +136,7 @@ namespace RaldaNo
                         }
                         if (!string.IsNullOrEmpty(voucherNo.Trim()))
                         {
-                            voucherCos.AddVoucherNO(new AddVoucherNORequest(new AuthHeader(), voucherNo, status1.ID)
+                            voucherCos.AddVoucherNO(new AddVoucherNORequest(new VoucherAPI.AuthHeader(), voucherNo, status1.ID)
                             {
                                 AuthHeader =
                                 {
@@ -156,7 +154,7 @@ namespace RaldaNo
                             if (ob.ID <= 0)
                             {
                                 ob.CoID = status1.ID;
-                                listGood.AddListGoodsCO(new AddListGoodsCORequest(new AuthHeader(), ob)
+                                listGood.AddListGoodsCO(new AddListGoodsCORequest(new ListGoodCOAPI.AuthHeader(), ob)
                                     {
                                         AuthHeader =
                                             {
@@ -168,7 +166,7 @@ namespace RaldaNo
                             else
                             {
                                 ob.CoID = status1.ID;
-                                listGood.UpdateListGoodsCO(new UpdateListGoodsCORequest(new AuthHeader(), ob)
+                                listGood.UpdateListGoodsCO(new UpdateListGoodsCORequest(new ListGoodCOAPI.AuthHeader(), ob)
                                     {
                                         AuthHeader =
                                             {
@@ -188,7 +186,7 @@ namespace RaldaNo
                             {
                                 ob.COID = status1.ID;
                                 ob.Type = 1;
-                                attachment.AddAttachment(new AddAttachmentRequest(new AuthHeader(), ob)
+                                attachment.AddAttachment(new AddAttachmentRequest(new AttachmentAPI.AuthHeader(), ob)
                                     {
                                         AuthHeader =
                                             {
@@ -200,7 +198,7 @@ namespace RaldaNo
                             {
                                 ob.COID = status1.ID;
                                 ob.Type = 1;
-                                attachment.UpdateAttachment(new UpdateAttachmentRequest(new AuthHeader(), ob)
+                                attachment.UpdateAttachment(new UpdateAttachmentRequest(new AttachmentAPI.AuthHeader(), ob)
                                     {
                                         AuthHeader =
                                             {
@@ -221,7 +219,7 @@ namespace RaldaNo
                             {
                                 ob.COId = status1.ID;
                                 ob.CompanyID = info.CompanyID;
-                                coDComp.AddCoDCompCOSend(new AddCoDCompCOSendRequest(new AuthHeader(), ob,String.Empty)
+                                coDComp.AddCoDCompCOSend(new AddCoDCompCOSendRequest(new CoDCompAPI.AuthHeader(), ob,String.Empty)
                                     {
                                         AuthHeader =
                                             {
@@ -233,7 +231,7 @@ namespace RaldaNo
                             {
                                 ob.COId = status1.ID;
                                 ob.CompanyID = info.CompanyID;
-                                coDComp.UpdateCoDCompCOSend(new UpdateCoDCompCOSendRequest(new AuthHeader(), ob, String.Empty)
+                                coDComp.UpdateCoDCompCOSend(new UpdateCoDCompCOSendRequest(new CoDCompAPI.AuthHeader(), ob, String.Empty)
                                     {
                                         AuthHeader =
                                             {
@@ -265,10 +263,10 @@ namespace RaldaNo
                 }
                 else
                 {
-                    StatusInfo status1 = new StatusInfo();
+                    CertificateOriginAPI.StatusInfo status1 = new CertificateOriginAPI.StatusInfo();
                     if (status == 1 && approved == 1)
                     {
-                        status1 = cos.UpdateCertificateOriginSign(new UpdateCertificateOriginSignRequest(new AuthHeader(), info, signature)
+                        status1 = cos.UpdateCertificateOriginSign(new UpdateCertificateOriginSignRequest(new CertificateOriginAPI.AuthHeader(), info, signature)
                             {
                                 AuthHeader =
                                     {
@@ -278,7 +276,7 @@ namespace RaldaNo
                     }
                     else
                     {
-                        status1 = cos.UpdateCertificateOrigin(new UpdateCertificateOriginRequest(new AuthHeader(), info)
+                        status1 = cos.UpdateCertificateOrigin(new UpdateCertificateOriginRequest(new CertificateOriginAPI.AuthHeader(), info)
                             {
                                 AuthHeader =
                                     {
@@ -294,7 +292,7 @@ namespace RaldaNo
                         // On update the voucher links are replaced, not merged: every voucher of
                         // this application is deleted first and the checked ones are added again.
                         // Adding before deleting would leave no vouchers.
-                        voucherCos.DeleteVoucherByCO(new DeleteVoucherByCORequest(new AuthHeader(), info.ID)
+                        voucherCos.DeleteVoucherByCO(new DeleteVoucherByCORequest(new VoucherAPI.AuthHeader(), info.ID)
                             {
                                 AuthHeader =
                                     {
@@ -306,14 +304,14 @@ namespace RaldaNo
                         AttachmentServiceSoap attachment = new AttachmentServiceSoapClient("AttachmentServiceSoap");
                         // The update path keeps using info.ID for vouchers and status1.ID for the
                         // child records; a successful save is expected to return this same ID.
-                        voucherCos.AddVoucher(new AddVoucherRequest(new AuthHeader(), voucherId, info.ID)
+                        voucherCos.AddVoucher(new AddVoucherRequest(new VoucherAPI.AuthHeader(), voucherId, info.ID)
                             {
                                 AuthHeader =
                                     {
                                         Token = Constants.TOKEN
                                     }
                             });
-                        voucherCos.AddVoucherNO(new AddVoucherNORequest(new AuthHeader(), voucherNo, info.ID)
+                        voucherCos.AddVoucherNO(new AddVoucherNORequest(new VoucherAPI.AuthHeader(), voucherNo, info.ID)
                         {
                             AuthHeader =
                                 {
@@ -326,7 +324,7 @@ namespace RaldaNo
                             if (ob.ID <= 0)
                             {
                                 ob.CoID = status1.ID;
-                                listGood.AddListGoodsCO(new AddListGoodsCORequest(new AuthHeader(), ob)
+                                listGood.AddListGoodsCO(new AddListGoodsCORequest(new ListGoodCOAPI.AuthHeader(), ob)
                                     {
                                         AuthHeader =
                                             {
@@ -338,7 +336,7 @@ namespace RaldaNo
                             else
                             {
                                 ob.CoID = status1.ID;
-                                listGood.UpdateListGoodsCO(new UpdateListGoodsCORequest(new AuthHeader(), ob)
+                                listGood.UpdateListGoodsCO(new UpdateListGoodsCORequest(new ListGoodCOAPI.AuthHeader(), ob)
                                     {
                                         AuthHeader =
                                             {
@@ -354,7 +352,7 @@ namespace RaldaNo
                         {
                             foreach (int i in listId)
                             {
-                                listGood.DeleteListGoodsCO(new DeleteListGoodsCORequest(new AuthHeader(), i)
+                                listGood.DeleteListGoodsCO(new DeleteListGoodsCORequest(new ListGoodCOAPI.AuthHeader(), i)
                                     {
                                         AuthHeader =
                                             {
@@ -371,7 +369,7 @@ namespace RaldaNo
                             {
                                 ob.COID = status1.ID;
                                 ob.Type = 1;
-                                attachment.AddAttachment(new AddAttachmentRequest(new AuthHeader(), ob)
+                                attachment.AddAttachment(new AddAttachmentRequest(new AttachmentAPI.AuthHeader(), ob)
                                     {
                                         AuthHeader =
                                             {
@@ -383,7 +381,7 @@ namespace RaldaNo
                             {
                                 ob.COID = status1.ID;
                                 ob.Type = 1;
-                                attachment.UpdateAttachment(new UpdateAttachmentRequest(new AuthHeader(), ob)
+                                attachment.UpdateAttachment(new UpdateAttachmentRequest(new AttachmentAPI.AuthHeader(), ob)
                                     {
                                         AuthHeader =
                                             {
@@ -402,7 +400,7 @@ namespace RaldaNo
                             {
                                 ob.COId = status1.ID;
                                 ob.CompanyID = info.CompanyID;
-                                coDComp.AddCoDCompCOSend(new AddCoDCompCOSendRequest(new AuthHeader(), ob, String.Empty)
+                                coDComp.AddCoDCompCOSend(new AddCoDCompCOSendRequest(new CoDCompAPI.AuthHeader(), ob, String.Empty)
                                     {
                                         AuthHeader =
                                             {
@@ -414,7 +412,7 @@ namespace RaldaNo
                             {
                                 ob.COId = status1.ID;
                                 ob.CompanyID = info.CompanyID;
-                                coDComp.UpdateCoDCompCOSend(new UpdateCoDCompCOSendRequest(new AuthHeader(), ob, String.Empty)
+                                coDComp.UpdateCoDCompCOSend(new UpdateCoDCompCOSendRequest(new CoDCompAPI.AuthHeader(), ob, String.Empty)
                                     {
                                         AuthHeader =
                                             {
@@ -472,7 +470,7 @@ namespace RaldaNo
         private void LoadDetail(int id)
         {
             CertificateOriginServiceSoap cos = new CertificateOriginServiceSoapClient("CertificateOriginServiceSoap");
-            CertificateOrigin detailCO = cos.GetCertificateOrigin(new GetCertificateOriginRequest(new AuthHeader(), id)
+            CertificateOrigin detailCO = cos.GetCertificateOrigin(new GetCertificateOriginRequest(new CertificateOriginAPI.AuthHeader(), id)
                 {
                     AuthHeader =
                         {
@@ -551,7 +549,7 @@ namespace RaldaNo
 
                 //load danh sách mặt hàng
                 ListGoodCOServiceSoap ls = new ListGoodCOServiceSoapClient("ListGoodCOServiceSoap");
-                ListGoodsCO[] listGoodCos = ls.GetAllListGoodsCOByCOID(new GetAllListGoodsCOByCOIDRequest(new AuthHeader(), detailCO.ID)
+                ListGoodsCO[] listGoodCos = ls.GetAllListGoodsCOByCOID(new GetAllListGoodsCOByCOIDRequest(new ListGoodCOAPI.AuthHeader(), detailCO.ID)
                     {
                         AuthHeader =
                             {
@@ -563,7 +561,7 @@ namespace RaldaNo
 
                 //load danh sách đính kèm
                 AttachmentServiceSoap atm = new AttachmentServiceSoapClient("AttachmentServiceSoap");
-                Attachments[] listAttachment = atm.GetAllAttachment(new GetAllAttachmentRequest(new AuthHeader(), detailCO.ID)
+                Attachments[] listAttachment = atm.GetAllAttachment(new GetAllAttachmentRequest(new AttachmentAPI.AuthHeader(), detailCO.ID)
                     {
                         AuthHeader =
                             {
@@ -575,7 +573,7 @@ namespace RaldaNo
 
                 //load danh sách đóng gói
                 CoDCompServiceSoap codcompServieSoap = new CoDCompServiceSoapClient("CoDCompServiceSoap");
-                CoDComp[] listCoDComp = codcompServieSoap.GetAllCoDCompByCO(new GetAllCoDCompByCORequest(new AuthHeader(), detailCO.ID)
+                CoDComp[] listCoDComp = codcompServieSoap.GetAllCoDCompByCO(new GetAllCoDCompByCORequest(new CoDCompAPI.AuthHeader(), detailCO.ID)
                     {
                         AuthHeader =
                             {
@@ -597,7 +595,7 @@ namespace RaldaNo
 
                 //load danh sách bình luận
                 CommentServiceSoap note = new CommentServiceSoapClient("CommentServiceSoap");
-                Comments[] listComment = note.GetAllComment(new GetAllCommentRequest(new AuthHeader(), detailCO.ID)
+                Comments[] listComment = note.GetAllComment(new GetAllCommentRequest(new CommentAPI.AuthHeader(), detailCO.ID)
                     {
                         AuthHeader =
                             {
@@ -661,7 +659,7 @@ namespace RaldaNo
                 txtManufacturerName.Text = info.ManufacturerName;
                 //load danh sách mặt hàng
                 ListGoodCOServiceSoap ls = new ListGoodCOServiceSoapClient("ListGoodCOServiceSoap");
-                ListGoodsCO[] listGoodCos = ls.GetAllListGoodsCOByCOID(new GetAllListGoodsCOByCOIDRequest(new AuthHeader(), info.ID)
+                ListGoodsCO[] listGoodCos = ls.GetAllListGoodsCOByCOID(new GetAllListGoodsCOByCOIDRequest(new ListGoodCOAPI.AuthHeader(), info.ID)
                     {
                         AuthHeader =
                             {
@@ -680,7 +678,7 @@ namespace RaldaNo
 
                 //load danh sách đính kèm
                 AttachmentServiceSoap atm = new AttachmentServiceSoapClient("AttachmentServiceSoap");
-                Attachments[] listAttachment = atm.GetAllAttachment(new GetAllAttachmentRequest(new AuthHeader(), info.ID)
+                Attachments[] listAttachment = atm.GetAllAttachment(new GetAllAttachmentRequest(new AttachmentAPI.AuthHeader(), info.ID)
                     {
                         AuthHeader =
                             {

@@ -93,9 +93,41 @@ namespace PortalServer
 
         public ListGood[] GetAllListGoodsCO() { return data.ListGoods.ToArray(); }
 
-        public AddListGoodsCOResponse AddListGoodsCO(AddListGoodsCORequest request) { throw new System.NotSupportedException(); }
-        public UpdateListGoodsCOResponse UpdateListGoodsCO(UpdateListGoodsCORequest request) { throw new System.NotSupportedException(); }
-        public DeleteListGoodsCOResponse DeleteListGoodsCO(DeleteListGoodsCORequest request) { throw new System.NotSupportedException(); }
-        public GetAllListGoodsCOByCOIDResponse GetAllListGoodsCOByCOID(GetAllListGoodsCOByCOIDRequest request) { throw new System.NotSupportedException(); }
+        /// <summary>
+        /// A goods line of a C/O (its CoID) gets the next id.
+        /// </summary>
+        public AddListGoodsCOResponse AddListGoodsCO(AddListGoodsCORequest request)
+        {
+            lock (data)
+            {
+                request.ob.ID = PortalData.NextId(data.GoodsCO, g => g.ID);
+                data.GoodsCO.Add(request.ob);
+            }
+            return new AddListGoodsCOResponse();
+        }
+
+        public UpdateListGoodsCOResponse UpdateListGoodsCO(UpdateListGoodsCORequest request)
+        {
+            lock (data)
+            {
+                int index = data.GoodsCO.FindIndex(g => g.ID == request.ob.ID);
+                if (index >= 0)
+                    data.GoodsCO[index] = request.ob;
+            }
+            return new UpdateListGoodsCOResponse();
+        }
+
+        public DeleteListGoodsCOResponse DeleteListGoodsCO(DeleteListGoodsCORequest request)
+        {
+            lock (data)
+                data.GoodsCO.RemoveAll(g => g.ID == request.id);
+            return new DeleteListGoodsCOResponse();
+        }
+
+        public GetAllListGoodsCOByCOIDResponse GetAllListGoodsCOByCOID(GetAllListGoodsCOByCOIDRequest request)
+        {
+            lock (data)
+                return new GetAllListGoodsCOByCOIDResponse(data.GoodsCO.Where(g => g.CoID == request.coID).ToArray());
+        }
     }
 }

@@ -39,15 +39,15 @@ namespace PortalServer
                 host.Open();
                 hosts.Add(host);
             }
-            ServeSite(hosts[0].BaseAddresses[0].GetLeftPart(UriPartial.Authority) + "/");
+            ServeSite(hosts[0].BaseAddresses[0].GetLeftPart(UriPartial.Authority) + "/", data);
             return hosts;
         }
 
         /// <summary>
-        /// The portal's web site beside its services: its home page answers, any other path is
-        /// not found.
+        /// The portal's web site beside its services: its home page and the files of its upload
+        /// folder (/Portals/0/Upload/name) answer, any other path is not found.
         /// </summary>
-        private static void ServeSite(string prefix)
+        private static void ServeSite(string prefix, PortalData data)
         {
             var listener = new HttpListener();
             listener.Prefixes.Add(prefix);
@@ -57,7 +57,13 @@ namespace PortalServer
                 while (listener.IsListening)
                 {
                     HttpListenerContext context = listener.GetContext();
-                    context.Response.StatusCode = context.Request.Url.AbsolutePath == "/" ? 200 : 404;
+                    string path = Uri.UnescapeDataString(context.Request.Url.AbsolutePath);
+                    UploadedFile file;
+                    lock (data)
+                        file = data.Uploads.FirstOrDefault(f => "/Portals/0/Upload/" + f.Name == path);
+                    context.Response.StatusCode = path == "/" || file != null ? 200 : 404;
+                    if (file != null)
+                        context.Response.OutputStream.Write(file.Content, 0, file.Content.Length);
                     context.Response.Close();
                 }
             }) { IsBackground = true }.Start();
