@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Utils;
 
 namespace RaldaNo
@@ -22,6 +23,10 @@ namespace RaldaNo
         /// replacement index.
         /// </summary>
         int indexListGood = 0;
+        /// <summary>
+        /// Ids of saved rows deleted in the grid; Update deletes them after the list is updated.
+        /// </summary>
+        List<int> listId;
         public frmHistoryList parent = new frmHistoryList();
         public frmLVCList()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,9 +25,20 @@ namespace RaldaNo.Tests
         {
             // As the program's start has it, for the forms that the tests build themselves.
             WindowsFormsSynchronizationContext.AutoInstall = false;
+            if (hosts != null)
+                return;
+            // A web reference starts System.Web, which hands this Mono's configuration to its own; in a test host (no
+            // entry assembly) that one reads no App.config. Start it here and keep the configuration as it was.
+            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            object config = configSystem.GetValue(null);
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(System.Web.HttpRuntime).TypeHandle);
+            configSystem.SetValue(null, config);
+            // Nor do the program's settings come from App.config here: give them its values.
+            var settings = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/RaldaNo.Properties.Settings");
+            foreach (SettingElement setting in settings.Settings)
+                Properties.Settings.Default[setting.Name] = setting.Value.ValueXml.InnerText;
             // Opened off the test thread, so the services take no synchronization context of the tests.
-            if (hosts == null)
-                hosts = System.Threading.Tasks.Task.Run(() => PortalServer.Portal.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortalData.xml"))).Result;
+            hosts = System.Threading.Tasks.Task.Run(() => PortalServer.Portal.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortalData.xml"))).Result;
         }
 
         /// <summary>
