@@ -337,6 +337,7 @@ namespace RaldaNo
             // dtpIssueDate
             // 
             this.dtpIssueDate.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+            this.dtpIssueDate.Checked = false;
             this.dtpIssueDate.CustomFormat = "dd/MM/yyyy";
             this.dtpIssueDate.Format = DateTimePickerFormat.Custom;
             this.dtpIssueDate.Location = new Point(156, 81);
