@@ -18,6 +18,10 @@ namespace RaldaNo
             // The services are called synchronously from the forms; under Mono such a call on a thread
             // with the Windows Forms context waits on that thread's own message loop and times out.
             WindowsFormsSynchronizationContext.AutoInstall = false;
+            // Mono ends the program on an exception that an event handler leaves; .NET shows it in
+            // this dialog and lets the user go on.
+            Application.ThreadException -= ShowException;
+            Application.ThreadException += ShowException;
             Application.EnableVisualStyles();
             // Must run before the first form is created, or it throws.
             Application.SetCompatibleTextRenderingDefault(false);
@@ -32,6 +36,12 @@ namespace RaldaNo
             ConstructorInfo ctor = type.GetConstructors().First(c => c.GetParameters().Length == args.Length - 1);
             object[] values = ctor.GetParameters().Select(p => Convert.ChangeType(args[p.Position + 1], p.ParameterType)).ToArray();
             Application.Run((Form)ctor.Invoke(values));
+        }
+
+        private static void ShowException(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort)
+                Application.Exit();
         }
     }
 }
