@@ -346,6 +346,128 @@ namespace RaldaNo
         }
         #endregion
 
+        #region Load data
+        private void LoadGroup()
+        {
+            cbbGroup.DisplayMember = "Name";
+            cbbGroup.ValueMember = "Id";
+            cbbGroup.DataSource = FuntionLib.LoadLoaction();
+        }
+
+        private void SetComboboxGroup(int groupCoId)
+        {
+            cbbGroup.SelectedValue = groupCoId;
+        }
+
+        private void LoadCountry()
+        {
+            ddlCountryID.DisplayMember = "Name";
+            ddlCountryID.ValueMember = "Id";
+            ddlCountryID.DataSource = FuntionLib.LoadCountry();
+        }
+
+        private void LoadImportCompany()
+        {
+            ImportCompanyAPI.ImportCompanyServiceSoap proxyImportCompany = new ImportCompanyAPI.ImportCompanyServiceSoapClient("ImportCompanyServiceSoap");
+            ImportCompanyAPI.GetAllImportCompanyRequest importRequest = new ImportCompanyAPI.GetAllImportCompanyRequest(new ImportCompanyAPI.AuthHeader());
+            importRequest.AuthHeader.Token = Constants.TOKEN;
+            ddlCompanyImport.DisplayMember = "FullName";
+            ddlCompanyImport.ValueMember = "Id";
+            ddlCompanyImport.DataSource = proxyImportCompany.GetAllImportCompany(importRequest).GetAllImportCompanyResult;
+        }
+
+        /// <summary>
+        /// The signed-in company, whose tax code a signing certificate must carry.
+        /// </summary>
+        private void LoadCompany()
+        {
+            txtName_Vi.Text = Constants.companyInfo.Name_Vi;
+            txtTaxCode.Text = Constants.companyInfo.TaxCode;
+        }
+
+        /// <summary>
+        /// Loads a stored record; saving is hidden once it is past status 1, or signed at status 1.
+        /// </summary>
+        private void LoadDetail(int id)
+        {
+            CertificateOriginServiceSoapClient srv = new CertificateOriginServiceSoapClient("RexCertificateOriginServiceSoap");
+            REX_CertificateOrigin detailCO = srv.Get(new RexCertificateOriginAPI.AuthHeader { Token = Constants.TOKEN }, id);
+            if (detailCO != null)
+            {
+                LoadDetail(detailCO);
+                btnSave.Visible = btnSaveAndSign.Visible = !(detailCO.Status > 1 || (detailCO.Status == 1 && detailCO.Approved >= 1));
+            }
+        }
+
+        /// <summary>
+        /// Fills the form from info with its goods lines and attachments. On a new record (id 0,
+        /// a copy) their ids are zeroed, so that saving adds them to the new record.
+        /// </summary>
+        private void LoadDetail(REX_CertificateOrigin info)
+        {
+            if (info != null)
+            {
+                if (info.DeliveryDate != null) rdpDeliveryDate.Value = Convert.ToDateTime(info.DeliveryDate);
+                else
+                {
+                    rdpDeliveryDate.Value = rdpDeliveryDate.MinDate;
+                    rdpDeliveryDate.CustomFormat = " ";
+                }
+                txtDischargePort.Text = info.DischargePort;
+                txtLoadingPort.Text = info.LoadingPort;
+                txtGoodsType.Text = info.GoodsType;
+                txtNumberTrips.Text = info.NumberTrips;
+                txtShippingMark.Text = info.ShippingMark;
+                ddlCountryID.SelectedValue = info.CountryID;
+                SetComboboxGroup(info.GroupCoID);
+                ddlCompanyImport.SelectedValue = info.ImportCompanyID;
+                ddlTransportMode.SelectedIndex = ddlTransportMode.FindStringExact(info.TransportMode);
+
+                //load danh sách mặt hàng
+                ReListGoodsCOAPI.ListGoodsCOServiceSoap ls = new ReListGoodsCOAPI.ListGoodsCOServiceSoapClient("ListGoodsCOServiceSoap");
+                ReListGoodsCOAPI.GetAllListGoodRequest goodsRequest = new ReListGoodsCOAPI.GetAllListGoodRequest(new ReListGoodsCOAPI.AuthHeader(), info.Id);
+                goodsRequest.AuthHeader.Token = Constants.TOKEN;
+                List<ReListGoodsCOAPI.REX_ListGoodsCO> listGoods = (ls.GetAllListGood(goodsRequest).GetAllListGoodResult ?? new ReListGoodsCOAPI.REX_ListGoodsCO[0]).ToList();
+
+                //load danh sách đính kèm
+                AttachmentServiceSoap atm = new AttachmentServiceSoapClient("RexAttachmentServiceSoap");
+                GetAllAttachmentRequest attachmentRequest = new GetAllAttachmentRequest(new RexAttachmentAPI.AuthHeader(), info.Id);
+                attachmentRequest.AuthHeader.Token = Constants.TOKEN;
+                List<REX_Attachment> listAttachment = (atm.GetAllAttachment(attachmentRequest).GetAllAttachmentResult ?? new REX_Attachment[0]).ToList();
+                if (id == 0)
+                {
+                    listGoods.ForEach(v => v.Id = 0);
+                    listAttachment.ForEach(v => v.Id = 0);
+                }
+                grvListGoodsCO.AutoGenerateColumns = false;
+                grvListGoodsCO.DataSource = listGoods;
+                grvAttachment.AutoGenerateColumns = false;
+                grvAttachment.DataSource = listAttachment;
+            }
+        }
+
+        private List<ReListGoodsCOAPI.REX_ListGoodsCO> GetDataListGoodsCO()
+        {
+            return ((IEnumerable<ReListGoodsCOAPI.REX_ListGoodsCO>)grvListGoodsCO.DataSource).ToList();
+        }
+
+        private List<REX_Attachment> GetDataAttachment()
+        {
+            return ((IEnumerable<REX_Attachment>)grvAttachment.DataSource).ToList();
+        }
+
+        /// <summary>
+        /// Adds the goods line at the end of the list.
+        /// </summary>
+        private void LoadDataListGood(ReListGoodsCOAPI.REX_ListGoodsCO model)
+        {
+            List<ReListGoodsCOAPI.REX_ListGoodsCO> list = GetDataListGoodsCO();
+            list.Add(model);
+            grvListGoodsCO.AutoGenerateColumns = false;
+            grvListGoodsCO.DataSource = list;
+        }
+        #endregion
+
         /// <summary>
         /// The designer components are released only on an explicit dispose; the base form handles
         /// the rest.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.Reflection;
 using Microsoft.Office.Interop.Excel;
@@ -52,7 +53,7 @@ namespace RaldaNo {
                 Range exRange = exSheet.UsedRange;
                 int rowCount = exRange.Rows.Count;
                 int colCount = exRange.Columns.Count;
-                List<CounTryCache> coutry = LoadCountry();
+                List<CounTryCache> coutry = FuntionLib.LoadCountry();
                 ImportCompany[] importCompanies = LoadImportCompany();
                 CertificateOriginServiceSoap proxy = new CertificateOriginServiceSoapClient("RexCertificateOriginServiceSoap");
                 ListGoodsCOServiceSoap productProxy = new ListGoodsCOServiceSoapClient("ListGoodsCOServiceSoap");
@@ -244,6 +245,98 @@ namespace RaldaNo {
                 // Reloads the list so it shows the newly imported certificates.
                 LoadData();
             }
+        }
+
+        /// <summary>
+        /// Lấy danh sách doanh nghiệp nhập khẩu
+        /// </summary>
+        private ImportCompany[] LoadImportCompany()
+        {
+            ImportCompanyServiceSoap proxyImportCompany = new ImportCompanyServiceSoapClient("ImportCompanyServiceSoap");
+            GetAllImportCompanyRequest importRequest = new GetAllImportCompanyRequest(new ImportCompanyAPI.AuthHeader());
+            importRequest.AuthHeader.Token = Constants.TOKEN;
+            return proxyImportCompany.GetAllImportCompany(importRequest).GetAllImportCompanyResult;
+        }
+
+        private int GetCountryId(List<CounTryCache> list, string countryName)
+        {
+            int id = 0;
+            if (list == null || list.Count == 0)
+                return 0;
+            System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(countryName.Trim());
+            foreach (var item in list)
+            {
+                if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == countryName.Trim())
+                    return item.Id;
+            }
+            return id;
+        }
+
+        private int GetImportCompanyId(ImportCompany[] list, string name)
+        {
+            int id = 0;
+            if (list.Length <= 0)
+                return 0;
+            foreach (var item in list)
+            {
+                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(name.Trim());
+                if (rgxExpan.IsMatch(item.FullName.Trim()) || item.FullName.Trim() == name.Trim())
+                    return item.Id;
+            }
+            return id;
+        }
+
+        /// <summary>
+        /// The records as a sheet of a new visible workbook: the title, then one row each, with
+        /// the columns of the import template (country and import company by name).
+        /// </summary>
+        private void Export(REX_CertificateOrigin[] list, string sheetName, string title)
+        {
+            List<CounTryCache> countries = FuntionLib.LoadCountry();
+            ImportCompany[] importCompanies = LoadImportCompany();
+            Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
+            excelApp.Visible = true;
+            excelApp.DisplayAlerts = false;
+            excelApp.Application.SheetsInNewWorkbook = 1;
+            Workbook workbook = excelApp.Workbooks.Add(Type.Missing);
+            Worksheet workSheet = (Worksheet)workbook.Worksheets.get_Item(1);
+            workSheet.Name = sheetName;
+
+            Range titleRange = workSheet.Range["A1", "K1"];
+            titleRange.MergeCells = true;
+            titleRange.Value2 = title;
+            titleRange.Font.Bold = true;
+            titleRange.Font.Name = "Times New Roman";
+            titleRange.Font.Size = "13";
+            titleRange.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+
+            string[] headers = { "STT", "Loại hàng hóa", "Hình thức vận chuyển", "Nước nhập khẩu", "Công ty nhập khẩu", "Số chuyến hàng",
+                "Cảng bốc hàng", "Cảng dỡ hàng", "Ngày giao hàng", "Ký hiệu kiện hàng", "Ngày tạo" };
+            object[,] rows = new object[list.Length + 1, headers.Length];
+            for (int j = 0; j < headers.Length; j++)
+                rows[0, j] = headers[j];
+            for (int i = 0; i < list.Length; i++)
+            {
+                REX_CertificateOrigin co = list[i];
+                rows[i + 1, 0] = (i + 1).ToString();
+                rows[i + 1, 1] = co.GoodsType;
+                rows[i + 1, 2] = co.TransportMode;
+                rows[i + 1, 3] = countries.Where(c => c.Id == co.CountryID).Select(c => c.Name).FirstOrDefault();
+                rows[i + 1, 4] = importCompanies.Where(c => c.Id == co.ImportCompanyID).Select(c => c.FullName).FirstOrDefault();
+                rows[i + 1, 5] = co.NumberTrips;
+                rows[i + 1, 6] = co.LoadingPort;
+                rows[i + 1, 7] = co.DischargePort;
+                rows[i + 1, 8] = co.DeliveryDate.HasValue ? co.DeliveryDate.Value.ToString("dd/MM/yyyy") : null;
+                rows[i + 1, 9] = co.ShippingMark;
+                rows[i + 1, 10] = co.CreatedDate.ToString("dd/MM/yyyy");
+            }
+            Range table = workSheet.get_Range(workSheet.Cells[3, 1], workSheet.Cells[3 + list.Length, headers.Length]);
+            table.NumberFormat = "@";
+            table.Value2 = rows;
+            table.Font.Name = "Times New Roman";
+            table.Font.Size = "11";
+            table.Borders.LineStyle = Microsoft.Office.Interop.Excel.Constants.xlBoth;
+            workSheet.get_Range(workSheet.Cells[3, 1], workSheet.Cells[3, headers.Length]).Font.Bold = true;
         }
     }
 }

@@ -5,6 +5,7 @@ namespace RaldaNo
     using RaldaNo.RexCompanyAPI;
     using RaldaNo.ReListGoodsCOAPI;
     using System;
+    using System.Collections.Generic;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -373,5 +374,171 @@ namespace RaldaNo
             }
         }
 
+        /// <summary>
+        /// The values of the status filter, as btnExport_Click and LoadData map them; 0 filters on
+        /// neither status_order nor certification_status.
+        /// </summary>
+        private void LoadComboboxStatus()
+        {
+            List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
+            items.Add(new KeyValuePair<int, string>(0, "Tất cả"));
+            items.Add(new KeyValuePair<int, string>(1, "Lần 1 - chưa duyệt"));
+            items.Add(new KeyValuePair<int, string>(2, "Lần 1 - đã duyệt"));
+            items.Add(new KeyValuePair<int, string>(3, "Lần 2"));
+            items.Add(new KeyValuePair<int, string>(4, "Lần 3 - chưa duyệt"));
+            items.Add(new KeyValuePair<int, string>(5, "Lần 3 - đã duyệt"));
+            this.cbbStatus.DisplayMember = "Value";
+            this.cbbStatus.ValueMember = "Key";
+            this.cbbStatus.DataSource = items;
+        }
+
+        /// <summary>
+        /// The import companies of the portal, after an entry -1 that filters on none.
+        /// </summary>
+        private void LoadCompanyImport()
+        {
+            List<ImportCompanyAPI.ImportCompany> items = new List<ImportCompanyAPI.ImportCompany>();
+            items.Add(new ImportCompanyAPI.ImportCompany { Id = -1, FullName = "Tất cả" });
+            items.AddRange(this.LoadImportCompany());
+            this.ddlCompanyImport.DisplayMember = "FullName";
+            this.ddlCompanyImport.ValueMember = "Id";
+            this.ddlCompanyImport.DataSource = items;
+        }
+
+        /// <summary>
+        /// One page of the company's records that match the search fields, with the filters that
+        /// btnExport_Click sends.
+        /// </summary>
+        public void LoadData()
+        {
+            int pageSize = 25;
+            int recordCount = 0;
+            DateTime? startDate = null;
+            DateTime? endDate = null;
+            if (this.dtpStartDate.Value > this.dtpStartDate.MinDate)
+                startDate = this.dtpStartDate.Value;
+            if (this.dtpEndDate.Value > this.dtpEndDate.MinDate)
+                endDate = this.dtpEndDate.Value.AddDays(1);
+
+            // cbbStatus values 0 to 5 as (status_order, certification_status); -1 filters on none.
+            int[] statusOrders = { -1, 1, 1, 2, 3, 3 };
+            int[] certificationStatuses = { -1, 0, 1, -2, 0, 1 };
+            int value = Convert.ToInt32(this.cbbStatus.SelectedValue);
+            int status_order = value >= 0 && value <= 5 ? statusOrders[value] : -1;
+            int certification_status = value >= 0 && value <= 5 ? certificationStatuses[value] : -1;
+
+            CertificateOriginServiceSoapClient client = new CertificateOriginServiceSoapClient("RexCertificateOriginServiceSoap");
+            REX_CertificateOrigin[] list = client.GetAllByUserId(new RexCertificateOriginAPI.AuthHeader { Token = Constants.TOKEN }, this.pageIndex, pageSize, this.txtSearch.Text, "",
+                startDate, endDate, Convert.ToInt32(this.ddlCompanyImport.SelectedValue), status_order, certification_status, ref recordCount);
+
+            this.pageCount = (int)Math.Ceiling((double)recordCount / pageSize);
+            this.lblPage.Text = "Trang: " + this.pageIndex + "/" + this.pageCount;
+            this.grvCO.DataSource = list;
+        }
+
+        /// <summary>
+        /// Signs each ticked record that may still be signed and has goods lines, with a
+        /// certificate of the company's tax code that the portal registers for the company or for
+        /// one of its persons; the text signed is the one frmAddRexCO signs on save.
+        /// </summary>
+        private void SignCO()
+        {
+            var cer = CAPICOMSignature.SelectCert();
+            CompanyLicenseAPI.CompanyLicenseService proxyCompanyLicense = new CompanyLicenseAPI.CompanyLicenseService();
+            var xmlCerttificate = CAPICOMSignature.LoadCertInfo(cer);
+            var taxCode = xmlCerttificate.Split('|')[0];
+            var serialNumber = xmlCerttificate.Split('|')[1];
+            var dateExpired = Convert.ToDateTime(xmlCerttificate.Split('|')[2]);
+            if (dateExpired.Date < proxyCompanyLicense.GetDatetime().Date)
+            {
+                MessageBox.Show("Chữ ký bạn sử dụng đã hết hạn!", "Thông báo");
+                return;
+            }
+            if (!Constants.companyInfo.TaxCode.Contains(taxCode))
+            {
+                MessageBox.Show("Chữ ký số đang dùng không trùng với với mã số thuế đăng ký!", "Thông báo");
+                return;
+            }
+            SignRSA256.Sign256 signedCert256 = new SignRSA256.Sign256();
+            string certBase64 = signedCert256.GetCertBase64(cer);
+            bool isVerify = proxyCompanyLicense.VerifySHA256(certBase64, serialNumber, Constants.companyInfo.SerialNumber);
+            if (!isVerify)
+            {
+                // Not the company's own certificate: one of its registered persons' (the validating body).
+                PersonCompanyAPI.PersonCompanyServiceSoap proxyPersonCompany = new PersonCompanyAPI.PersonCompanyServiceSoapClient("PersonCompanyServiceSoap");
+                PersonCompanyAPI.GetAllPersonCompanyByTypeRequest reqType = new PersonCompanyAPI.GetAllPersonCompanyByTypeRequest(new PersonCompanyAPI.AuthHeader(), -1);
+                reqType.AuthHeader.Token = Constants.TOKEN;
+                foreach (var personObj in proxyPersonCompany.GetAllPersonCompanyByType(reqType).GetAllPersonCompanyByTypeResult)
+                {
+                    isVerify = proxyCompanyLicense.VerifySHA256(certBase64, serialNumber, personObj.SerialNumber);
+                    if (isVerify)
+                        break;
+                }
+            }
+            if (!isVerify)
+            {
+                MessageBox.Show("Chữ ký số bạn đang sử dụng không hợp lệ, vui lòng sử dụng chữ ký đã đăng ký hoặc liên hệ với quản trị viên để được hỗ trợ!", "Thông báo");
+                return;
+            }
+            CertificateOriginServiceSoapClient client = new CertificateOriginServiceSoapClient("RexCertificateOriginServiceSoap");
+            ListGoodsCOServiceSoap proxyListGood = new ListGoodsCOServiceSoapClient("ListGoodsCOServiceSoap");
+            for (int i = 0; i < this.grvCO.RowCount; i++)
+            {
+                if (!Convert.ToBoolean(this.grvCO.Rows[i].Cells[5].Value))
+                    continue;
+                int id = Convert.ToInt32(this.grvCO.Rows[i].Cells[0].Value.ToString());
+                int status_order = Convert.ToInt32(this.grvCO.Rows[i].Cells[1].Value.ToString());
+                int certification_status = Convert.ToInt32(this.grvCO.Rows[i].Cells[3].Value.ToString());
+                // The records whose edit and delete grvCO_DataBindingComplete greys out.
+                if (status_order > 1 && certification_status == 1 || status_order >= 5)
+                    continue;
+                REX_CertificateOrigin co = client.Get(new RexCertificateOriginAPI.AuthHeader { Token = Constants.TOKEN }, id);
+                string stringToSign = co.CountryID.ToString() + co.LoadingPort + co.GoodsType + co.NumberTrips + co.GroupCoID + co.ImportCompanyID + co.DischargePort + co.TransportMode + co.ShippingMark;
+                byte[] plainToSign = Convert.FromBase64String(CAPICOMSignature.Base64Encode(stringToSign));
+                string resultSign = signedCert256.SignRSA(plainToSign, cer);
+                GetAllListGoodRequest lstGoodRequest = new GetAllListGoodRequest(new ReListGoodsCOAPI.AuthHeader(), id);
+                lstGoodRequest.AuthHeader.Token = Constants.TOKEN;
+                var listGoodOjb = proxyListGood.GetAllListGood(lstGoodRequest).GetAllListGoodResult;
+                if (listGoodOjb != null && listGoodOjb.Length > 0)
+                    client.CertificateOriginUpdateStatus(new RexCertificateOriginAPI.AuthHeader { Token = Constants.TOKEN }, id, resultSign);
+            }
+            this.LoadData();
+            MessageBox.Show("Đã ký duyệt thành công nhiều bộ hồ sơ!", "Thông báo");
+        }
+
+        /// <summary>
+        /// Opens the record in frmAddRexCO, which hides saving once it is signed.
+        /// </summary>
+        private void ShowCO(int id)
+        {
+            this.EditCO(id);
+        }
+
+        /// <summary>
+        /// A new record filled from this one, with copies of its goods lines and attachments.
+        /// </summary>
+        private void CopyCO(int id)
+        {
+            CertificateOriginServiceSoapClient client = new CertificateOriginServiceSoapClient("RexCertificateOriginServiceSoap");
+            frmAddRexCO co = new frmAddRexCO(client.Get(new RexCertificateOriginAPI.AuthHeader { Token = Constants.TOKEN }, id));
+            co.parent = this;
+            co.ShowDialog();
+        }
+
+        private void EditCO(int id)
+        {
+            frmAddRexCO co = new frmAddRexCO(id);
+            co.parent = this;
+            co.ShowDialog();
+        }
+
+        private void DeleteCO(int id)
+        {
+            CertificateOriginServiceSoap client = new CertificateOriginServiceSoapClient("RexCertificateOriginServiceSoap");
+            DeleteCertificateOriginRequest request = new DeleteCertificateOriginRequest(new RexCertificateOriginAPI.AuthHeader(), id);
+            request.AuthHeader.Token = Constants.TOKEN;
+            client.DeleteCertificateOrigin(request);
+            this.LoadData();
+        }
     }
 }
