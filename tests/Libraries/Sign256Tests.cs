@@ -29,18 +29,7 @@ namespace RaldaNo.Tests.Libraries
         {
             var key = TestCerts.NewKey();
             X509Certificate2 cert = TestCerts.WithKey(TestCerts.Issue("CN=Store signer", key), key);
-            X509Store store = new X509Store(StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadWrite);
-            store.Add(cert);
-            // Mono's store keeps the certificate alone and looks for its key in a container named after
-            // the hash of the certificate's signed part.
-            var tbs = new Org.BouncyCastle.X509.X509CertificateParser().ReadCertificate(cert.RawData).GetTbsCertificate();
-            var container = new CspParameters { KeyContainerName = BitConverter.ToString(SHA256.Create().ComputeHash(tbs)).Replace("-", "") };
-            using (var stored = new RSACryptoServiceProvider(container))
-            {
-                stored.ImportParameters(((RSA)cert.PrivateKey).ExportParameters(true));
-                stored.PersistKeyInCsp = true;
-            }
+            TestCerts.AddToStore(cert);
             try
             {
                 string signature = new Sign256().SignRSAStr("Chứng nhận xuất xứ", cert.SerialNumber);
@@ -49,9 +38,7 @@ namespace RaldaNo.Tests.Libraries
             }
             finally
             {
-                store.Remove(cert);
-                store.Close();
-                new RSACryptoServiceProvider(container) { PersistKeyInCsp = false }.Clear();
+                TestCerts.RemoveFromStore(cert);
             }
         }
 

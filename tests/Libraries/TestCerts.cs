@@ -8,8 +8,9 @@ using Org.BouncyCastle.Math;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.Security;
 using Org.BouncyCastle.X509;
-using X509Certificate2 = System.Security.Cryptography.X509Certificates.X509Certificate2;
-using X509KeyStorageFlags = System.Security.Cryptography.X509Certificates.X509KeyStorageFlags;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
 
 namespace RaldaNo.Tests.Libraries
 {
@@ -25,16 +26,17 @@ namespace RaldaNo.Tests.Libraries
             return generator.GenerateKeyPair();
         }
 
-        /// <summary>Issues a certificate for key; self-signed when issuerKey is null.</summary>
+        /// <summary>Issues a certificate for key; self-signed when issuerKey is null. It expires in a year unless notAfter says.</summary>
         public static X509Certificate Issue(string subject, AsymmetricCipherKeyPair key, string algorithm = "SHA256WITHRSA",
-            string issuer = null, AsymmetricCipherKeyPair issuerKey = null, string caIssuersUrl = null, string crlUrl = null)
+            string issuer = null, AsymmetricCipherKeyPair issuerKey = null, string caIssuersUrl = null, string crlUrl = null,
+            string serialHex = null, DateTime? notAfter = null)
         {
             X509V3CertificateGenerator generator = new X509V3CertificateGenerator();
-            generator.SetSerialNumber(BigInteger.ValueOf(++serial));
+            generator.SetSerialNumber(serialHex == null ? BigInteger.ValueOf(++serial) : new BigInteger(serialHex, 16));
             generator.SetSubjectDN(new X509Name(subject));
             generator.SetIssuerDN(new X509Name(issuer ?? subject));
-            generator.SetNotBefore(DateTime.UtcNow.AddDays(-1));
-            generator.SetNotAfter(DateTime.UtcNow.AddYears(1));
+            generator.SetNotBefore(notAfter?.AddYears(-1) ?? DateTime.UtcNow.AddDays(-1));
+            generator.SetNotAfter(notAfter ?? DateTime.UtcNow.AddYears(1));
             generator.SetPublicKey(key.Public);
             if (caIssuersUrl != null)
                 generator.AddExtension(X509Extensions.AuthorityInfoAccess, false, new AuthorityInformationAccess(
@@ -53,6 +55,38 @@ namespace RaldaNo.Tests.Libraries
             MemoryStream pfx = new MemoryStream();
             store.Save(pfx, "pw".ToCharArray(), new SecureRandom());
             return new X509Certificate2(pfx.ToArray(), "pw", X509KeyStorageFlags.Exportable);
+        }
+
+        /// <summary>
+        /// Puts the certificate with its private key in the current user's store. Mono's store keeps the
+        /// certificate alone and looks for its key in a container named after the hash of its signed part.
+        /// </summary>
+        public static void AddToStore(X509Certificate2 cert)
+        {
+            X509Store store = new X509Store(StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            store.Add(cert);
+            store.Close();
+            using (var stored = new RSACryptoServiceProvider(Container(cert)))
+            {
+                stored.ImportParameters(((RSA)cert.PrivateKey).ExportParameters(true));
+                stored.PersistKeyInCsp = true;
+            }
+        }
+
+        public static void RemoveFromStore(X509Certificate2 cert)
+        {
+            X509Store store = new X509Store(StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            store.Remove(cert);
+            store.Close();
+            new RSACryptoServiceProvider(Container(cert)) { PersistKeyInCsp = false }.Clear();
+        }
+
+        private static CspParameters Container(X509Certificate2 cert)
+        {
+            byte[] tbs = new X509CertificateParser().ReadCertificate(cert.RawData).GetTbsCertificate();
+            return new CspParameters { KeyContainerName = BitConverter.ToString(SHA256.Create().ComputeHash(tbs)).Replace("-", "") };
         }
     }
 }

@@ -53,9 +53,9 @@ namespace RaldaNo.Tests
 
         /// <summary>
         /// From a WinForms timer, hands act the first window shown after this call: a form, a
-        /// message box or a file dialog's window.
+        /// message box or a file dialog's window. Stopping the timer that it returns gives up waiting.
         /// </summary>
-        public static void WhenShown(Action<Form> act)
+        public static Timer WhenShown(Action<Form> act)
         {
             var before = Application.OpenForms.Cast<Form>().ToList();
             var timer = new Timer { Interval = 200 };
@@ -68,6 +68,7 @@ namespace RaldaNo.Tests
                 act(form);
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>
