@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using RaldaNo.RexCertificateOriginAPI;
@@ -12,6 +13,33 @@ namespace RaldaNo.Tests
     public class frmAddRexCOTests
     {
         public frmAddRexCOTests() { TestPortal.Start(); }
+
+        [Fact]
+        public void Save_RefusesAMissingPortAnEmptyGoodsListOrAnUnknownHSCode_AndStoresNothing()
+        {
+            string file = Sheet(new object[] { 1234, "Hàng lạ", "HD-X", new DateTime(2026, 11, 2), "TK-X", new DateTime(2026, 11, 20), 5, "KGM - Kilogram", 50, "USD" });
+            var texts = new List<string>();
+            int before = 0, after = 0;
+            Records.GetAllByUserId(Header, 1, 1, "", "", null, null, -1, -1, -1, ref before);
+            Run("frmAddRexCO", form =>
+            {
+                void Save() { TestPortal.AnswerMessage(texts); Click(form, "btnSave"); }
+                Save();
+                TestPortal.Get<TextBox>(form, "txtLoadingPort").Text = "Cảng Hải Phòng";
+                Save();
+                TestPortal.Get<TextBox>(form, "txtDischargePort").Text = "Hamburg";
+                Save();
+                TestPortal.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                TestPortal.ChooseFile(TestPortal.Get<OpenFileDialog>(form, "ofdImportExcel"), file);
+                Assert.Throws<ArgumentException>(() => Click(form, "btnImport"));
+                Save();
+            });
+            File.Delete(file);
+            Assert.Equal(new[] { "Cảng bốc hàng không được để trống!", "Cảng dỡ hàng không được để trống!", "Danh sách hàng hóa không được để trống!",
+                "Mã HS: 1234 không hợp lệ" }, texts);
+            Records.GetAllByUserId(Header, 1, 1, "", "", null, null, -1, -1, -1, ref after);
+            Assert.Equal(before, after);
+        }
 
         [Fact]
         public void SaveAndSign_WithACertificateOfTheCompanysTaxCode_AnExpiredOneOrAnotherTaxCodeIsRefused()

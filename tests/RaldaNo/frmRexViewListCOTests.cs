@@ -264,6 +264,7 @@ namespace RaldaNo.Tests
                     id = RowIds(form).First();
                     Assert.Equal("ADD-TEST", Grid(form).Rows[0].Cells["colGoodsType"].Value);
                 });
+                File.Delete(file);
                 Assert.Equal(new[]
                 {
                     "Tài khoản chưa được kích hoạt, vui lòng khai báo thông tin doanh nghiệp và chờ chúng tôi xác nhận để sử dụng tính năng này!",
@@ -389,6 +390,8 @@ namespace RaldaNo.Tests
                     Assert.Equal("IMP-01", rows.Cell("F5").GetString());
                     Assert.True(rows.Cell("A6").IsEmpty());
                 }
+                File.Delete(file);
+                File.Delete(sheet);
             }
             finally
             {
