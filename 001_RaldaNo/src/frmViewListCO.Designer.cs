@@ -255,6 +255,133 @@ namespace RaldaNo
             }
         }
 
+        private void btnSign_Click(object sender, EventArgs e)
+        {
+            SignCO();
+        }
+
+        private void btnFirt_Click(object sender, EventArgs e)
+        {
+            pageIndex = 1;
+            LoadData();
+        }
+
+        private void btnPre_Click(object sender, EventArgs e)
+        {
+            if (pageIndex > 1)
+            {
+                pageIndex--;
+                LoadData();
+            }
+        }
+
+        private void btnNext_Click(object sender, EventArgs e)
+        {
+            if (pageIndex < pageCount)
+            {
+                pageIndex++;
+                LoadData();
+            }
+        }
+
+        private void btnLast_Click(object sender, EventArgs e)
+        {
+            pageIndex = pageCount;
+            LoadData();
+        }
+
+        /// <summary>
+        /// Each value stands for a trip number (Status) and a print status (Approved), as LoadData
+        /// sends them; 0 filters on neither.
+        /// </summary>
+        private void LoadComboboxStatus()
+        {
+            List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
+            items.Add(new KeyValuePair<int, string>(0, "Tất cả"));
+            items.Add(new KeyValuePair<int, string>(1, "Lần 1 - chưa duyệt"));
+            items.Add(new KeyValuePair<int, string>(2, "Lần 1 - đã duyệt"));
+            items.Add(new KeyValuePair<int, string>(3, "Lần 2"));
+            items.Add(new KeyValuePair<int, string>(4, "Lần 3 - chưa duyệt"));
+            items.Add(new KeyValuePair<int, string>(5, "Lần 3 - đã duyệt"));
+            cbbStatus.DisplayMember = "Value";
+            cbbStatus.ValueMember = "Key";
+            cbbStatus.DataSource = items;
+        }
+
+        /// <summary>
+        /// The import companies of the portal, after an entry -1 that filters on none.
+        /// </summary>
+        private void LoadCompanyImport()
+        {
+            List<ImportCompanyAPI.ImportCompany> items = new List<ImportCompanyAPI.ImportCompany>();
+            items.Add(new ImportCompanyAPI.ImportCompany { Id = -1, FullName = "Tất cả" });
+            items.AddRange(LoadImportCompany());
+            ddlCompanyImport.DisplayMember = "FullName";
+            ddlCompanyImport.ValueMember = "Id";
+            ddlCompanyImport.DataSource = items;
+        }
+
+        /// <summary>
+        /// One page of the company's applications that match the search fields; a date picker at
+        /// its MinDate sends no bound.
+        /// </summary>
+        public void LoadData()
+        {
+            int pageSize = 25;
+            int recordCount = 0;
+            DateTime? startDate = null;
+            DateTime? endDate = null;
+            DateTime? startLicensingDate = null;
+            DateTime? endLicensingDate = null;
+            if (dtpStartDate.Value > dtpStartDate.MinDate)
+                startDate = dtpStartDate.Value.Date;
+            if (dtpEndDate.Value > dtpEndDate.MinDate)
+                endDate = dtpEndDate.Value.Date.AddDays(1);
+            if (dtpStartLicensingDate.Value > dtpStartLicensingDate.MinDate)
+                startLicensingDate = dtpStartLicensingDate.Value.Date;
+            if (dtpEndLicensingDate.Value > dtpEndLicensingDate.MinDate)
+                endLicensingDate = dtpEndLicensingDate.Value.Date.AddDays(1);
+
+            int status = -1;
+            int approved = -1;
+            int value = Convert.ToInt32(cbbStatus.SelectedValue);
+            if (value == 1)
+            {
+                status = 1;
+                approved = 0;
+            }
+            else if (value == 2)
+            {
+                status = 1;
+                approved = 1;
+            }
+            else if (value == 3)
+            {
+                status = 2;
+                approved = -2;
+            }
+            else if (value == 4)
+            {
+                status = 3;
+                approved = 0;
+            }
+            else if (value == 5)
+            {
+                status = 3;
+                approved = 1;
+            }
+            int companyImportId = Convert.ToInt32(ddlCompanyImport.SelectedValue);
+
+            CertificateOriginAPI.CertificateOriginServiceSoapClient client = new CertificateOriginAPI.CertificateOriginServiceSoapClient("CertificateOriginServiceSoap");
+            CertificateOriginAPI.CertificateOrigin[] list = client.GetAllByUserId(new CertificateOriginAPI.AuthHeader { Token = Lib.Constants.TOKEN }, pageIndex, pageSize, txtSearch.Text, "",
+                startDate, endDate, startLicensingDate, endLicensingDate, companyImportId, status, approved, ref recordCount);
+
+            pageCount = (int)Math.Ceiling((double)recordCount / pageSize);
+            lblPage.Text = "Trang: " + pageIndex + "/" + pageCount;
+            grvCO.AutoGenerateColumns = false;
+            grvCO.DataSource = list;
+        }
+
         #region Windows Form Designer generated code
 
         /// <summary>

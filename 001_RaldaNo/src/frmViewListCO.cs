@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using RaldaNo.Lib;
-using RaldaNo.ErrorHelper;
-using RaldaNo.WSCompany;
 using RaldaNo.Models;
 
 namespace RaldaNo
