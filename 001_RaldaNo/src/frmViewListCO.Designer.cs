@@ -298,11 +298,11 @@ namespace RaldaNo
         {
             List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
             items.Add(new KeyValuePair<int, string>(0, "Tất cả"));
-            items.Add(new KeyValuePair<int, string>(1, "Lần 1 - chưa duyệt"));
-            items.Add(new KeyValuePair<int, string>(2, "Lần 1 - đã duyệt"));
-            items.Add(new KeyValuePair<int, string>(3, "Lần 2"));
-            items.Add(new KeyValuePair<int, string>(4, "Lần 3 - chưa duyệt"));
-            items.Add(new KeyValuePair<int, string>(5, "Lần 3 - đã duyệt"));
+            items.Add(new KeyValuePair<int, string>(1, "Mới tạo, chưa ký"));
+            items.Add(new KeyValuePair<int, string>(2, "Đã ký, chờ tiếp nhận"));
+            items.Add(new KeyValuePair<int, string>(3, "Đang xử lý"));
+            items.Add(new KeyValuePair<int, string>(4, "Yêu cầu bổ sung"));
+            items.Add(new KeyValuePair<int, string>(5, "Đã bổ sung, chờ xử lý"));
             cbbStatus.DisplayMember = "Value";
             cbbStatus.ValueMember = "Key";
             cbbStatus.DataSource = items;
@@ -372,14 +372,17 @@ namespace RaldaNo
             }
             int companyImportId = Convert.ToInt32(ddlCompanyImport.SelectedValue);
 
-            CertificateOriginAPI.CertificateOriginServiceSoapClient client = new CertificateOriginAPI.CertificateOriginServiceSoapClient("CertificateOriginServiceSoap");
-            CertificateOriginAPI.CertificateOrigin[] list = client.GetAllByUserId(new CertificateOriginAPI.AuthHeader { Token = Lib.Constants.TOKEN }, pageIndex, pageSize, txtSearch.Text, "",
-                startDate, endDate, startLicensingDate, endLicensingDate, companyImportId, status, approved, ref recordCount);
+            CertificateOriginAPI.CertificateOriginServiceSoap client = new CertificateOriginAPI.CertificateOriginServiceSoapClient("CertificateOriginServiceSoap");
+            CertificateOriginAPI.GetAllByUserIdRequest request = new CertificateOriginAPI.GetAllByUserIdRequest(new CertificateOriginAPI.AuthHeader(), pageIndex, pageSize, txtSearch.Text,
+                startDate, endDate, startLicensingDate, endLicensingDate, companyImportId, status, approved, recordCount);
+            request.AuthHeader.Token = Lib.Constants.TOKEN;
+            CertificateOriginAPI.GetAllByUserIdResponse response = client.GetAllByUserId(request);
+            recordCount = response.totalRowCount;
 
             pageCount = (int)Math.Ceiling((double)recordCount / pageSize);
             lblPage.Text = "Trang: " + pageIndex + "/" + pageCount;
             grvCO.AutoGenerateColumns = false;
-            grvCO.DataSource = list;
+            grvCO.DataSource = response.GetAllByUserIdResult;
         }
 
         #region Windows Form Designer generated code

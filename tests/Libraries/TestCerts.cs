@@ -25,16 +25,17 @@ namespace RaldaNo.Tests.Libraries
             return generator.GenerateKeyPair();
         }
 
-        /// <summary>Issues a certificate for key; self-signed when issuerKey is null.</summary>
+        /// <summary>Issues a certificate for key, valid for a year up to notAfter (a year from now if null); self-signed when issuerKey is null.</summary>
         public static X509Certificate Issue(string subject, AsymmetricCipherKeyPair key, string algorithm = "SHA256WITHRSA",
-            string issuer = null, AsymmetricCipherKeyPair issuerKey = null, string caIssuersUrl = null, string crlUrl = null)
+            string issuer = null, AsymmetricCipherKeyPair issuerKey = null, string caIssuersUrl = null, string crlUrl = null,
+            DateTime? notAfter = null, string serialHex = null)
         {
             X509V3CertificateGenerator generator = new X509V3CertificateGenerator();
-            generator.SetSerialNumber(BigInteger.ValueOf(++serial));
+            generator.SetSerialNumber(serialHex == null ? BigInteger.ValueOf(++serial) : new BigInteger(serialHex, 16));
             generator.SetSubjectDN(new X509Name(subject));
             generator.SetIssuerDN(new X509Name(issuer ?? subject));
-            generator.SetNotBefore(DateTime.UtcNow.AddDays(-1));
-            generator.SetNotAfter(DateTime.UtcNow.AddYears(1));
+            generator.SetNotBefore((notAfter ?? DateTime.UtcNow.AddYears(1)).AddYears(-1).AddDays(-1));
+            generator.SetNotAfter(notAfter ?? DateTime.UtcNow.AddYears(1));
             generator.SetPublicKey(key.Public);
             if (caIssuersUrl != null)
                 generator.AddExtension(X509Extensions.AuthorityInfoAccess, false, new AuthorityInformationAccess(

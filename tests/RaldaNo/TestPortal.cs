@@ -25,8 +25,20 @@ namespace RaldaNo.Tests
             // As the program's start has it, for the forms that the tests build themselves.
             WindowsFormsSynchronizationContext.AutoInstall = false;
             // Opened off the test thread, so the services take no synchronization context of the tests.
-            if (hosts == null)
-                hosts = System.Threading.Tasks.Task.Run(() => PortalServer.Portal.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortalData.xml"))).Result;
+            if (hosts != null)
+                return;
+            hosts = System.Threading.Tasks.Task.Run(() => PortalServer.Portal.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortalData.xml"))).Result;
+            // Mono reads the program's settings, and every section once a web service proxy is made,
+            // from the config of the domain's entry assembly, which the tests' domain has not: the
+            // program's start, run here with the name of no screen, makes the program that assembly.
+            try { AppDomain.CurrentDomain.ExecuteAssembly(typeof(Form1).Assembly.Location, new[] { "-" }); }
+            catch (TypeLoadException) { }
+            // Settings read before (a test's class can touch Constants first) keep the config they
+            // looked for then: a new provider reads them again.
+            var provider = new System.Configuration.LocalFileSettingsProvider();
+            foreach (System.Configuration.SettingsProperty property in Properties.Settings.Default.Properties)
+                property.Provider = provider;
+            Properties.Settings.Default.Reload();
         }
 
         /// <summary>
