@@ -163,38 +163,48 @@ namespace RaldaNo.Tests
         }
 
         [Fact]
-        public void Sign_WithACertificateOfTheCompany_SignsEachTickedRowTheRulesAllowThatHasGoods()
+        public void Sign_WithACertificateOfTheCompanyOrOfItsRegisteredPerson_SignsEachTickedRowTheRulesAllowThatHasGoods()
         {
-            X509Certificate2 cert = AddCertificate(Constants.companyInfo.TaxCode, Constants.companyInfo.SerialNumber, DateTime.UtcNow.AddYears(1));
+            X509Certificate2 company = AddCertificate(Constants.companyInfo.TaxCode, Constants.companyInfo.SerialNumber, DateTime.UtcNow.AddYears(1));
+            // The serial of the company's person Nguyễn Văn Hùng in the portal.
+            X509Certificate2 person = AddCertificate(Constants.companyInfo.TaxCode, "54010101A1B2C3D4E5F60718", DateTime.UtcNow.AddYears(1));
             try
             {
                 // 7 and 8 are new and unsigned, 8 without goods; 9 is at trip 2 and not yet processed.
-                Assert.Equal("Đã ký duyệt thành công nhiều bộ hồ sơ!", Sign(cert, 7, 8, 9));
+                Assert.Equal("Đã ký duyệt thành công nhiều bộ hồ sơ!", Sign(company, 7, 8, 9));
                 Assert.Equal(1, StoredCO(7).Approved);
                 Assert.Equal(0, StoredCO(8).Approved);
                 Assert.Equal(0, StoredCO(9).Approved);
+                // 10 is at trip 3, asked to be completed.
+                Sign(person, 10);
+                Assert.Equal(1, StoredCO(10).Approved);
             }
             finally
             {
-                RemoveCertificate(cert);
+                RemoveCertificate(company);
+                RemoveCertificate(person);
             }
         }
 
         [Fact]
-        public void Sign_WithAnotherTaxCodeOrAnExpiredCertificate_ShowsItsMessageAndSignsNothing()
+        public void Sign_WithAnotherTaxCodeAnExpiredOrAnUnregisteredCertificate_SignsNothing()
         {
             X509Certificate2 other = AddCertificate("0309999999", Constants.companyInfo.SerialNumber, DateTime.UtcNow.AddYears(1));
             X509Certificate2 expired = AddCertificate(Constants.companyInfo.TaxCode, Constants.companyInfo.SerialNumber, DateTime.UtcNow.AddDays(-2));
+            X509Certificate2 unregistered = AddCertificate(Constants.companyInfo.TaxCode, "5401010100000000000000AA", DateTime.UtcNow.AddYears(1));
             try
             {
-                Assert.Equal("Chữ ký số đang dùng không trùng với với mã số thuế đăng ký!", Sign(other, 8));
-                Assert.Equal("Chữ ký bạn sử dụng đã hết hạn!", Sign(expired, 8));
-                Assert.Equal(0, StoredCO(8).Approved);
+                // 14 is new, unsigned and has goods.
+                Assert.Equal("Chữ ký số đang dùng không trùng với với mã số thuế đăng ký!", Sign(other, 14));
+                Assert.Equal("Chữ ký bạn sử dụng đã hết hạn!", Sign(expired, 14));
+                Sign(unregistered, 14);
+                Assert.Equal(0, StoredCO(14).Approved);
             }
             finally
             {
                 RemoveCertificate(other);
                 RemoveCertificate(expired);
+                RemoveCertificate(unregistered);
             }
         }
 
