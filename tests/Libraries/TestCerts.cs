@@ -25,16 +25,16 @@ namespace RaldaNo.Tests.Libraries
             return generator.GenerateKeyPair();
         }
 
-        /// <summary>Issues a certificate for key, valid for a year up to notAfter (a year from now if null); self-signed when issuerKey is null.</summary>
+        /// <summary>Issues a certificate for key; self-signed when issuerKey is null. It expires in a year unless notAfter says.</summary>
         public static X509Certificate Issue(string subject, AsymmetricCipherKeyPair key, string algorithm = "SHA256WITHRSA",
             string issuer = null, AsymmetricCipherKeyPair issuerKey = null, string caIssuersUrl = null, string crlUrl = null,
-            DateTime? notAfter = null, string serialHex = null)
+            string serialHex = null, DateTime? notAfter = null)
         {
             X509V3CertificateGenerator generator = new X509V3CertificateGenerator();
             generator.SetSerialNumber(serialHex == null ? BigInteger.ValueOf(++serial) : new BigInteger(serialHex, 16));
             generator.SetSubjectDN(new X509Name(subject));
             generator.SetIssuerDN(new X509Name(issuer ?? subject));
-            generator.SetNotBefore((notAfter ?? DateTime.UtcNow.AddYears(1)).AddYears(-1).AddDays(-1));
+            generator.SetNotBefore(notAfter?.AddYears(-1) ?? DateTime.UtcNow.AddDays(-1));
             generator.SetNotAfter(notAfter ?? DateTime.UtcNow.AddYears(1));
             generator.SetPublicKey(key.Public);
             if (caIssuersUrl != null)
