@@ -7,6 +7,7 @@ using RaldaNo.ListGoodCOAPI;
 using RaldaNo.Models;
 using System.ServiceModel;
 using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace RaldaNo
 {
@@ -259,6 +260,33 @@ namespace RaldaNo
                 oXL.Quit();
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(oXL);
             }
+        }
+
+        /// <summary>
+        /// Appends a goods line to the grid and binds it again.
+        /// </summary>
+        public void LoadDataListGood(ListGoodsCO info)
+        {
+            List<ListGoodsCO> list = new List<ListGoodsCO>();
+            if (grvListGoodsCO.DataSource != null)
+                list.AddRange((List<ListGoodsCO>)grvListGoodsCO.DataSource);
+            list.Add(info);
+            grvListGoodsCO.AutoGenerateColumns = false;
+            grvListGoodsCO.DataSource = list;
+        }
+
+        //Get criteria
+        private int GetOriginCriteria(OriginCriteria[] list, string name)
+        {
+            int result = 0;
+            if (list.Length <= 0) return 0;
+            foreach (OriginCriteria item in list)
+            {
+                Regex regex = new Regex(name.Trim());
+                if (regex.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
+                    return item.Id;
+            }
+            return result;
         }
     }
 }

@@ -147,6 +147,14 @@ namespace RaldaNo
         /// iterating before then throws.
         /// </summary>
         private List<int> listId;
+        private System.ComponentModel.IContainer components = null;
+        public frmViewListGCN parent;
+
+        public frmAddGCN()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// This follows the standard Windows Forms dispose pattern. disposing is true when
         /// Dispose() is called explicitly and false when the finalizer calls it.

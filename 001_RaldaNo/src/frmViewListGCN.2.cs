@@ -302,5 +302,135 @@ namespace RaldaNo
                 }
             }
         }
+
+        private void btnSign_Click(object sender, EventArgs e)
+        {
+            SignCO();
+        }
+
+        private void btnFirt_Click(object sender, EventArgs e)
+        {
+            pageIndex = 1;
+            LoadData();
+        }
+
+        private void btnPre_Click(object sender, EventArgs e)
+        {
+            if (pageIndex > 1)
+            {
+                pageIndex--;
+                LoadData();
+            }
+        }
+
+        private void btnNext_Click(object sender, EventArgs e)
+        {
+            if (pageIndex < pageCount)
+            {
+                pageIndex++;
+                LoadData();
+            }
+        }
+
+        private void btnLast_Click(object sender, EventArgs e)
+        {
+            pageIndex = pageCount;
+            LoadData();
+        }
+
+        /// <summary>
+        /// Each value stands for a CoNum (Status) and an IssueType (Approved), as LoadData sends
+        /// them; 0 filters on neither.
+        /// </summary>
+        private void LoadComboboxStatus()
+        {
+            List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
+            items.Add(new KeyValuePair<int, string>(0, "Tất cả"));
+            items.Add(new KeyValuePair<int, string>(1, "Mới tạo, chưa ký"));
+            items.Add(new KeyValuePair<int, string>(2, "Đã ký, chờ tiếp nhận"));
+            items.Add(new KeyValuePair<int, string>(3, "Đang xử lý"));
+            items.Add(new KeyValuePair<int, string>(4, "Yêu cầu bổ sung"));
+            items.Add(new KeyValuePair<int, string>(5, "Đã bổ sung, chờ xử lý"));
+            cbbStatus.DisplayMember = "Value";
+            cbbStatus.ValueMember = "Key";
+            cbbStatus.DataSource = items;
+        }
+
+        /// <summary>
+        /// The import companies of the portal, after an entry -1 that filters on none.
+        /// </summary>
+        private void LoadCompanyImport()
+        {
+            List<RaldaNo.ImportCompanyAPI.ImportCompany> items = new List<RaldaNo.ImportCompanyAPI.ImportCompany>();
+            items.Add(new RaldaNo.ImportCompanyAPI.ImportCompany { Id = -1, FullName = "Tất cả" });
+            items.AddRange(LoadImportCompany());
+            ddlCompanyImport.DisplayMember = "FullName";
+            ddlCompanyImport.ValueMember = "Id";
+            ddlCompanyImport.DataSource = items;
+        }
+
+        /// <summary>
+        /// One page of the company's applications that match the search fields; a date picker at
+        /// its MinDate sends no bound.
+        /// </summary>
+        public void LoadData()
+        {
+            int pageSize = 25;
+            int recordCount = 0;
+            DateTime? startDate = null;
+            DateTime? endDate = null;
+            DateTime? startLicensingDate = null;
+            DateTime? endLicensingDate = null;
+            if (dtpStartDate.Value > dtpStartDate.MinDate)
+                startDate = dtpStartDate.Value.Date;
+            if (dtpEndDate.Value > dtpEndDate.MinDate)
+                endDate = dtpEndDate.Value.Date.AddDays(1);
+            if (dtpStartLicensingDate.Value > dtpStartLicensingDate.MinDate)
+                startLicensingDate = dtpStartLicensingDate.Value.Date;
+            if (dtpEndLicensingDate.Value > dtpEndLicensingDate.MinDate)
+                endLicensingDate = dtpEndLicensingDate.Value.Date.AddDays(1);
+
+            int CoNum = -1;
+            int IssueType = -1;
+            int value = Convert.ToInt32(cbbStatus.SelectedValue);
+            if (value == 1)
+            {
+                CoNum = 1;
+                IssueType = 0;
+            }
+            else if (value == 2)
+            {
+                CoNum = 1;
+                IssueType = 1;
+            }
+            else if (value == 3)
+            {
+                CoNum = 2;
+                IssueType = -2;
+            }
+            else if (value == 4)
+            {
+                CoNum = 3;
+                IssueType = 0;
+            }
+            else if (value == 5)
+            {
+                CoNum = 3;
+                IssueType = 1;
+            }
+            int companyImportId = Convert.ToInt32(ddlCompanyImport.SelectedValue);
+
+            CertificateOriginServiceSoapClient cOServices = new CertificateOriginServiceSoapClient("CertificateOriginServiceSoap");
+            GetAllByUserIdRequest request = new GetAllByUserIdRequest(new CertificateOriginAPI.AuthHeader(), pageIndex, pageSize, txtSearch.Text,
+                startDate, endDate, startLicensingDate, endLicensingDate, companyImportId, CoNum, IssueType, recordCount);
+            request.AuthHeader.Token = Constants.TOKEN;
+            GetAllByUserIdResponse response = cOServices.GetAllByUserId(request);
+            recordCount = response.totalRowCount;
+
+            pageCount = (int)Math.Ceiling((double)recordCount / pageSize);
+            lblPage.Text = "Trang: " + pageIndex + "/" + pageCount;
+            grvCO.AutoGenerateColumns = false;
+            grvCO.DataSource = response.GetAllByUserIdResult;
+        }
     }
 }
