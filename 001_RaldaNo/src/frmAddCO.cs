@@ -1,6 +1,8 @@
 using RaldaNo.Lib;
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using RaldaNo.Models;
 using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
@@ -16,6 +18,134 @@ namespace RaldaNo
 {
     public partial class frmAddCO : Form
     {
+        private int id = 0;
+        private int check = 0;
+        private int indexListGood = 0;
+        private int indexCoDC = 0;
+        private int indexAttach = 0;
+        private List<int> listId;
+
+        public frmViewListCO parent = new frmViewListCO();
+        public frmViewListCO parent2;
+
+        /// <summary>
+        /// Blank form for a new application: delivery date today, transport "By Sea", group from
+        /// the logged-in company, no voucher ticked and empty lists.
+        /// </summary>
+        public frmAddCO()
+        {
+            InitializeComponent();
+            rdpDeliveryDate.Value = DateTime.Now;
+            ddlTransportMode.SelectedIndex = ddlTransportMode.FindStringExact("By Sea");
+            LoadGroup();
+            SetComboboxGroup(Constants.companyInfo.GroupCoID);
+            LoadCountry();
+            LoadImportCompany();
+            LoadLocation();
+            LoadVoucher(0);
+            grvListGoodsCO.AutoGenerateColumns = false;
+            grvListGoodsCO.DataSource = new List<ListGoodsCO>();
+            grvAttachment.AutoGenerateColumns = false;
+            grvAttachment.DataSource = new List<Attachments>();
+            grvCoDComp.AutoGenerateColumns = false;
+            grvCoDComp.DataSource = new List<CoDComp>();
+        }
+
+        /// <summary>
+        /// Opens a saved application with its vouchers ticked.
+        /// </summary>
+        public frmAddCO(int idOld)
+        {
+            id = idOld;
+            InitializeComponent();
+            LoadGroup();
+            LoadCountry();
+            LoadImportCompany();
+            LoadLocation();
+            LoadVoucher(id);
+            LoadDetail(id);
+        }
+
+        /// <summary>
+        /// Copies an application: LoadDetail(info) keeps id at 0, so saving adds a new one.
+        /// </summary>
+        public frmAddCO(CertificateOriginAPI.CertificateOrigin info)
+        {
+            InitializeComponent();
+            LoadGroup();
+            LoadCountry();
+            LoadImportCompany();
+            LoadLocation();
+            id = 0;
+            LoadDetail(info);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            Update(1, 0, string.Empty);
+        }
+
+        private void btnSaveAndSign_Click(object sender, EventArgs e)
+        {
+            var certificate = CAPICOMSignature.SelectCert();
+            CompanyLicenseAPI.CompanyLicenseService client = new CompanyLicenseAPI.CompanyLicenseService();
+            string issuedFor = CAPICOMSignature.LoadCertInfo(certificate);
+            // Tax code, serial and expiry date, separated by '|'.
+            string taxCode = issuedFor.Split('|')[0];
+            string serial = issuedFor.Split('|')[1];
+            DateTime validDate = Convert.ToDateTime(issuedFor.Split('|')[2]);
+            if (validDate.Date < client.GetDatetime().Date)
+            {
+                MessageBox.Show("Chữ ký bạn sử dụng đã hết hạn!", "Thông báo");
+            }
+            else if (Constants.companyInfo.TaxCode.Contains(taxCode))
+            {
+                string something = ddlCountryID.SelectedValue + txtLoadingPort.Text + txtGoodsType.Text + txtNumberTrips.Text + cbbGroup.SelectedValue
+                        + ddlCompanyImport.SelectedValue + txtDischargePort.Text + ddlTransportMode.SelectedValue + txtShippingMark.Text;
+                byte[] b = Convert.FromBase64String(CAPICOMSignature.Base64Encode(something));
+                SignRSA256.Sign256 sgn = new SignRSA256.Sign256();
+                string signature = sgn.SignRSA(b, certificate);
+                // The company's registered serial first, then each registered person's.
+                bool isSuccess = client.VerifySHA256(sgn.GetCertBase64(certificate), serial, Constants.companyInfo.SerialNumber);
+                if (!isSuccess)
+                {
+                    PersonCompanyAPI.PersonCompanyServiceSoap clientPS = new PersonCompanyAPI.PersonCompanyServiceSoapClient("PersonCompanyServiceSoap");
+                    PersonCompanyAPI.GetAllPersonCompanyByTypeRequest req = new PersonCompanyAPI.GetAllPersonCompanyByTypeRequest(new PersonCompanyAPI.AuthHeader(), -1);
+                    req.AuthHeader.Token = Constants.TOKEN;
+                    foreach (PersonCompanyAPI.PersonCompany info in clientPS.GetAllPersonCompanyByType(req).GetAllPersonCompanyByTypeResult)
+                    {
+                        isSuccess = client.VerifySHA256(sgn.GetCertBase64(certificate), serial, info.SerialNumber);
+                        if (isSuccess)
+                            break;
+                    }
+                }
+                if (isSuccess)
+                    Update(1, 1, signature);
+                else
+                    MessageBox.Show("Chữ ký số bạn đang sử dụng không hợp lệ, vui lòng sử dụng chữ ký đã đăng ký hoặc liên hệ với quản trị viên để được hỗ trợ!", "Thông báo");
+            }
+            else
+            {
+                MessageBox.Show("Chữ ký số đang dùng không trùng với với mã số thuế đăng ký!", "Thông báo");
+            }
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void ddlCountryID_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (ddlCountryID.SelectedIndex >= 0)
+                LoadFormCO(Convert.ToInt32(ddlCountryID.SelectedValue));
+        }
+
+        private void ckbThirdCountryInvoicing_CheckedChanged(object sender, EventArgs e)
+        {
+            txtCompanyInvoicing.Enabled = txtAddressInvoicing.Enabled = ddlCountryInvoicing.Enabled = ckbThirdCountryInvoicing.Checked;
+        }
+
         /// <summary>
         /// Column 1 edits, column 2 copies and column 3 deletes. Columns 4 to 22 hold the record's
         /// fields at fixed positions, so reordering grid columns breaks every index below. Cells 4,
@@ -339,6 +469,263 @@ namespace RaldaNo
         private void rdpDeclarationDate_KeyDown(object sender, KeyEventArgs e)
         {
 
+        }
+
+        /// <summary>
+        /// The records bound to the grid, in row order, so a row index is a list index.
+        /// </summary>
+        private List<T> GetRows<T>(DataGridView grid)
+        {
+            List<T> result = new List<T>();
+            foreach (DataGridViewRow row in grid.Rows)
+                result.Add((T)row.DataBoundItem);
+            return result;
+        }
+
+        private List<ListGoodsCO> GetDataListGoodsCO()
+        {
+            return GetRows<ListGoodsCO>(grvListGoodsCO);
+        }
+
+        private List<CoDComp> GetDataCoDComp()
+        {
+            return GetRows<CoDComp>(grvCoDComp);
+        }
+
+        private List<Attachments> GetDataAttachment()
+        {
+            return GetRows<Attachments>(grvAttachment);
+        }
+
+        /// <summary>
+        /// Appends a goods line (import, copy).
+        /// </summary>
+        public void LoadDataListGood(ListGoodsCO info)
+        {
+            List<ListGoodsCO> list = GetDataListGoodsCO();
+            list.Add(info);
+            grvListGoodsCO.AutoGenerateColumns = false;
+            grvListGoodsCO.DataSource = list;
+        }
+
+        /// <summary>
+        /// The edit dialogs write their record back in place of the row that was opened.
+        /// </summary>
+        public void UpdateDataListGood(ListGoodsCO info)
+        {
+            List<ListGoodsCO> list = GetDataListGoodsCO();
+            list[indexListGood] = info;
+            grvListGoodsCO.AutoGenerateColumns = false;
+            grvListGoodsCO.DataSource = list;
+        }
+
+        public void UpdateDataCoDComp(CoDComp info)
+        {
+            List<CoDComp> list = GetDataCoDComp();
+            list[indexCoDC] = info;
+            grvCoDComp.AutoGenerateColumns = false;
+            grvCoDComp.DataSource = list;
+        }
+
+        public void UpdateDataAttachment(Attachments info)
+        {
+            List<Attachments> list = GetDataAttachment();
+            list[indexAttach] = info;
+            grvAttachment.AutoGenerateColumns = false;
+            grvAttachment.DataSource = list;
+        }
+
+        /// <summary>
+        /// Checks run in a fixed order and stop at the first failure, which shows its message.
+        /// </summary>
+        private bool CheckForm(List<ListGoodsCO> list)
+        {
+            if (string.IsNullOrEmpty(txtLoadingPort.Text.Trim()))
+            {
+                MessageBox.Show("Cảng bốc hàng không được để trống!", "Thông báo");
+                txtLoadingPort.Focus();
+                return false;
+            }
+            else if (string.IsNullOrEmpty(txtDischargePort.Text.Trim()))
+            {
+                MessageBox.Show("Cảng dỡ hàng không được để trống!", "Thông báo");
+                txtDischargePort.Focus();
+                return false;
+            }
+            else if (cbbGroup.SelectedIndex < 0)
+            {
+                MessageBox.Show("Bạn phải chọn chi nhánh cấp C/O từ danh sách!", "Thông báo");
+                cbbGroup.Focus();
+                return false;
+            }
+            else if (ddlTransportMode.SelectedIndex < 0)
+            {
+                MessageBox.Show("Bạn phải chọn hình thức vận chuyển từ danh sách!", "Thông báo");
+                ddlTransportMode.Focus();
+                return false;
+            }
+            else if (ddlCountryID.SelectedIndex < 0)
+            {
+                MessageBox.Show("Bạn phải chọn nước nhập khẩu từ danh sách!", "Thông báo");
+                ddlCountryID.Focus();
+                return false;
+            }
+            else if (ddlFomrCO.SelectedIndex < 0)
+            {
+                MessageBox.Show("Bạn phải chọn mẫu C/O từ danh sách!", "Thông báo");
+                ddlFomrCO.Focus();
+                return false;
+            }
+            else if (ddlLocation.SelectedIndex < 0)
+            {
+                MessageBox.Show("Bạn phải chọn nơi làm C/O từ danh sách!", "Thông báo");
+                ddlLocation.Focus();
+                return false;
+            }
+            else if (list == null || list.Count <= 0)
+            {
+                MessageBox.Show("Danh sách hàng hóa không được để trống!", "Thông báo");
+                return false;
+            }
+            List<ListGoodCache> listGood = FuntionLib.LoadListGood();
+            List<UnitCache> listUnit = FuntionLib.LoadUnit();
+            List<CurrencyCache> listCurrency = FuntionLib.LoadCurrency();
+            foreach (ListGoodsCO v in list)
+            {
+                string message = null;
+                if (string.IsNullOrEmpty(v.Code))
+                    message = "Mã HS không được bỏ trống";
+                else if (string.IsNullOrEmpty(v.Name))
+                    message = "Tên hàng hóa không được bỏ trống!";
+                else if (string.IsNullOrEmpty(v.ForeignCurrency))
+                    message = "Ngoại tệ không được bỏ trống!";
+                else if (string.IsNullOrEmpty(v.OrderNo))
+                    message = "Số hóa đơn không được bỏ trống!";
+                else if (!v.OrderDate.HasValue)
+                    message = "Ngày hóa đơn không được bỏ trống!";
+                else if (string.IsNullOrEmpty(v.UoM))
+                    message = "Đơn vị tính không được bỏ trống!";
+                else if (!FuntionLib.CheckHSCode(listGood, v.Code))
+                    message = "Mã HS: " + v.Code + " không hợp lệ";
+                else if (!FuntionLib.CheckUOM(listUnit, v.UoM))
+                    message = "Đơn vị tính: " + v.UoM + " không hợp lệ";
+                else if (!FuntionLib.CheckCurrency(listCurrency, v.ForeignCurrency))
+                    message = "Ngoại tệ: " + v.ForeignCurrency + " không hợp lệ";
+                if (message != null)
+                {
+                    MessageBox.Show(message, "Thông báo");
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Every voucher in both lists; those of the application coId are ticked (none for 0).
+        /// </summary>
+        private void LoadVoucher(int coId)
+        {
+            VoucherAPI.VoucherCOServiceSoapClient voucherService = new VoucherAPI.VoucherCOServiceSoapClient("VoucherCOServiceSoap");
+            VoucherAPI.Voucher[] vouchersInCO = voucherService.GetAllVoucherByCO(new VoucherAPI.AuthHeader { Token = Constants.TOKEN }, coId);
+            VoucherAPI.Voucher[] vouchersNoInCO = voucherService.GetAllVoucherByCONO(new VoucherAPI.AuthHeader { Token = Constants.TOKEN }, coId);
+            clbVoucher.DisplayMember = clbVoucherNo.DisplayMember = "Name";
+            clbVoucher.Items.Clear();
+            clbVoucherNo.Items.Clear();
+            foreach (VoucherAPI.Voucher voucher in voucherService.GetAllVoucher())
+            {
+                clbVoucher.Items.Add(voucher, vouchersInCO != null && vouchersInCO.Any(v => v.ID == voucher.ID));
+                clbVoucherNo.Items.Add(voucher, vouchersNoInCO != null && vouchersNoInCO.Any(v => v.ID == voucher.ID));
+            }
+        }
+
+        private void LoadFormCO(int countryId)
+        {
+            FormCOAPI.FormCOServiceSoap proxyFormCO = new FormCOAPI.FormCOServiceSoapClient("FormCOServiceSoap");
+            ddlFomrCO.DisplayMember = "Name";
+            ddlFomrCO.ValueMember = "ID";
+            ddlFomrCO.DataSource = proxyFormCO.GetAllFormCOByCountry(countryId);
+        }
+
+        private void LoadGroup()
+        {
+            cbbGroup.DisplayMember = "Name";
+            cbbGroup.ValueMember = "Id";
+            cbbGroup.DataSource = FuntionLib.LoadLoaction();
+        }
+
+        /// <summary>
+        /// The importing country and the third-country invoicing country, each on its own list.
+        /// </summary>
+        private void LoadCountry()
+        {
+            ddlCountryID.DisplayMember = ddlCountryInvoicing.DisplayMember = "Name";
+            ddlCountryID.ValueMember = ddlCountryInvoicing.ValueMember = "Id";
+            ddlCountryID.DataSource = FuntionLib.LoadCountry();
+            ddlCountryInvoicing.DataSource = FuntionLib.LoadCountry();
+        }
+
+        private void LoadImportCompany()
+        {
+            ImportCompanyAPI.ImportCompanyServiceSoap proxyImportCompany = new ImportCompanyAPI.ImportCompanyServiceSoapClient("ImportCompanyServiceSoap");
+            ImportCompanyAPI.GetAllImportCompanyRequest importRequest = new ImportCompanyAPI.GetAllImportCompanyRequest(new ImportCompanyAPI.AuthHeader());
+            importRequest.AuthHeader.Token = Constants.TOKEN;
+            ddlCompanyImport.DisplayMember = "FullName";
+            ddlCompanyImport.ValueMember = "Id";
+            ddlCompanyImport.DataSource = proxyImportCompany.GetAllImportCompany(importRequest).GetAllImportCompanyResult;
+        }
+
+        /// <summary>
+        /// The application keeps the place's name.
+        /// </summary>
+        private void LoadLocation()
+        {
+            ddlLocation.DisplayMember = "Name";
+            ddlLocation.ValueMember = "Name";
+            ddlLocation.DataSource = FuntionLib.LoadLoaction();
+        }
+
+        private void SetComboboxCountry(int countryId)
+        {
+            ddlCountryID.SelectedValue = countryId;
+        }
+
+        private void SetComboboxFormCO(int formCOId)
+        {
+            ddlFomrCO.SelectedValue = formCOId;
+        }
+
+        private void SetComboboxGroup(int groupCoId)
+        {
+            cbbGroup.SelectedValue = groupCoId;
+        }
+
+        private void SetComboboxImportCompany(int importCompanyId)
+        {
+            ddlCompanyImport.SelectedValue = importCompanyId;
+        }
+
+        private void SetComboboxLocation(string location)
+        {
+            ddlLocation.SelectedValue = location;
+        }
+
+        private void SetComboboxCountryInvoicing(int countryId)
+        {
+            ddlCountryInvoicing.SelectedValue = countryId;
+        }
+
+        private int GetOriginCriteria(OriginCriteriaAPI.OriginCriteria[] list, string name)
+        {
+            int id = 0;
+            if (list.Length <= 0)
+                return 0;
+            foreach (var item in list)
+            {
+                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(name.Trim());
+                if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
+                    return item.Id;
+            }
+            return id;
         }
     }
 }

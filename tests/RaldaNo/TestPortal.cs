@@ -37,6 +37,7 @@ namespace RaldaNo.Tests
             var settings = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/RaldaNo.Properties.Settings");
             foreach (SettingElement setting in settings.Settings)
                 Properties.Settings.Default[setting.Name] = setting.Value.ValueXml.InnerText;
+            Lib.Constants.HTTP = Properties.Settings.Default.PortalSite;
             // Opened off the test thread, so the services take no synchronization context of the tests.
             hosts = System.Threading.Tasks.Task.Run(() => PortalServer.Portal.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortalData.xml"))).Result;
         }
