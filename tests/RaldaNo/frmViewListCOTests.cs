@@ -106,16 +106,25 @@ namespace RaldaNo.Tests
         /// <summary>
         /// Puts a certificate of this tax code and serial, with its key, in the current user's store.
         /// Mono's store gives a stored certificate the key of the container named by the hex of the
-        /// certificate's to-be-signed part hashed with its signature's hash (SHA-256 here).
+        /// certificate's to-be-signed part hashed with its signature's hash (SHA-256 here). Its
+        /// certificates (BoringSSL) refuse a key a private part of which exports with a leading zero
+        /// byte (Mono's PKCS#8 of it is then not DER): such a key is drawn again.
         /// </summary>
         private static X509Certificate2 AddCertificate(string taxCode, string serial, DateTime notAfter)
         {
-            var key = TestCerts.NewKey();
-            X509Certificate2 cert = TestCerts.WithKey(TestCerts.Issue("CN=Minh An " + Guid.NewGuid().ToString("N") + ", ST=MST:" + taxCode, key, notAfter: notAfter, serialHex: serial), key);
+            X509Certificate2 cert;
+            RSAParameters key;
+            do
+            {
+                var pair = TestCerts.NewKey();
+                cert = TestCerts.WithKey(TestCerts.Issue("CN=Minh An " + Guid.NewGuid().ToString("N") + ", ST=MST:" + taxCode, pair, serialHex: serial, notAfter: notAfter), pair);
+                key = ((RSA)cert.PrivateKey).ExportParameters(true);
+            }
+            while (new[] { key.D, key.P, key.Q, key.DP, key.DQ, key.InverseQ }.Any(part => part[0] == 0));
             using (var rsa = new RSACryptoServiceProvider(KeyContainer(cert)))
             {
+                rsa.ImportParameters(key);
                 rsa.PersistKeyInCsp = true;
-                rsa.ImportParameters(((RSA)cert.PrivateKey).ExportParameters(true));
             }
             var store = new X509Store(StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadWrite);
