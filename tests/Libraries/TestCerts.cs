@@ -8,8 +8,9 @@ using Org.BouncyCastle.Math;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.Security;
 using Org.BouncyCastle.X509;
-using X509Certificate2 = System.Security.Cryptography.X509Certificates.X509Certificate2;
-using X509KeyStorageFlags = System.Security.Cryptography.X509Certificates.X509KeyStorageFlags;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using X509Certificate = Org.BouncyCastle.X509.X509Certificate;
 
 namespace RaldaNo.Tests.Libraries
 {
@@ -54,6 +55,38 @@ namespace RaldaNo.Tests.Libraries
             MemoryStream pfx = new MemoryStream();
             store.Save(pfx, "pw".ToCharArray(), new SecureRandom());
             return new X509Certificate2(pfx.ToArray(), "pw", X509KeyStorageFlags.Exportable);
+        }
+
+        /// <summary>
+        /// Puts the certificate with its private key in the current user's store. Mono's store keeps the
+        /// certificate alone and looks for its key in a container named after the hash of its signed part.
+        /// </summary>
+        public static void AddToStore(X509Certificate2 cert)
+        {
+            X509Store store = new X509Store(StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            store.Add(cert);
+            store.Close();
+            using (var stored = new RSACryptoServiceProvider(Container(cert)))
+            {
+                stored.ImportParameters(((RSA)cert.PrivateKey).ExportParameters(true));
+                stored.PersistKeyInCsp = true;
+            }
+        }
+
+        public static void RemoveFromStore(X509Certificate2 cert)
+        {
+            X509Store store = new X509Store(StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            store.Remove(cert);
+            store.Close();
+            new RSACryptoServiceProvider(Container(cert)) { PersistKeyInCsp = false }.Clear();
+        }
+
+        private static CspParameters Container(X509Certificate2 cert)
+        {
+            byte[] tbs = new X509CertificateParser().ReadCertificate(cert.RawData).GetTbsCertificate();
+            return new CspParameters { KeyContainerName = BitConverter.ToString(SHA256.Create().ComputeHash(tbs)).Replace("-", "") };
         }
     }
 }
