@@ -1,9 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Generators;
 using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Math;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.Security;
@@ -19,11 +21,24 @@ namespace RaldaNo.Tests.Libraries
     {
         static int serial = 1000;
 
+        /// <summary>
+        /// A 1024-bit RSA key. Mono's certificates (BoringSSL) take no key a private part of which has a
+        /// leading zero byte at its full length (Mono's PKCS#8 of it is then not DER), so such a key is
+        /// drawn again.
+        /// </summary>
         public static AsymmetricCipherKeyPair NewKey()
         {
             RsaKeyPairGenerator generator = new RsaKeyPairGenerator();
             generator.Init(new KeyGenerationParameters(new SecureRandom(), 1024));
-            return generator.GenerateKeyPair();
+            AsymmetricCipherKeyPair key;
+            RsaPrivateCrtKeyParameters parts;
+            do
+            {
+                key = generator.GenerateKeyPair();
+                parts = (RsaPrivateCrtKeyParameters)key.Private;
+            }
+            while (parts.Exponent.BitLength <= 1016 || new[] { parts.P, parts.Q, parts.DP, parts.DQ, parts.QInv }.Any(part => part.BitLength <= 504));
+            return key;
         }
 
         /// <summary>Issues a certificate for key; self-signed when issuerKey is null. It expires in a year unless notAfter says.</summary>

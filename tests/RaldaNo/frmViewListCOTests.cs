@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using RaldaNo.Lib;
@@ -104,49 +103,14 @@ namespace RaldaNo.Tests
         }
 
         /// <summary>
-        /// Puts a certificate of this tax code and serial, with its key, in the current user's store.
-        /// Mono's store gives a stored certificate the key of the container named by the hex of the
-        /// certificate's to-be-signed part hashed with its signature's hash (SHA-256 here). Its
-        /// certificates (BoringSSL) refuse a key a private part of which exports with a leading zero
-        /// byte (Mono's PKCS#8 of it is then not DER): such a key is drawn again.
+        /// A certificate of this tax code and serial, with its key, in the current user's store.
         /// </summary>
         private static X509Certificate2 AddCertificate(string taxCode, string serial, DateTime notAfter)
         {
-            X509Certificate2 cert;
-            RSAParameters key;
-            do
-            {
-                var pair = TestCerts.NewKey();
-                cert = TestCerts.WithKey(TestCerts.Issue("CN=Minh An " + Guid.NewGuid().ToString("N") + ", ST=MST:" + taxCode, pair, serialHex: serial, notAfter: notAfter), pair);
-                key = ((RSA)cert.PrivateKey).ExportParameters(true);
-            }
-            while (new[] { key.D, key.P, key.Q, key.DP, key.DQ, key.InverseQ }.Any(part => part[0] == 0));
-            using (var rsa = new RSACryptoServiceProvider(KeyContainer(cert)))
-            {
-                rsa.ImportParameters(key);
-                rsa.PersistKeyInCsp = true;
-            }
-            var store = new X509Store(StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadWrite);
-            store.Add(cert);
-            store.Close();
+            var key = TestCerts.NewKey();
+            X509Certificate2 cert = TestCerts.WithKey(TestCerts.Issue("CN=Minh An " + Guid.NewGuid().ToString("N") + ", ST=MST:" + taxCode, key, serialHex: serial, notAfter: notAfter), key);
+            TestCerts.AddToStore(cert);
             return cert;
-        }
-
-        private static void RemoveCertificate(X509Certificate2 cert)
-        {
-            var store = new X509Store(StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadWrite);
-            store.Remove(cert);
-            store.Close();
-            using (var rsa = new RSACryptoServiceProvider(KeyContainer(cert)))
-                rsa.PersistKeyInCsp = false;
-        }
-
-        private static CspParameters KeyContainer(X509Certificate2 cert)
-        {
-            byte[] tbs = Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(cert).GetTbsCertificate();
-            return new CspParameters { KeyContainerName = BitConverter.ToString(SHA256.Create().ComputeHash(tbs)).Replace("-", "") };
         }
 
         /// <summary>
@@ -190,8 +154,8 @@ namespace RaldaNo.Tests
             }
             finally
             {
-                RemoveCertificate(company);
-                RemoveCertificate(person);
+                TestCerts.RemoveFromStore(company);
+                TestCerts.RemoveFromStore(person);
             }
         }
 
@@ -211,9 +175,9 @@ namespace RaldaNo.Tests
             }
             finally
             {
-                RemoveCertificate(other);
-                RemoveCertificate(expired);
-                RemoveCertificate(unregistered);
+                TestCerts.RemoveFromStore(other);
+                TestCerts.RemoveFromStore(expired);
+                TestCerts.RemoveFromStore(unregistered);
             }
         }
 
