@@ -88,18 +88,28 @@ namespace RaldaNo.Tests
         }
 
         [Fact]
-        public void Add_WithTheCompanyNotActivated_ShowsTheMessageAndOpensNothing()
+        public void Add_WithTheCompanyNotActivated_ShowsTheMessageAndOpensNothing_ElseOpensTheAddFormOnThisList()
         {
             Constants.companyInfo.IsEnabled = 0;
             var texts = new List<string>();
+            frmViewListCO parent = null;
             using (var form = new frmViewListCO())
             {
                 form.Show();
                 TestPortal.AnswerMessage(texts);
                 Click(form, "btnAdd");
+                Assert.Empty(System.Windows.Forms.Application.OpenForms.OfType<frmAddCO>());
+
+                Constants.companyInfo.IsEnabled = 1;
+                TestPortal.WhenShown(add =>
+                {
+                    parent = ((frmAddCO)add).parent;
+                    add.Close();
+                });
+                Click(form, "btnAdd");
+                Assert.Same(form, parent);
             }
             Assert.Contains("chưa được kích hoạt", Assert.Single(texts));
-            Assert.Empty(System.Windows.Forms.Application.OpenForms.OfType<frmAddCO>());
         }
 
         /// <summary>
