@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using RaldaNo.Lib;
@@ -89,55 +88,39 @@ namespace RaldaNo.Tests
         }
 
         [Fact]
-        public void Add_WithTheCompanyNotActivated_ShowsTheMessageAndOpensNothing()
+        public void Add_WithTheCompanyNotActivated_ShowsTheMessageAndOpensNothing_ElseOpensTheAddFormOnThisList()
         {
             Constants.companyInfo.IsEnabled = 0;
             var texts = new List<string>();
+            frmViewListCO parent = null;
             using (var form = new frmViewListCO())
             {
                 form.Show();
                 TestPortal.AnswerMessage(texts);
                 Click(form, "btnAdd");
+                Assert.Empty(System.Windows.Forms.Application.OpenForms.OfType<frmAddCO>());
+
+                Constants.companyInfo.IsEnabled = 1;
+                TestPortal.WhenShown(add =>
+                {
+                    parent = ((frmAddCO)add).parent;
+                    add.Close();
+                });
+                Click(form, "btnAdd");
+                Assert.Same(form, parent);
             }
             Assert.Contains("chưa được kích hoạt", Assert.Single(texts));
-            Assert.Empty(System.Windows.Forms.Application.OpenForms.OfType<frmAddCO>());
         }
 
         /// <summary>
-        /// Puts a certificate of this tax code and serial, with its key, in the current user's store.
-        /// Mono's store gives a stored certificate the key of the container named by the hex of the
-        /// certificate's to-be-signed part hashed with its signature's hash (SHA-256 here).
+        /// A certificate of this tax code and serial, with its key, in the current user's store.
         /// </summary>
         private static X509Certificate2 AddCertificate(string taxCode, string serial, DateTime notAfter)
         {
             var key = TestCerts.NewKey();
-            X509Certificate2 cert = TestCerts.WithKey(TestCerts.Issue("CN=Minh An " + Guid.NewGuid().ToString("N") + ", ST=MST:" + taxCode, key, notAfter: notAfter, serialHex: serial), key);
-            using (var rsa = new RSACryptoServiceProvider(KeyContainer(cert)))
-            {
-                rsa.PersistKeyInCsp = true;
-                rsa.ImportParameters(((RSA)cert.PrivateKey).ExportParameters(true));
-            }
-            var store = new X509Store(StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadWrite);
-            store.Add(cert);
-            store.Close();
+            X509Certificate2 cert = TestCerts.WithKey(TestCerts.Issue("CN=Minh An " + Guid.NewGuid().ToString("N") + ", ST=MST:" + taxCode, key, serialHex: serial, notAfter: notAfter), key);
+            TestCerts.AddToStore(cert);
             return cert;
-        }
-
-        private static void RemoveCertificate(X509Certificate2 cert)
-        {
-            var store = new X509Store(StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadWrite);
-            store.Remove(cert);
-            store.Close();
-            using (var rsa = new RSACryptoServiceProvider(KeyContainer(cert)))
-                rsa.PersistKeyInCsp = false;
-        }
-
-        private static CspParameters KeyContainer(X509Certificate2 cert)
-        {
-            byte[] tbs = Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(cert).GetTbsCertificate();
-            return new CspParameters { KeyContainerName = BitConverter.ToString(SHA256.Create().ComputeHash(tbs)).Replace("-", "") };
         }
 
         /// <summary>
@@ -181,8 +164,8 @@ namespace RaldaNo.Tests
             }
             finally
             {
-                RemoveCertificate(company);
-                RemoveCertificate(person);
+                TestCerts.RemoveFromStore(company);
+                TestCerts.RemoveFromStore(person);
             }
         }
 
@@ -202,9 +185,9 @@ namespace RaldaNo.Tests
             }
             finally
             {
-                RemoveCertificate(other);
-                RemoveCertificate(expired);
-                RemoveCertificate(unregistered);
+                TestCerts.RemoveFromStore(other);
+                TestCerts.RemoveFromStore(expired);
+                TestCerts.RemoveFromStore(unregistered);
             }
         }
 
