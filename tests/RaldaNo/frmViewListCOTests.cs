@@ -132,6 +132,9 @@ namespace RaldaNo.Tests
             using (var form = new frmViewListCO())
             {
                 form.Show();
+                // The seed applications alone: other tests add applications today.
+                TestPortal.Get<DateTimePicker>(form, "dtpEndDate").Value = new DateTime(2026, 12, 12);
+                Click(form, "btnSearch");
                 Tick(form, ticked);
                 TestPortal.WhenShown(picker =>
                 {
@@ -207,6 +210,8 @@ namespace RaldaNo.Tests
             using (var form = new frmViewListCO())
             {
                 form.Show();
+                TestPortal.Get<DateTimePicker>(form, "dtpEndDate").Value = new DateTime(2026, 12, 12);
+                Click(form, "btnSearch");
                 // 6 has been licensed; 8 is new and unsigned, so it may not be printed yet.
                 Tick(form, 6, 8);
                 timer.Start();

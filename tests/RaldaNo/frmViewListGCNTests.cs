@@ -24,6 +24,17 @@ namespace RaldaNo.Tests
                 row.Cells[5].Value = ids.Contains(Convert.ToInt32(row.Cells[0].Value));
         }
 
+        /// <summary>
+        /// Lists the seed applications alone, whenever created: other tests add applications today.
+        /// </summary>
+        private static void SearchSeeds(Form form)
+        {
+            DateTimePicker start = TestPortal.Get<DateTimePicker>(form, "dtpStartDate");
+            start.Value = start.MinDate;
+            TestPortal.Get<DateTimePicker>(form, "dtpEndDate").Value = new DateTime(2026, 12, 12);
+            Click(form, "btnSearch");
+        }
+
         private static int Approved(int id) => new CertificateOriginServiceSoapClient("CertificateOriginServiceSoap").GetCertificateOrigin(
             new GetCertificateOriginRequest(new CertificateOriginAPI.AuthHeader(), id)).GetCertificateOriginResult.Approved;
 
@@ -33,9 +44,7 @@ namespace RaldaNo.Tests
             frmRexViewListCOTests.Run("frmViewListGCN", form =>
             {
                 Label page = TestPortal.Get<Label>(form, "lblPage");
-                DateTimePicker start = TestPortal.Get<DateTimePicker>(form, "dtpStartDate");
-                start.Value = start.MinDate;
-                Click(form, "btnSearch");
+                SearchSeeds(form);
                 int[] first = Shown(form);
                 Assert.Equal("Trang: 1/2", page.Text);
                 Assert.Equal(25, first.Length);
@@ -82,8 +91,7 @@ namespace RaldaNo.Tests
             var texts = new List<string>();
             frmRexViewListCOTests.Run("frmViewListGCN", form =>
             {
-                TestPortal.Get<DateTimePicker>(form, "dtpStartDate").Value = TestPortal.Get<DateTimePicker>(form, "dtpStartDate").MinDate;
-                Click(form, "btnSearch");
+                SearchSeeds(form);
                 Tick(form, ticked);
                 frmRexViewListCOTests.ChooseCert(cert, texts);
                 Click(form, "btnSign");
@@ -137,8 +145,7 @@ namespace RaldaNo.Tests
             var printed = new List<string>();
             frmRexViewListCOTests.Run("frmViewListGCN", form =>
             {
-                TestPortal.Get<DateTimePicker>(form, "dtpStartDate").Value = TestPortal.Get<DateTimePicker>(form, "dtpStartDate").MinDate;
-                Click(form, "btnSearch");
+                SearchSeeds(form);
                 // 6 has been licensed; 8 is new and not issued, so it may not be printed yet.
                 Tick(form, 6, 8);
                 var timer = new Timer { Interval = 200 };
