@@ -22,8 +22,16 @@ namespace RaldaNo.Tests
 
         private static int[] Shown(Form form) => ((CertificateOriginAPI.CertificateOrigin[])TestPortal.Get<DataGridView>(form, "grvCO").DataSource).Select(c => c.ID).ToArray();
 
+        /// <summary>
+        /// Lists the seeded applications alone (none after 11/12/2026), the ids the tests tick on the first page
+        /// whatever the clock says and whatever other tests added.
+        /// </summary>
         private static void Tick(Form form, params int[] ids)
         {
+            DateTimePicker start = TestPortal.Get<DateTimePicker>(form, "dtpStartDate");
+            start.Value = start.MinDate;
+            TestPortal.Get<DateTimePicker>(form, "dtpEndDate").Value = new DateTime(2026, 12, 12);
+            Click(form, "btnSearch");
             foreach (DataGridViewRow row in TestPortal.Get<DataGridView>(form, "grvCO").Rows)
                 row.Cells[5].Value = ids.Contains(Convert.ToInt32(row.Cells[0].Value));
         }
