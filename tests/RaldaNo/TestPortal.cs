@@ -96,6 +96,20 @@ namespace RaldaNo.Tests
             });
         }
 
+        /// <summary>
+        /// In a C/O or GCN list, lists the seeded applications alone (none after 11/12/2026) and ticks
+        /// these ids on the first page, whatever the clock says and whatever other tests added.
+        /// </summary>
+        public static void Tick(Form form, params int[] ids)
+        {
+            DateTimePicker start = Get<DateTimePicker>(form, "dtpStartDate");
+            start.Value = start.MinDate;
+            Get<DateTimePicker>(form, "dtpEndDate").Value = new DateTime(2026, 12, 12);
+            Get<Button>(form, "btnSearch").PerformClick();
+            foreach (DataGridViewRow row in Get<DataGridView>(form, "grvCO").Rows)
+                row.Cells[5].Value = ids.Contains(Convert.ToInt32(row.Cells[0].Value));
+        }
+
         public static T Get<T>(object target, string name, Type type = null)
         {
             return (T)(type ?? target.GetType()).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);

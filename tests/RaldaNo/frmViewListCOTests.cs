@@ -22,20 +22,6 @@ namespace RaldaNo.Tests
 
         private static int[] Shown(Form form) => ((CertificateOriginAPI.CertificateOrigin[])TestPortal.Get<DataGridView>(form, "grvCO").DataSource).Select(c => c.ID).ToArray();
 
-        /// <summary>
-        /// Lists the seeded applications alone (none after 11/12/2026), the ids the tests tick on the first page
-        /// whatever the clock says and whatever other tests added.
-        /// </summary>
-        private static void Tick(Form form, params int[] ids)
-        {
-            DateTimePicker start = TestPortal.Get<DateTimePicker>(form, "dtpStartDate");
-            start.Value = start.MinDate;
-            TestPortal.Get<DateTimePicker>(form, "dtpEndDate").Value = new DateTime(2026, 12, 12);
-            Click(form, "btnSearch");
-            foreach (DataGridViewRow row in TestPortal.Get<DataGridView>(form, "grvCO").Rows)
-                row.Cells[5].Value = ids.Contains(Convert.ToInt32(row.Cells[0].Value));
-        }
-
         private static CertificateOriginAPI.CertificateOrigin StoredCO(int id)
         {
             return new CertificateOriginAPI.CertificateOriginServiceSoapClient("CertificateOriginServiceSoap").GetCertificateOrigin(
@@ -140,7 +126,7 @@ namespace RaldaNo.Tests
             using (var form = new frmViewListCO())
             {
                 form.Show();
-                Tick(form, ticked);
+                TestPortal.Tick(form, ticked);
                 TestPortal.WhenShown(picker =>
                 {
                     ListBox certs = picker.Controls.OfType<ListBox>().Single();
@@ -216,7 +202,7 @@ namespace RaldaNo.Tests
             {
                 form.Show();
                 // 6 has been licensed; 8 is new and unsigned, so it may not be printed yet.
-                Tick(form, 6, 8);
+                TestPortal.Tick(form, 6, 8);
                 timer.Start();
                 Click(form, "btnPrint");
                 timer.Stop();

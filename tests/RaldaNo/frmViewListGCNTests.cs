@@ -18,12 +18,6 @@ namespace RaldaNo.Tests
 
         private static int[] Shown(Form form) => ((CertificateOrigin[])TestPortal.Get<DataGridView>(form, "grvCO").DataSource).Select(c => c.ID).ToArray();
 
-        private static void Tick(Form form, params int[] ids)
-        {
-            foreach (DataGridViewRow row in TestPortal.Get<DataGridView>(form, "grvCO").Rows)
-                row.Cells[5].Value = ids.Contains(Convert.ToInt32(row.Cells[0].Value));
-        }
-
         private static int Approved(int id) => new CertificateOriginServiceSoapClient("CertificateOriginServiceSoap").GetCertificateOrigin(
             new GetCertificateOriginRequest(new CertificateOriginAPI.AuthHeader(), id)).GetCertificateOriginResult.Approved;
 
@@ -82,9 +76,7 @@ namespace RaldaNo.Tests
             var texts = new List<string>();
             frmRexViewListCOTests.Run("frmViewListGCN", form =>
             {
-                TestPortal.Get<DateTimePicker>(form, "dtpStartDate").Value = TestPortal.Get<DateTimePicker>(form, "dtpStartDate").MinDate;
-                Click(form, "btnSearch");
-                Tick(form, ticked);
+                TestPortal.Tick(form, ticked);
                 frmRexViewListCOTests.ChooseCert(cert, texts);
                 Click(form, "btnSign");
             });
@@ -137,10 +129,8 @@ namespace RaldaNo.Tests
             var printed = new List<string>();
             frmRexViewListCOTests.Run("frmViewListGCN", form =>
             {
-                TestPortal.Get<DateTimePicker>(form, "dtpStartDate").Value = TestPortal.Get<DateTimePicker>(form, "dtpStartDate").MinDate;
-                Click(form, "btnSearch");
                 // 6 has been licensed; 8 is new and not issued, so it may not be printed yet.
-                Tick(form, 6, 8);
+                TestPortal.Tick(form, 6, 8);
                 var timer = new Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
                 {
