@@ -22,12 +22,6 @@ namespace RaldaNo.Tests
 
         private static int[] Shown(Form form) => ((CertificateOriginAPI.CertificateOrigin[])TestPortal.Get<DataGridView>(form, "grvCO").DataSource).Select(c => c.ID).ToArray();
 
-        private static void Tick(Form form, params int[] ids)
-        {
-            foreach (DataGridViewRow row in TestPortal.Get<DataGridView>(form, "grvCO").Rows)
-                row.Cells[5].Value = ids.Contains(Convert.ToInt32(row.Cells[0].Value));
-        }
-
         private static CertificateOriginAPI.CertificateOrigin StoredCO(int id)
         {
             return new CertificateOriginAPI.CertificateOriginServiceSoapClient("CertificateOriginServiceSoap").GetCertificateOrigin(
@@ -132,10 +126,7 @@ namespace RaldaNo.Tests
             using (var form = new frmViewListCO())
             {
                 form.Show();
-                // The seed applications alone: other tests add applications today.
-                TestPortal.Get<DateTimePicker>(form, "dtpEndDate").Value = new DateTime(2026, 12, 12);
-                Click(form, "btnSearch");
-                Tick(form, ticked);
+                TestPortal.Tick(form, ticked);
                 TestPortal.WhenShown(picker =>
                 {
                     ListBox certs = picker.Controls.OfType<ListBox>().Single();
@@ -210,10 +201,8 @@ namespace RaldaNo.Tests
             using (var form = new frmViewListCO())
             {
                 form.Show();
-                TestPortal.Get<DateTimePicker>(form, "dtpEndDate").Value = new DateTime(2026, 12, 12);
-                Click(form, "btnSearch");
                 // 6 has been licensed; 8 is new and unsigned, so it may not be printed yet.
-                Tick(form, 6, 8);
+                TestPortal.Tick(form, 6, 8);
                 timer.Start();
                 Click(form, "btnPrint");
                 timer.Stop();
