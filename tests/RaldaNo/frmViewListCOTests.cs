@@ -111,10 +111,7 @@ namespace RaldaNo.Tests
         /// </summary>
         private static X509Certificate2 AddCertificate(string taxCode, string serial, DateTime notAfter)
         {
-            var key = TestCerts.NewKey();
-            X509Certificate2 cert = TestCerts.WithKey(TestCerts.Issue("CN=Minh An " + Guid.NewGuid().ToString("N") + ", ST=MST:" + taxCode, key, serialHex: serial, notAfter: notAfter), key);
-            TestCerts.AddToStore(cert);
-            return cert;
+            return frmRexViewListCOTests.StoreCert("CN=Minh An " + Guid.NewGuid().ToString("N") + ", ST=MST:" + taxCode, serial, notAfter);
         }
 
         /// <summary>
@@ -127,13 +124,7 @@ namespace RaldaNo.Tests
             {
                 form.Show();
                 TestPortal.Tick(form, ticked);
-                TestPortal.WhenShown(picker =>
-                {
-                    ListBox certs = picker.Controls.OfType<ListBox>().Single();
-                    certs.SelectedIndex = certs.Items.Cast<string>().ToList().FindIndex(s => s.StartsWith(cert.Subject));
-                    TestPortal.AnswerMessage(texts);
-                    picker.AcceptButton.PerformClick();
-                });
+                frmRexViewListCOTests.ChooseCert(cert, texts);
                 Click(form, "btnSign");
             }
             return texts.Single();
