@@ -63,7 +63,7 @@ namespace PortalServer
             lock (data)
             {
                 REX_CertificateOrigin info = request.info;
-                info.Id = data.RexCertificateOrigins.Select(c => c.Id).DefaultIfEmpty().Max() + 1;
+                info.Id = PortalData.NextId(data.RexCertificateOrigins, c => c.Id);
                 info.CompanyID = data.Company.UserID;
                 data.RexCertificateOrigins.Add(info);
                 return new CertificateOriginAddResponse(new StatusInfo { ID = info.Id });
@@ -162,7 +162,7 @@ namespace PortalServer
         {
             lock (data)
             {
-                request.info.Id = data.RexListGoods.Select(g => g.Id).DefaultIfEmpty().Max() + 1;
+                request.info.Id = PortalData.NextId(data.RexListGoods, g => g.Id);
                 data.RexListGoods.Add(request.info);
                 return new AddListGoodResponse();
             }
@@ -210,7 +210,7 @@ namespace PortalServer
         {
             lock (data)
             {
-                request.info.Id = data.RexAttachments.Select(a => a.Id).DefaultIfEmpty().Max() + 1;
+                request.info.Id = PortalData.NextId(data.RexAttachments, a => a.Id);
                 data.RexAttachments.Add(request.info);
                 return new AddAttachmentResponse();
             }

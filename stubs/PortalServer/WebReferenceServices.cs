@@ -75,7 +75,7 @@ namespace PortalServer
 
         public StatusInfo AddCommodityList(CommodityList info, CommodityDetail[] list)
         {
-            info.Id = data.CommodityLists.Select(l => l.Info.Id).DefaultIfEmpty().Max() + 1;
+            info.Id = PortalData.NextId(data.CommodityLists, l => l.Info.Id);
             var stored = new CommodityListInfo { Info = info, List = new CommodityDetail[0] };
             data.CommodityLists.Add(stored);
             Store(stored, list);
