@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -19,6 +20,8 @@ namespace RaldaNo
         private DataGridViewTextBoxColumn colHSName;
         private DataGridViewTextBoxColumn colOriginCriteriaName;
         private DataGridViewTextBoxColumn colCreatedOn;
+        private Button btnEdit;
+        private Button btnCopy;
 
         private IContainer components = null;
 
@@ -35,6 +38,35 @@ namespace RaldaNo
             CommodityListService service = new CommodityListService();
             grvList.AutoGenerateColumns = false;
             grvList.DataSource = service.GetAllCommodityList(Constants.companyInfo.UserID);
+        }
+
+        private void frmHistoryList_Load(object sender, EventArgs e)
+        {
+            LoadData();
+        }
+
+        /// <summary>
+        /// Opens the selected list (Sửa) or a copy of it (Sao chép): a WO criterion's list in
+        /// frmWOKHDList, any other in frmLVCList, with this form as the parent to refresh.
+        /// </summary>
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            if (grvList.CurrentRow == null)
+                return;
+            CommodityList info = (CommodityList)grvList.CurrentRow.DataBoundItem;
+            bool copy = sender == btnCopy;
+            if (info.OriginCriteriaId == Constants.TieuChi.WOKHONGHD || info.OriginCriteriaId == Constants.TieuChi.WOCOHD)
+            {
+                frmWOKHDList frm = copy ? new frmWOKHDList(info) : new frmWOKHDList(info.Id);
+                frm.parent = this;
+                frm.ShowDialog();
+            }
+            else
+            {
+                frmLVCList frm = copy ? new frmLVCList(info) : new frmLVCList(info.Id);
+                frm.parent = this;
+                frm.ShowDialog();
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -55,6 +87,8 @@ namespace RaldaNo
             this.colHSName = new DataGridViewTextBoxColumn();
             this.colOriginCriteriaName = new DataGridViewTextBoxColumn();
             this.colCreatedOn = new DataGridViewTextBoxColumn();
+            this.btnEdit = new Button();
+            this.btnCopy = new Button();
             ((ISupportInitialize)(this.grvList)).BeginInit();
             this.SuspendLayout();
             // 
@@ -74,7 +108,7 @@ namespace RaldaNo
             this.grvList.Location = new Point(12, 12);
             this.grvList.Name = "grvList";
             this.grvList.ReadOnly = true;
-            this.grvList.Size = new Size(976, 526);
+            this.grvList.Size = new Size(976, 490);
             this.grvList.TabIndex = 0;
             // 
             // colId
@@ -118,15 +152,38 @@ namespace RaldaNo
             this.colCreatedOn.Name = "colCreatedOn";
             this.colCreatedOn.Width = 150;
             // 
+            // btnEdit
+            // 
+            this.btnEdit.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.btnEdit.Location = new Point(12, 510);
+            this.btnEdit.Name = "btnEdit";
+            this.btnEdit.Size = new Size(100, 30);
+            this.btnEdit.TabIndex = 1;
+            this.btnEdit.Text = "Sửa";
+            this.btnEdit.Click += new EventHandler(this.btnEdit_Click);
+            // 
+            // btnCopy
+            // 
+            this.btnCopy.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.btnCopy.Location = new Point(118, 510);
+            this.btnCopy.Name = "btnCopy";
+            this.btnCopy.Size = new Size(100, 30);
+            this.btnCopy.TabIndex = 2;
+            this.btnCopy.Text = "Sao chép";
+            this.btnCopy.Click += new EventHandler(this.btnEdit_Click);
+            // 
             // frmHistoryList
             // 
             this.AutoScaleDimensions = new SizeF(8F, 16F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(1000, 550);
             this.Controls.Add(this.grvList);
+            this.Controls.Add(this.btnEdit);
+            this.Controls.Add(this.btnCopy);
             this.Name = "frmHistoryList";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Danh sách bảng kê";
+            this.Load += new EventHandler(this.frmHistoryList_Load);
             ((ISupportInitialize)(this.grvList)).EndInit();
             this.ResumeLayout(false);
         }

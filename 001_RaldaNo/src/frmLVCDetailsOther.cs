@@ -52,7 +52,7 @@ namespace RaldaNo
             this.info = info;
             ddlType.SelectedIndex = Math.Max(0, Array.IndexOf(types, Convert.ToInt32(info.Type)));
             txtIngredientName.Text = info.IngredientName;
-            txtTotalAmount.Text = Convert.ToString(info.TotalAmount);
+            txtTotalAmount.Text = Convert.ToString(info.TotalAmount ?? info.TotalAmount1);
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -221,6 +221,7 @@ namespace RaldaNo
                     if (isCopy == 1)
                         parent.LoadData();
                     MessageBox.Show("Cập nhật thành công!", "Thông báo");
+                    id = statusInfo.ID;
                     return statusInfo.ID;
                 }
                 else

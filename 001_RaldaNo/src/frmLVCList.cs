@@ -394,16 +394,16 @@ namespace RaldaNo
                         row.Id = item.ID;
                         row.Code = item.Code;
                         row.Name = item.Name;
-                        // The display text is name first, e.g. Name "Kilogram" and Code "KGM" give
-                        // "Kilogram - KGM".
-                        row.NameDisplay = item.Name + " - " + item.Code;
+                        // The display text is code first, as FuntionLib.LoadUnit writes it, e.g. Name
+                        // "Kilogram" and Code "KGM" give "KGM - Kilogram".
+                        row.NameDisplay = item.Code + " - " + item.Name;
                         units.Add(row);
 
                         System.Xml.XmlElement Item = doc.CreateElement("Item");
                         XMLUtils.AddNode(doc, Item, "Id", item.ID.ToString());
                         XMLUtils.AddNode(doc, Item, "Code", item.Code);
                         XMLUtils.AddNode(doc, Item, "Name", item.Name);
-                        XMLUtils.AddNode(doc, Item, "NameDisplay", item.Name + " - " + item.Code);
+                        XMLUtils.AddNode(doc, Item, "NameDisplay", item.Code + " - " + item.Name);
                         rootNode.AppendChild(Item);
                     }
                     doc.Save(directory);

@@ -10,6 +10,8 @@ namespace RaldaNo
         /// </summary>
         private void InitializeComponent()
         {
+            // The copy and edit columns show frmAddCO's images of the same actions.
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAddCO));
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.label7 = new System.Windows.Forms.Label();
@@ -337,6 +339,7 @@ namespace RaldaNo
             this.grvCO.RowHeadersVisible = false;
             this.grvCO.Size = new System.Drawing.Size(1176, 460);
             this.grvCO.TabIndex = 8;
+            this.grvCO.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grvCO_CellClick);
             // 
             // Id
             // 
@@ -393,8 +396,8 @@ namespace RaldaNo
             // colCopy
             // 
             this.colCopy.HeaderText = "Sao chép";
+            this.colCopy.Image = ((System.Drawing.Image)(resources.GetObject("colCopy.Image")));
             this.colCopy.Name = "colCopy";
-            this.colCopy.Visible = false;
             // 
             // colAdd
             // 
@@ -405,8 +408,8 @@ namespace RaldaNo
             // colEdit
             // 
             this.colEdit.HeaderText = "Sửa";
+            this.colEdit.Image = ((System.Drawing.Image)(resources.GetObject("colEdit.Image")));
             this.colEdit.Name = "colEdit";
-            this.colEdit.Visible = false;
             // 
             // colDelete
             // 

@@ -112,5 +112,29 @@ namespace RaldaNo
             // Modal, so this form waits until the dialog closes.
             frm.ShowDialog();
         }
+
+        /// <summary>
+        /// The copy column opens a new application filled from the row's C/O, the edit column
+        /// opens the row's C/O by id; both modal, with this list to refresh.
+        /// </summary>
+        private void grvCO_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // RowIndex -1 is the header row.
+            if (e.RowIndex < 0)
+                return;
+            int id = Convert.ToInt32(grvCO.Rows[e.RowIndex].Cells[0].Value);
+            frmAddCO frm;
+            if (e.ColumnIndex == colCopy.Index)
+            {
+                CertificateOriginAPI.CertificateOriginServiceSoap cos = new CertificateOriginAPI.CertificateOriginServiceSoapClient("CertificateOriginServiceSoap");
+                frm = new frmAddCO(cos.GetCertificateOrigin(new CertificateOriginAPI.GetCertificateOriginRequest(new CertificateOriginAPI.AuthHeader { Token = Constants.TOKEN }, id)).GetCertificateOriginResult);
+            }
+            else if (e.ColumnIndex == colEdit.Index)
+                frm = new frmAddCO(id);
+            else
+                return;
+            frm.parent = this;
+            frm.ShowDialog();
+        }
     }
 }

@@ -540,6 +540,7 @@ namespace RaldaNo
                 if (isCopy == 1)
                     parent.LoadData();
                 MessageBox.Show("Cập nhật thành công!", "Thông báo");
+                id = statusInfo.ID;
                 return statusInfo.ID;
             }
             MessageBox.Show("Có lỗi xảy ra: " + statusInfo.Error, "Thông báo");

@@ -93,7 +93,7 @@ namespace SignRSA256
         {
             X509Certificate2 cert = null;
 
-            X509Store store = new X509Store(StoreLocation.CurrentUser);
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
 
             X509Certificate2Collection collection = (X509Certificate2Collection)store.Certificates.Find(

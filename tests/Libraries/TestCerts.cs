@@ -78,7 +78,7 @@ namespace RaldaNo.Tests.Libraries
         /// </summary>
         public static void AddToStore(X509Certificate2 cert)
         {
-            X509Store store = new X509Store(StoreLocation.CurrentUser);
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadWrite);
             store.Add(cert);
             store.Close();
@@ -91,7 +91,7 @@ namespace RaldaNo.Tests.Libraries
 
         public static void RemoveFromStore(X509Certificate2 cert)
         {
-            X509Store store = new X509Store(StoreLocation.CurrentUser);
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadWrite);
             store.Remove(cert);
             store.Close();

@@ -225,20 +225,29 @@ namespace RaldaNo.Tests
         }
 
         [Fact]
-        public void CopiedCO_HasNoGoodsOrAttachmentIds_AndSavesAsANewCO()
+        public void ListCopy_OpensTheCOWithNoGoodsOrAttachmentIds_AndSavesANewOneBesideIt_ListEditOpensItById()
         {
-            int source = SavedCO();
-            using (var form = new frmAddCO(GetCO(source)))
+            int source = SavedCO(), id = 0, opened = 0;
+            var texts = new List<string>();
+            Run("frmViewListCO", list =>
             {
-                form.Show();
-                Assert.All(Rows<ListGoodsCO>(form, "grvListGoodsCO"), g => Assert.Equal(0, g.ID));
-                Assert.All(Rows<Attachments>(form, "grvAttachment"), a => Assert.Equal(0, a.FileID));
-                var texts = new List<string>();
-                TestPortal.AnswerMessage(texts);
-                Get<Button>(form, "btnSave").PerformClick();
-                Assert.Equal("Cập nhật thành công!", texts.Single());
-            }
-            int id = NewestId();
+                DataGridView grid = Get<DataGridView>(list, "grvCO");
+                Func<int, int> row = co => grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells[0].Value) == co).Index;
+                Dialog(copy =>
+                {
+                    Assert.All(Rows<ListGoodsCO>(copy, "grvListGoodsCO"), g => Assert.Equal(0, g.ID));
+                    Assert.All(Rows<Attachments>(copy, "grvAttachment"), a => Assert.Equal(0, a.FileID));
+                    TestPortal.AnswerMessage(texts);
+                    Get<Button>(copy, "btnSave").PerformClick();
+                });
+                Click(list, "grvCO", Get<DataGridViewColumn>(list, "colCopy").Index, row(source));
+                id = NewestId();
+                Assert.Equal(row(source) - 1, row(id));
+                Dialog(edit => { opened = Get<int>(edit, "id"); edit.Close(); });
+                Click(list, "grvCO", Get<DataGridViewColumn>(list, "colEdit").Index, row(source));
+            });
+            Assert.Equal("Cập nhật thành công!", texts.Single());
+            Assert.Equal(source, opened);
             Assert.NotEqual(source, id);
             Assert.Equal(2, Goods(id).Length);
             Assert.Equal(2, Goods(source).Length);

@@ -38,6 +38,10 @@ namespace RaldaNo.Tests
             object[] cells = null;
             frmRexViewListCOTests.Run("frmAddGCN", form =>
             {
+                // The LVC screen is the first to fill the unit cache that the import reads.
+                TestPortal.CacheFile("Unit.xml");
+                Lib.Constants.Unit = null;
+                new frmLVCList(1).Dispose();
                 TestPortal.Get<TabControl>(form, "tabControl1").SelectedIndex = 2;
                 TestPortal.ChooseFile(TestPortal.Get<OpenFileDialog>(form, "ofdImportExcel"), path);
                 // The release calls at the end of the import throw for the stand-in's objects.

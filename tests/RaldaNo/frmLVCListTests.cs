@@ -300,7 +300,7 @@ namespace RaldaNo.Tests
         }
 
         [Fact]
-        public void OpenById_ShowsTheListAndNamesTheTypes_ACopySavesAsANewList()
+        public void OpenById_ShowsTheListAndNamesTheTypes()
         {
             string name = "Bảng kê " + Guid.NewGuid();
             var info = new CommodityList { Name = name, UserId = Constants.companyInfo.UserID, HSCode = "620520", CustomsDeclaration = "HD-01",
@@ -318,18 +318,40 @@ namespace RaldaNo.Tests
                     Rows(form).Select(r => r.TypeName));
                 Assert.All(Rows(form), r => Assert.True(r.Id > 0));
             }
+        }
 
-            var copy = new frmLVCList(service.GetCommodityList(id));
-            copy.Show();
-            Assert.All(Rows(copy), r => Assert.Equal(0, r.Id));
-            TestPortal.Get<TextBox>(copy, "txtName").Text = name + " (bản sao)";
-            TestPortal.AnswerMessage(new List<string>());
-            Click(copy, "btnSave");
-
-            CommodityList saved = Saved(name + " (bản sao)");
-            Assert.NotEqual(id, saved.Id);
-            Assert.Equal(5, service.GetAllCommodityDetail(saved.Id).Length);
-            Assert.Equal(5, service.GetAllCommodityDetail(id).Length);
+        [Fact]
+        public void HistoryList_CopyOpensTheLVCListWithNoIds_AndSavesItAsANewOne_EditOpensTheWOList()
+        {
+            string name = "Bảng kê " + Guid.NewGuid();
+            int lines = service.GetAllCommodityDetail(1).Length;
+            Type opened = null;
+            frmRexViewListCOTests.Run("frmHistoryList", form =>
+            {
+                DataGridView grid = TestPortal.Get<DataGridView>(form, "grvList");
+                Action<int> select = id => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((CommodityList)r.DataBoundItem).Id == id).Cells[1];
+                select(1);
+                frmRexViewListCOTests.Dialog(copy =>
+                {
+                    Assert.Equal(lines, Rows((frmLVCList)copy).Count);
+                    Assert.All(Rows((frmLVCList)copy), r => Assert.Equal(0, r.Id));
+                    TestPortal.Get<TextBox>(copy, "txtName").Text = name;
+                    TestPortal.AnswerMessage(new List<string>());
+                    Click(copy, "btnSave");
+                });
+                Click(form, "btnCopy");
+                Assert.Contains((CommodityList[])grid.DataSource, l => l.Name == name);
+                select(2);
+                frmRexViewListCOTests.Dialog(edit =>
+                {
+                    opened = edit.GetType();
+                    Assert.Equal(service.GetAllCommodityDetail(2).Length, ((CommodityDetail[])((frmWOKHDList)edit).grvListGoodsCO.DataSource).Length);
+                    edit.Close();
+                });
+                Click(form, "btnEdit");
+            });
+            Assert.Equal(typeof(frmWOKHDList), opened);
+            Assert.Equal(lines, service.GetAllCommodityDetail(Saved(name).Id).Length);
         }
     }
 }

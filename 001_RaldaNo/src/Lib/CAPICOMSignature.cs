@@ -16,7 +16,7 @@ namespace RaldaNo.Lib
         /// </summary>
         public static X509Certificate2 SelectCert()
         {
-            X509Store store = new X509Store(StoreLocation.CurrentUser);
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
             X509Certificate2[] certs = store.Certificates.Cast<X509Certificate2>().Where(c => c.HasPrivateKey).ToArray();
             store.Close();

@@ -11,7 +11,7 @@ namespace RaldaNo.Lib
     {
         public static List<string[]> GetProviders()
         {
-            X509Store store = new X509Store(StoreLocation.CurrentUser);
+            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
             List<string[]> providers = store.Certificates.Cast<X509Certificate2>().Select(c => c.Issuer).Distinct().Select(i => new[] { i }).ToList();
             store.Close();
