@@ -269,6 +269,8 @@ namespace RaldaNo
                     ExportTT(Id, "LVC", "LVC");
                 else
                     ExportGT(Id, "LVC", "LVC");
+                // The form stays open: its rows take their saved ids, so a later Lưu updates them.
+                LoadDetails(Id);
             }
         }
         private void btnSave_Click(object sender, EventArgs e)

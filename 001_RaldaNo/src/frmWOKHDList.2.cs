@@ -343,6 +343,7 @@ namespace RaldaNo
                 // Unlike the other save buttons, this one leaves the form open after exporting.
                 var resIp = Update();
                 this.Export(resIp, "WO KHONG HĐ", "WO KHONG HĐ");
+                LoadDetails(resIp);
             }
         }
 

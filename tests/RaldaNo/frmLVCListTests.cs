@@ -246,14 +246,20 @@ namespace RaldaNo.Tests
         }
 
         [Fact]
-        public void SaveExcel_BuildsPhuLucV_WithTheGroups_TheirSubtotals_AndTheLVCOfTheCriterion()
+        public void SaveExcel_BuildsPhuLucV_WithTheGroups_TheirSubtotals_AndTheLVCOfTheCriterion_ThenSaveKeepsTheLinesOnce()
         {
             CommodityDetail[] lines = {
                 Line(1, "Vải trong nước", 100), Line(1, "Vải nhập khẩu\n", 0, 300), Line(2, "Nhân công", 200),
                 Line(3, "Khấu hao", 50), Line(5, "Lợi nhuận", 100), Line(6, "Vận chuyển", 50) };
             IXLWorksheet indirect, direct;
-            using (frmLVCList form = NewList(10, "GT " + Guid.NewGuid(), lines))
+            string name = "GT " + Guid.NewGuid();
+            using (frmLVCList form = NewList(10, name, lines))
+            {
                 indirect = SaveExcel(form);
+                TestPortal.AnswerMessage(new List<string>());
+                Click(form, "btnSave");
+            }
+            Assert.Equal(lines.Length, service.GetAllCommodityDetail(Saved(name).Id).Length);
             using (frmLVCList form = NewList(9, "TT " + Guid.NewGuid(), lines))
                 direct = SaveExcel(form);
 

@@ -238,7 +238,7 @@ namespace RaldaNo.Tests
         }
 
         [Fact]
-        public void SaveAndExcel_UpdatesTheListAndDeletesTheQueuedRow_ThenBuildsPhuLucII()
+        public void SaveAndExcel_UpdatesTheListAndDeletesTheQueuedRow_ThenBuildsPhuLucII_AndSaveKeepsTheLinesOnce()
         {
             // A list of its own, copied from the WO list of the stand-in's data.
             var service = new CommodityListService();
@@ -261,6 +261,8 @@ namespace RaldaNo.Tests
                 TestPortal.Get<TextBox>(form, "txtSigningPlace").Text = "Buôn Ma Thuột";
                 TestPortal.AnswerMessage(texts);
                 Click(form, "btnSaveExcel");
+                TestPortal.AnswerMessage(texts);
+                Click(form, "btnSave");
             }, "frmWOKHDList", id.ToString());
 
             Assert.Equal("Cập nhật thành công!", texts[1]);
