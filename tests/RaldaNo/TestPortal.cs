@@ -27,6 +27,9 @@ namespace RaldaNo.Tests
             WindowsFormsSynchronizationContext.AutoInstall = false;
             if (hosts != null)
                 return;
+            // Mono's file dialogs open on the desktop folder where they remember none, and where that is missing they
+            // stop on a message box before the tests can answer them.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             // A web reference starts System.Web, which hands this Mono's configuration to its own; in a test host (no
             // entry assembly) that one reads no App.config. Start it here and keep the configuration as it was.
             FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
