@@ -27,8 +27,8 @@ namespace RaldaNo.Tests
             WindowsFormsSynchronizationContext.AutoInstall = false;
             if (hosts != null)
                 return;
-            // Mono's file dialogs open on the desktop folder where they remember none, and where that is missing they
-            // stop on a message box before the tests can answer them.
+            // Mono's file dialogs fall back to the desktop folder where the one they remember is gone, and where that is
+            // missing too they stop on a message box that no test answers.
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             // A web reference starts System.Web, which hands this Mono's configuration to its own; in a test host (no
             // entry assembly) that one reads no App.config. Start it here and keep the configuration as it was.
