@@ -11,7 +11,9 @@ namespace SignRSA256
         {
             try
             {
-                RSACryptoServiceProvider key = (RSACryptoServiceProvider)cert.PrivateKey;
+                // A key that no CSP holds (a CNG key) is an RSA but no RSACryptoServiceProvider.
+                RSA rsaKey = cert.GetRSAPrivateKey();
+                RSACryptoServiceProvider key = rsaKey as RSACryptoServiceProvider;
                 string hashAlg = "";
                 // The hash name comes from the certificate's own signature algorithm, not from the
                 // key. Any friendly name not listed falls back to SHA1.
@@ -51,7 +53,11 @@ namespace SignRSA256
                 // SHA1, or a key held in no named container (as Mono hands it out), signs with the
                 // certificate's key object directly; every other hash goes through a second
                 // provider opened on the same container.
-                if (hashAlg == "SHA1" || string.IsNullOrEmpty(key.CspKeyContainerInfo.KeyContainerName))
+                if (key == null)
+                {
+                    signBytes = rsaKey.SignData(dataToSign, new HashAlgorithmName(hashAlg), RSASignaturePadding.Pkcs1);
+                }
+                else if (hashAlg == "SHA1" || string.IsNullOrEmpty(key.CspKeyContainerInfo.KeyContainerName))
                 {
                     signBytes = key.SignData(dataToSign, CryptoConfig.MapNameToOID(hashAlg));
                 }
@@ -62,13 +68,16 @@ namespace SignRSA256
                     // key is reopened under that provider.
                     CspKeyContainerInfo cspInfo = new RSACryptoServiceProvider().CspKeyContainerInfo;
                     CspParameters cspParams = new CspParameters(cspInfo.ProviderType, cspInfo.ProviderName, key.CspKeyContainerInfo.KeyContainerName);
+                    // Only the stored key, under its own key number and store: a container that is not found
+                    // throws rather than making a new key.
+                    cspParams.KeyNumber = (int)key.CspKeyContainerInfo.KeyNumber;
+                    cspParams.Flags = CspProviderFlags.UseExistingKey | (key.CspKeyContainerInfo.MachineKeyStore ? CspProviderFlags.UseMachineKeyStore : CspProviderFlags.NoFlags);
                     RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(cspParams);
                     // rsa is constructed twice with the same parameters; only the second instance
                     // is used for signing.
                     rsa = new RSACryptoServiceProvider(cspParams);
-                    // With PersistKeyInCsp false, disposing or finalizing this provider may delete
-                    // the named key container it opened.
-                    rsa.PersistKeyInCsp = false;
+                    // The container holds the certificate's key, so it must outlive this provider.
+                    rsa.PersistKeyInCsp = true;
                     signBytes = rsa.SignData(dataToSign, CryptoConfig.MapNameToOID(hashAlg));
                 }
 
@@ -122,7 +131,8 @@ namespace SignRSA256
                 // serial number; that case returns "2".
                 X509Certificate2 cert = LoadCert(serial);
                 if(cert != null)
-                { RSACryptoServiceProvider key = (RSACryptoServiceProvider)cert.PrivateKey;
+                { RSA rsaKey = cert.GetRSAPrivateKey();
+                    RSACryptoServiceProvider key = rsaKey as RSACryptoServiceProvider;
                     string hashAlg = "";
                     switch (cert.SignatureAlgorithm.FriendlyName.ToUpper())
                     {
@@ -156,7 +166,11 @@ namespace SignRSA256
                     }
                     byte[] signBytes = null;
 
-                    if (hashAlg == "SHA1" || string.IsNullOrEmpty(key.CspKeyContainerInfo.KeyContainerName))
+                    if (key == null)
+                    {
+                        signBytes = rsaKey.SignData(signData, new HashAlgorithmName(hashAlg), RSASignaturePadding.Pkcs1);
+                    }
+                    else if (hashAlg == "SHA1" || string.IsNullOrEmpty(key.CspKeyContainerInfo.KeyContainerName))
                     {
                         signBytes = key.SignData(signData, CryptoConfig.MapNameToOID(hashAlg));
                     }
@@ -164,9 +178,13 @@ namespace SignRSA256
                     {
                         CspKeyContainerInfo cspInfo = new RSACryptoServiceProvider().CspKeyContainerInfo;
                         CspParameters cspParams = new CspParameters(cspInfo.ProviderType, cspInfo.ProviderName, key.CspKeyContainerInfo.KeyContainerName);
+                        // Only the stored key, under its own key number and store: a container that is not found
+                        // throws rather than making a new key.
+                        cspParams.KeyNumber = (int)key.CspKeyContainerInfo.KeyNumber;
+                        cspParams.Flags = CspProviderFlags.UseExistingKey | (key.CspKeyContainerInfo.MachineKeyStore ? CspProviderFlags.UseMachineKeyStore : CspProviderFlags.NoFlags);
                         RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(cspParams);
                         rsa = new RSACryptoServiceProvider(cspParams);
-                        rsa.PersistKeyInCsp = false;
+                        rsa.PersistKeyInCsp = true;
                         signBytes = rsa.SignData(signData, CryptoConfig.MapNameToOID(hashAlg));
                     }
                     return Convert.ToBase64String(signBytes);
