@@ -177,9 +177,9 @@ namespace lib.rssp.exsig
                             }
                         }
                     }
-                    catch (Exception)
+                    catch (Exception e)
                     {
-                        throw new Exception("Can't load revocation data");
+                        throw new Exception("Can't load revocation data", e);
                     }
                 }
             }
