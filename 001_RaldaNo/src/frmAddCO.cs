@@ -721,7 +721,7 @@ namespace RaldaNo
                 return 0;
             foreach (var item in list)
             {
-                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(name.Trim());
+                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(name.Trim()) + "$");
                 if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
                     return item.Id;
             }

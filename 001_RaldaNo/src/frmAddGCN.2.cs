@@ -39,226 +39,233 @@ namespace RaldaNo
                 int row_count = oRng.Rows.Count;
                 int col_count = oRng.Columns.Count;
 
-                // Row 1 holds the headers. A missing required cell or an unknown unit ends the
-                // whole import at that row, so no later row is read, and rows already added stay
-                // on the form.
-                for (int rCnt = 2; rCnt <= row_count; rCnt++)
+                try
                 {
-                    ListGoodsCO listGoodsCO = new ListGoodsCO();
-
-                    // The code must pass FuntionLib.IsNumber. A blank or non-numeric code is what
-                    // stops the loop at the first empty row under the data.
-                    if (oRng.Cells[rCnt, 1] != null && oRng.Cells[rCnt, 1].Value2 != null && FuntionLib.IsNumber(oRng.Cells[rCnt, 1].Value2.ToString()))
+                    // Row 1 holds the headers. A missing required cell or an unknown unit ends the
+                    // whole import at that row, so no later row is read, and rows already added stay
+                    // on the form.
+                    for (int rCnt = 2; rCnt <= row_count; rCnt++)
                     {
-                        listGoodsCO.Code = (string)oRng.Cells[rCnt, 1].Value2.ToString();
-                        listGoodsCO.Code = listGoodsCO.Code.Trim();
-                        if (String.IsNullOrEmpty(listGoodsCO.Code))
+                        ListGoodsCO listGoodsCO = new ListGoodsCO();
+
+                        // The code must pass FuntionLib.IsNumber. A blank or non-numeric code is what
+                        // stops the loop at the first empty row under the data.
+                        if (oRng.Cells[rCnt, 1] != null && oRng.Cells[rCnt, 1].Value2 != null && FuntionLib.IsNumber(oRng.Cells[rCnt, 1].Value2.ToString()))
+                        {
+                            listGoodsCO.Code = (string)oRng.Cells[rCnt, 1].Value2.ToString();
+                            listGoodsCO.Code = listGoodsCO.Code.Trim();
+                            if (String.IsNullOrEmpty(listGoodsCO.Code))
+                            {
+                                break;
+                            }
+                        }
+                        else
                         {
                             break;
                         }
-                    }
-                    else
-                    {
-                        break;
-                    }
 
-                    if (oRng.Cells[rCnt, 2] != null && oRng.Cells[rCnt, 2].Value2 != null)
-                    {
-                        listGoodsCO.Name = (string)oRng.Cells[rCnt, 2].Value2.ToString();
-                        listGoodsCO.Name = listGoodsCO.Name.Trim();
-                    }
-                    else
-                    {
-                        break;
-                    }
-
-                    if (oRng.Cells[rCnt, 3] != null && oRng.Cells[rCnt, 3].Value2 != null)
-                    {
-                        listGoodsCO.NameVi = (string)oRng.Cells[rCnt, 3].Value2.ToString();
-                        listGoodsCO.NameVi = listGoodsCO.NameVi.Trim();
-                    }
-
-                    if (oRng.Cells[rCnt, 4].Value2 != null && !string.IsNullOrEmpty(oRng.Cells[rCnt, 4].Value2.ToString()))
-                    {
-                        string x = (string)oRng.Cells[rCnt, 4].Value2.ToString();
-                        x = x.Trim();
-                        listGoodsCO.OriginCriteriaCode = x;
-                        listGoodsCO.OriginCriteriaId = GetOriginCriteria(originCriteriaAPI, x.Trim());
-                    }
-
-                    if (oRng.Cells[rCnt, 5].Value2 != null)
-                    {
-                        listGoodsCO.DeclarationNo = (string)oRng.Cells[rCnt, 5].Value2.ToString();
-                        listGoodsCO.DeclarationNo = listGoodsCO.DeclarationNo.Trim();
-                    }
-                    else
-                    {
-                        listGoodsCO.DeclarationNo = string.Empty;
-                    }
-
-                    if (oRng.Cells[rCnt, 6].Value2 != null)
-                    {
-                        string x = (string)oRng.Cells[rCnt, 6].Value2.ToString();
-                        // Excel hands real dates over as OLE Automation serial numbers, where the
-                        // whole part counts days and the fraction is the time of day, so 2.5 means
-                        // noon two days after the base. Text cells fall back to fr-FR, which reads
-                        // day before month. Text that fits neither throws FormatException.
-                        if (double.TryParse(x, out y))
-                            listGoodsCO.DeliveryDate = DateTime.FromOADate(Convert.ToDouble(x));
+                        if (oRng.Cells[rCnt, 2] != null && oRng.Cells[rCnt, 2].Value2 != null)
+                        {
+                            listGoodsCO.Name = (string)oRng.Cells[rCnt, 2].Value2.ToString();
+                            listGoodsCO.Name = listGoodsCO.Name.Trim();
+                        }
                         else
-                            listGoodsCO.DeliveryDate = DateTime.Parse(x, CultureInfo.CreateSpecificCulture("fr-FR"));
-                    }
+                        {
+                            break;
+                        }
 
-                    if (oRng.Cells[rCnt, 7].Value2 != null)
-                    {
-                        listGoodsCO.OrderNo = (string)oRng.Cells[rCnt, 7].Value2.ToString();
-                        listGoodsCO.OrderNo = listGoodsCO.OrderNo.Trim();
-                    }
-                    else
-                    {
-                        break;
-                    }
+                        if (oRng.Cells[rCnt, 3] != null && oRng.Cells[rCnt, 3].Value2 != null)
+                        {
+                            listGoodsCO.NameVi = (string)oRng.Cells[rCnt, 3].Value2.ToString();
+                            listGoodsCO.NameVi = listGoodsCO.NameVi.Trim();
+                        }
 
-                    if (oRng.Cells[rCnt, 8].Value2 != null)
-                    {
-                        string x = (string)oRng.Cells[rCnt, 8].Value2.ToString();
-                        // Same date rule as the delivery date, but here an empty cell ends the
-                        // import.
-                        if (double.TryParse(x, out y))
-                            listGoodsCO.OrderDate = DateTime.FromOADate(Convert.ToDouble(x));
+                        if (oRng.Cells[rCnt, 4].Value2 != null && !string.IsNullOrEmpty(oRng.Cells[rCnt, 4].Value2.ToString()))
+                        {
+                            string x = (string)oRng.Cells[rCnt, 4].Value2.ToString();
+                            x = x.Trim();
+                            listGoodsCO.OriginCriteriaCode = x;
+                            listGoodsCO.OriginCriteriaId = GetOriginCriteria(originCriteriaAPI, x.Trim());
+                        }
+
+                        if (oRng.Cells[rCnt, 5].Value2 != null)
+                        {
+                            listGoodsCO.DeclarationNo = (string)oRng.Cells[rCnt, 5].Value2.ToString();
+                            listGoodsCO.DeclarationNo = listGoodsCO.DeclarationNo.Trim();
+                        }
                         else
-                            listGoodsCO.OrderDate = DateTime.Parse(x, CultureInfo.CreateSpecificCulture("fr-FR"));
-                    }
-                    else
-                    {
-                        break;
-                    }
+                        {
+                            listGoodsCO.DeclarationNo = string.Empty;
+                        }
 
-                    if (oRng.Cells[rCnt, 9] != null && oRng.Cells[rCnt, 9].Value2 != null)
-                    {
-                        // Value2 gives a numeric cell as a double. The en-us culture only matters
-                        // when the cell holds text, and then '.' is the decimal separator.
-                        listGoodsCO.Quantity = Convert.ToDouble(oRng.Cells[rCnt, 9].Value2, CultureInfo.CreateSpecificCulture("en-us"));
-                    }
-                    else
-                    {
-                        break;
-                    }
+                        if (oRng.Cells[rCnt, 6].Value2 != null)
+                        {
+                            string x = (string)oRng.Cells[rCnt, 6].Value2.ToString();
+                            // Excel hands real dates over as OLE Automation serial numbers, where the
+                            // whole part counts days and the fraction is the time of day, so 2.5 means
+                            // noon two days after the base. Text cells fall back to fr-FR, which reads
+                            // day before month. Text that fits neither leaves the date empty.
+                            if (double.TryParse(x, out y))
+                                listGoodsCO.DeliveryDate = DateTime.FromOADate(Convert.ToDouble(x));
+                            else if (DateTime.TryParse(x, CultureInfo.CreateSpecificCulture("fr-FR"), DateTimeStyles.None, out DateTime date))
+                                listGoodsCO.DeliveryDate = date;
+                        }
+
+                        if (oRng.Cells[rCnt, 7].Value2 != null)
+                        {
+                            listGoodsCO.OrderNo = (string)oRng.Cells[rCnt, 7].Value2.ToString();
+                            listGoodsCO.OrderNo = listGoodsCO.OrderNo.Trim();
+                        }
+                        else
+                        {
+                            break;
+                        }
+
+                        if (oRng.Cells[rCnt, 8].Value2 != null)
+                        {
+                            string x = (string)oRng.Cells[rCnt, 8].Value2.ToString();
+                            // Same date rule as the delivery date, but here an empty cell or text that
+                            // is no date ends the import.
+                            if (double.TryParse(x, out y))
+                                listGoodsCO.OrderDate = DateTime.FromOADate(Convert.ToDouble(x));
+                            else if (DateTime.TryParse(x, CultureInfo.CreateSpecificCulture("fr-FR"), DateTimeStyles.None, out DateTime date))
+                                listGoodsCO.OrderDate = date;
+                            else
+                                break;
+                        }
+                        else
+                        {
+                            break;
+                        }
+
+                        if (oRng.Cells[rCnt, 9] != null && oRng.Cells[rCnt, 9].Value2 != null)
+                        {
+                            // Value2 gives a numeric cell as a double. The en-us culture only matters
+                            // when the cell holds text, and then '.' is the decimal separator.
+                            listGoodsCO.Quantity = Convert.ToDouble(oRng.Cells[rCnt, 9].Value2, CultureInfo.CreateSpecificCulture("en-us"));
+                        }
+                        else
+                        {
+                            break;
+                        }
                     
-                    if (oRng.Cells[rCnt, 10] != null && oRng.Cells[rCnt, 10].Value2 != null)
-                    {
-                        string arrMessage = string.Empty;
-                        listGoodsCO.UoM = (string)oRng.Cells[rCnt, 10].Value2.ToString();
-                        // A unit missing from listUnit ends the import. Otherwise the value
-                        // CheckUOM returns through arrMessage replaces the cell text.
-                        if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.UoM, ref arrMessage))
+                        if (oRng.Cells[rCnt, 10] != null && oRng.Cells[rCnt, 10].Value2 != null)
                         {
-                            break;
+                            string arrMessage = string.Empty;
+                            listGoodsCO.UoM = (string)oRng.Cells[rCnt, 10].Value2.ToString();
+                            // A unit missing from listUnit ends the import. Otherwise the value
+                            // CheckUOM returns through arrMessage replaces the cell text.
+                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.UoM, ref arrMessage))
+                            {
+                                break;
+                            }
+                            else
+                            {
+                                listGoodsCO.UoM = arrMessage;
+                            }
                         }
                         else
                         {
-                            listGoodsCO.UoM = arrMessage;
+                            break;
                         }
-                    }
-                    else
-                    {
-                        break;
-                    }
-                    listGoodsCO.UoM = listGoodsCO.UoM.Trim();
+                        listGoodsCO.UoM = listGoodsCO.UoM.Trim();
 
-                    if (oRng.Cells[rCnt, 11] != null && oRng.Cells[rCnt, 11].Value2 != null)
-                    {
-                        listGoodsCO.Weight = Convert.ToDouble(oRng.Cells[rCnt, 11].Value2, CultureInfo.CreateSpecificCulture("en-us"));
-                    }
-                    else
-                    {
-                        // A missing weight is stored as 0 and does not end the import.
-                        listGoodsCO.Weight = 0;
-                    }
+                        if (oRng.Cells[rCnt, 11] != null && oRng.Cells[rCnt, 11].Value2 != null)
+                        {
+                            listGoodsCO.Weight = Convert.ToDouble(oRng.Cells[rCnt, 11].Value2, CultureInfo.CreateSpecificCulture("en-us"));
+                        }
+                        else
+                        {
+                            // A missing weight is stored as 0 and does not end the import.
+                            listGoodsCO.Weight = 0;
+                        }
 
-                    if (oRng.Cells[rCnt, 12] != null && oRng.Cells[rCnt, 12].Value2 != null)
-                    {
-                        string arrMessage = string.Empty;
-                        listGoodsCO.WeightType = (string)oRng.Cells[rCnt, 12].Value2.ToString();
-                        if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.WeightType, ref arrMessage))
+                        if (oRng.Cells[rCnt, 12] != null && oRng.Cells[rCnt, 12].Value2 != null)
+                        {
+                            string arrMessage = string.Empty;
+                            listGoodsCO.WeightType = (string)oRng.Cells[rCnt, 12].Value2.ToString();
+                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.WeightType, ref arrMessage))
+                                listGoodsCO.WeightType = string.Empty;
+                            listGoodsCO.WeightType = arrMessage;
+                        }
+                        else
+                        {
                             listGoodsCO.WeightType = string.Empty;
-                        listGoodsCO.WeightType = arrMessage;
-                    }
-                    else
-                    {
-                        listGoodsCO.WeightType = string.Empty;
-                    }
-                    listGoodsCO.WeightType = listGoodsCO.WeightType.Trim();
+                        }
+                        listGoodsCO.WeightType = listGoodsCO.WeightType.Trim();
 
-                    if (oRng.Cells[rCnt, 13] != null && oRng.Cells[rCnt, 13].Value2 != null)
-                    {
-                        listGoodsCO.PackageQuantity = Convert.ToDouble(oRng.Cells[rCnt, 13].Value2, CultureInfo.CreateSpecificCulture("en-us"));
-                    }
-                    else
-                    {
-                        // A missing package count is stored as 0, like the weight.
-                        listGoodsCO.PackageQuantity = 0;
-                    }
+                        if (oRng.Cells[rCnt, 13] != null && oRng.Cells[rCnt, 13].Value2 != null)
+                        {
+                            listGoodsCO.PackageQuantity = Convert.ToDouble(oRng.Cells[rCnt, 13].Value2, CultureInfo.CreateSpecificCulture("en-us"));
+                        }
+                        else
+                        {
+                            // A missing package count is stored as 0, like the weight.
+                            listGoodsCO.PackageQuantity = 0;
+                        }
 
-                    if (oRng.Cells[rCnt, 14] != null && oRng.Cells[rCnt, 14].Value2 != null)
-                    {
-                        string arrMessage = string.Empty;
-                        listGoodsCO.PackageType = (string)oRng.Cells[rCnt, 14].Value2.ToString();
-                        if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.PackageType, ref arrMessage))
+                        if (oRng.Cells[rCnt, 14] != null && oRng.Cells[rCnt, 14].Value2 != null)
+                        {
+                            string arrMessage = string.Empty;
+                            listGoodsCO.PackageType = (string)oRng.Cells[rCnt, 14].Value2.ToString();
+                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.PackageType, ref arrMessage))
+                                listGoodsCO.PackageType = string.Empty;
+                            listGoodsCO.PackageType = arrMessage;
+                        }
+                        else
+                        {
                             listGoodsCO.PackageType = string.Empty;
-                        listGoodsCO.PackageType = arrMessage;
-                    }
-                    else
-                    {
-                        listGoodsCO.PackageType = string.Empty;
-                    }
-                    listGoodsCO.PackageType = listGoodsCO.PackageType.Trim();
+                        }
+                        listGoodsCO.PackageType = listGoodsCO.PackageType.Trim();
 
-                    if (oRng.Cells[rCnt, 15] != null && oRng.Cells[rCnt, 15].Value2 != null)
-                    {
-                        listGoodsCO.TotalValue = Convert.ToDouble(oRng.Cells[rCnt, 15].Value2, CultureInfo.CreateSpecificCulture("en-us"));
-                        // The ToString here uses the machine's current culture, so TotalAmount may
-                        // show a ',' decimal separator even though the cell was parsed as en-us.
-                        listGoodsCO.TotalAmount = (string)Convert.ToDouble(oRng.Cells[rCnt, 15].Value2, CultureInfo.CreateSpecificCulture("en-us")).ToString();
-                    }
-                    else
-                    {
-                        break;
-                    }
-                    listGoodsCO.TotalAmount = listGoodsCO.TotalAmount.Trim();
+                        if (oRng.Cells[rCnt, 15] != null && oRng.Cells[rCnt, 15].Value2 != null)
+                        {
+                            listGoodsCO.TotalValue = Convert.ToDouble(oRng.Cells[rCnt, 15].Value2, CultureInfo.CreateSpecificCulture("en-us"));
+                            // The ToString here uses the machine's current culture, so TotalAmount may
+                            // show a ',' decimal separator even though the cell was parsed as en-us.
+                            listGoodsCO.TotalAmount = (string)Convert.ToDouble(oRng.Cells[rCnt, 15].Value2, CultureInfo.CreateSpecificCulture("en-us")).ToString();
+                        }
+                        else
+                        {
+                            break;
+                        }
+                        listGoodsCO.TotalAmount = listGoodsCO.TotalAmount.Trim();
 
-                    if (oRng.Cells[rCnt, 16] != null && oRng.Cells[rCnt, 16].Value2 != null)
-                    {
-                        listGoodsCO.ForeignCurrency = (string)oRng.Cells[rCnt, 16].Value2.ToString();
-                        listGoodsCO.ForeignCurrency = listGoodsCO.ForeignCurrency.Trim();
-                    }
-                    else
-                    {
-                        break;
-                    }
+                        if (oRng.Cells[rCnt, 16] != null && oRng.Cells[rCnt, 16].Value2 != null)
+                        {
+                            listGoodsCO.ForeignCurrency = (string)oRng.Cells[rCnt, 16].Value2.ToString();
+                            listGoodsCO.ForeignCurrency = listGoodsCO.ForeignCurrency.Trim();
+                        }
+                        else
+                        {
+                            break;
+                        }
 
-                    // Each row goes onto the form as soon as it is read, before any later row is
-                    // checked.
-                    LoadDataListGood(listGoodsCO);
+                        // Each row goes onto the form as soon as it is read, before any later row is
+                        // checked.
+                        LoadDataListGood(listGoodsCO);
+                    }
                 }
+                finally
+                {
+                    //Destroy
+                    GC.Collect();
+                    // The loop reads Cells, Rows and Columns without keeping them in variables.
+                    // Collecting and waiting for finalizers releases those runtime wrappers, which can
+                    // otherwise keep the Excel process alive after Quit.
+                    GC.WaitForPendingFinalizers();
 
-                //Destroy
-                GC.Collect();
-                // The loop reads Cells, Rows and Columns without keeping them in variables.
-                // Collecting and waiting for finalizers releases those runtime wrappers, which can
-                // otherwise keep the Excel process alive after Quit.
-                GC.WaitForPendingFinalizers();
+                    // References are released from child to parent, with the range and sheet before
+                    // the workbook is closed and the workbook before the application quits.
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(oRng);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(oSheet);
 
-                // References are released from child to parent, with the range and sheet before
-                // the workbook is closed and the workbook before the application quits.
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(oRng);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(oSheet);
+                    oWB.Close(System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(oWB);
 
-                oWB.Close(System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(oWB);
-
-                oXL.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(oXL);
+                    oXL.Quit();
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(oXL);
+                }
             }
         }
 
@@ -282,7 +289,7 @@ namespace RaldaNo
             if (list.Length <= 0) return 0;
             foreach (OriginCriteria item in list)
             {
-                Regex regex = new Regex(name.Trim());
+                Regex regex = new Regex("^" + Regex.Escape(name.Trim()) + "$");
                 if (regex.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
                     return item.Id;
             }

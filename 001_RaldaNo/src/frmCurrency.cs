@@ -84,7 +84,8 @@ namespace RaldaNo
 
         private void btnLast_Click(object sender, EventArgs e)
         {
-            pageIndex = pageCount;
+            // The service counts pages from 1, even when a search finds nothing.
+            pageIndex = Math.Max(pageCount, 1);
             LoadData();
         }
 
@@ -114,9 +115,9 @@ namespace RaldaNo
                 grvCurrency.AutoGenerateColumns = false;
                 grvCurrency.DataSource = currencies;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Thông báo");
             }
         }
 

@@ -102,9 +102,9 @@ namespace RaldaNo
         {
             int result = 0;
             // Returns 0 when there is no list or no entry matches. Otherwise it returns the first
-            // entry whose trimmed name matches the pattern or equals the trimmed name.
+            // entry whose trimmed name equals the trimmed name.
             if (list == null || list.Count == 0) return 0;
-            Regex rsMatch = new Regex($"{countryName.Trim()}");
+            Regex rsMatch = new Regex($"^{Regex.Escape(countryName.Trim())}$");
             foreach (var item in list)
             {
                 if (rsMatch.IsMatch(item.Name.Trim()) || item.Name.Trim() == countryName.Trim())

@@ -45,7 +45,7 @@ namespace RaldaNo
             // These page settings print the whole annex, landscape on A4, whatever its row count.
             sheet.PageSetup.FitToPagesTall = 1;
             sheet.PageSetup.FitToPagesWide = 1;
-            sheet.PageSetup.Zoom = 100;
+            sheet.PageSetup.Zoom = false;
 
             Microsoft.Office.Interop.Excel.Range head = sheet.Range["A1", "M1"];
             // Every block merges first and then assigns Value2, so the text lands in the single
@@ -421,7 +421,7 @@ namespace RaldaNo
             }
 
             double TongOneAmount = 0, TongTwoAmount = 0, TongThreeAmount = 0, TongFiveAmount = 0, TongSevenAmount = 0;
-            double TongThreeLast = 0, TongAsIs = 0, TongEight = 0;
+            double TongThreeLast = 0, TongAsIs = 0, TongEight = 0, TongOneOrigin = 0;
             CommodityDetail totalOneAmounts;
             // A group with no details gets no heading or subtotal row, and its total stays 0.
             if (commodityOneList.Count > 0)
@@ -429,6 +429,9 @@ namespace RaldaNo
                 // SumTotal sees only the detail rows. The heading and subtotal rows are added
                 // after the sum.
                 TongOneAmount = SumTotal(commodityOneList);
+                // Only a material's domestic value (TotalAmount) counts as originating.
+                foreach (CommodityDetail material in commodityOneList)
+                    TongOneOrigin += material.TotalAmount > 0 ? Convert.ToDouble(material.TotalAmount) : 0;
                 commodityOneList.Insert(0, commodityOne);
                 totalOneAmounts = new CommodityDetail
                 {
@@ -657,9 +660,9 @@ namespace RaldaNo
             Last.Borders.LineStyle = Microsoft.Office.Interop.Excel.Constants.xlBoth;
 
 
-            // Right-aligns columns E to G from the first data row through the bordered empty row.
+            // Right-aligns columns E to H from the first data row through the bordered empty row.
             var J = sheet.Cells[x, 5];
-            var K = sheet.Cells[z, 7];
+            var K = sheet.Cells[z, 8];
             sheet.Range[J, K].HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignRight;
 
             var B1 = sheet.Cells[z + 2, 1];
@@ -678,9 +681,9 @@ namespace RaldaNo
             var E1 = sheet.Cells[z + 2, 6];
             Microsoft.Office.Interop.Excel.Range MN1 = sheet.Range[D1, E1];
             MN1.MergeCells = true;
-            // Numerator terms use default double formatting in group order I, II, III, V, VII,
-            // e.g. "100 + 20 + 10 + 15 + 5". Empty groups appear as 0.
-            MN1.Value2 = TongOneAmount + " + " + TongTwoAmount + " + " + TongThreeAmount + " + " + TongFiveAmount + " + " + TongSevenAmount;
+            // Numerator terms use default double formatting: the originating materials of I, then
+            // II, III, V, VII, e.g. "100 + 20 + 10 + 15 + 5". Empty groups appear as 0.
+            MN1.Value2 = TongOneOrigin + " + " + TongTwoAmount + " + " + TongThreeAmount + " + " + TongFiveAmount + " + " + TongSevenAmount;
             MN1.WrapText = true;
             MN1.NumberFormat = "@";
             MN1.Font.Name = "Times New Roman";
@@ -708,7 +711,7 @@ namespace RaldaNo
             Glue.MergeCells = true;
             // The percentage is rounded to two decimals: 87.456 prints "87.46" and 100 prints
             // "100". When every group is empty the division is 0/0, and NaN is written as text.
-            Glue.Value2 = " x 100% = " + ((TongOneAmount + TongTwoAmount + TongThreeAmount + TongFiveAmount + TongSevenAmount) / TongEight * 100).ToString("#,###.##") + "%";
+            Glue.Value2 = " x 100% = " + ((TongOneOrigin + TongTwoAmount + TongThreeAmount + TongFiveAmount + TongSevenAmount) / TongEight * 100).ToString("#,###.##") + "%";
             Glue.WrapText = true;
             Glue.NumberFormat = "@";
             Glue.Font.Name = "Times New Roman";

@@ -38,7 +38,7 @@ namespace RaldaNo
             worksheet.PageSetup.LeftMargin = 27;
             worksheet.PageSetup.FitToPagesTall = 1;
             worksheet.PageSetup.FitToPagesWide = 1;
-            worksheet.PageSetup.Zoom = 100;
+            worksheet.PageSetup.Zoom = false;
             Excel.Range cell;
 
             //Tiêu đề
@@ -391,6 +391,7 @@ namespace RaldaNo
             }
 
             double sumI = 0;
+            double sumIOrigin = 0;
             double sumII = 0;
             double sumIII = 0;
             double sumXuatXuong = 0;
@@ -406,6 +407,9 @@ namespace RaldaNo
                 // The sum is taken before the header and subtotal rows are inserted, so it covers
                 // only the detail rows.
                 sumI = SumTotal(oListI);
+                // Only a material's domestic value (TotalAmount) counts as originating.
+                foreach (CommodityDetail material in oListI)
+                    sumIOrigin += material.TotalAmount > 0 ? Convert.ToDouble(material.TotalAmount) : 0;
                 oListI.Insert(0, _cOIngredientI);
                 CommodityDetail _cOIngredient = new CommodityDetail();
                 // Id -1 marks a subtotal row, which the numbering loops below print with an empty
@@ -610,12 +614,12 @@ namespace RaldaNo
             // The borders run to endRow, so they include the empty row after the data.
             cell.Borders.LineStyle = Excel.Constants.xlBoth;
 
-            cell = worksheet.get_Range((Excel.Range)worksheet.Cells[startRow, 5], (Excel.Range)worksheet.Cells[endRow, 7]);
+            cell = worksheet.get_Range((Excel.Range)worksheet.Cells[startRow, 5], (Excel.Range)worksheet.Cells[endRow, 8]);
             cell.HorizontalAlignment = Excel.XlHAlign.xlHAlignRight;
 
             // Rows endRow+2 and endRow+3 lay out the LVC formula as a fraction. The numerator "FOB
-            // - I" sits on top, the FOB value below it, and the result to the right spans both
-            // rows.
+            // - the non-originating materials of I" sits on top, the FOB value below it, and the
+            // result to the right spans both rows.
             cell = worksheet.get_Range((Excel.Range)worksheet.Cells[(endRow + 2), 1], (Excel.Range)worksheet.Cells[(endRow + 3), 2]);
             cell.MergeCells = true;
             cell.Value2 = "LVC trực tiếp = ";
@@ -630,7 +634,7 @@ namespace RaldaNo
             cell.MergeCells = true;
             // This is text only. It uses the default double ToString of the current culture, not
             // the thousand-separated format used in the table.
-            cell.Value2 = sumTotal + " - " + sumI;
+            cell.Value2 = sumTotal + " - " + (sumI - sumIOrigin);
             cell.WrapText = true;
             cell.NumberFormat = "@";
             cell.Font.Name = "Times New Roman";
@@ -652,10 +656,11 @@ namespace RaldaNo
 
             cell = worksheet.get_Range((Excel.Range)worksheet.Cells[(endRow + 2), 7], (Excel.Range)worksheet.Cells[(endRow + 3), 9]);
             cell.MergeCells = true;
-            // The LVC percentage is the share of the FOB value not taken by material cost: (VIII -
-            // I) / VIII * 100. With I = 400 and VIII = 1000 this gives 60. When VIII is zero the
-            // double division yields NaN or an infinity, and no exception is thrown.
-            double result = ((sumTotal - sumI) / sumTotal) * 100;
+            // The LVC percentage is the share of the FOB value not taken by non-originating
+            // materials: (VIII - (I - originating)) / VIII * 100. With non-originating materials
+            // of 400 and VIII = 1000 this gives 60. When VIII is zero the double division yields
+            // NaN or an infinity, and no exception is thrown.
+            double result = ((sumTotal - (sumI - sumIOrigin)) / sumTotal) * 100;
             // "#,###.##" keeps at most two decimals and prints no leading zero. So 60 prints as
             // "60", 0.5 as ".5", and exactly 0 as an empty string.
             cell.Value2 = " x 100% = " + result.ToString("#,###.##") + "%";

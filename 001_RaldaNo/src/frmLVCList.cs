@@ -99,6 +99,7 @@ namespace RaldaNo
             txtHSCode.Text = hsCode.Substring(0, 6);
             txtHSName.Text = hsName;
             LoadData();
+            LoadDetails(id);
         }
         private void grvListGoodsCO_CellClick(object sender, DataGridViewCellEventArgs e)
         {

@@ -113,23 +113,23 @@ namespace RaldaNo
                   // block below are set only when it is not.
                   string dongdau = "";
                 if (certificateorg != null && certificateorg.Duplicate == 1)
-                    dongdau = "□   Duplicate\r\n";
+                    dongdau = "√   Duplicate\r\n";
                 else
                     dongdau = "□   Duplicate\r\n";
                 if (certificateorg != null && certificateorg.CertifiedTrueCopy == 1)
-                    dongdau += "□   Certified True Copy\r\n";
+                    dongdau += "√   Certified True Copy\r\n";
                 else
                     dongdau += "□   Certified True Copy\r\n";
                 if (certificateorg != null && certificateorg.IssueRetrospectively == 1)
-                    dongdau += "□   Issue Retrospectively\r\n";
+                    dongdau += "√   Issue Retrospectively\r\n";
                 else
                     dongdau += "□   Issue Retrospectively\r\n";
                 if (certificateorg != null && certificateorg.IssueRetroactively == 1)
-                    dongdau += "□   Issue Retroactively\r\n";
+                    dongdau += "√   Issue Retroactively\r\n";
                 else
                     dongdau += "□   Issue Retroactively\r\n";
                 if (certificateorg != null && certificateorg.Correction == 1)
-                    dongdau += "□   Correction\r\n";
+                    dongdau += "√   Correction\r\n";
                 else
                     dongdau += "□   Correction\r\n";
             rpt.SetParameterValue("Dongdau", dongdau);
@@ -169,7 +169,7 @@ namespace RaldaNo
 
                 CompanyAPI.GetCompanyRequest companyRequest = new CompanyAPI.GetCompanyRequest(new CompanyAPI.AuthHeader());
                 companyRequest.AuthHeader.Token = Constants.TOKEN;
-                CompanyAPI.Company company = companyServiceSoap.GetCompany(companyRequest).GetCompanyResult;
+                CompanyAPI.Company company = companyServiceSoap.GetCompany(companyRequest).GetCompanyResult ?? new CompanyAPI.Company();
 
 
 
@@ -397,6 +397,9 @@ namespace RaldaNo
             {
                 this.components.Dispose();
             }
+            // The viewer does not release the report it shows.
+            if (disposing)
+                (crystalReportViewer1.ReportSource as ReportDocument)?.Dispose();
             base.Dispose(disposing);
         }
         private void InitializeComponent()

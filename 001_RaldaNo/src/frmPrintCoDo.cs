@@ -74,7 +74,7 @@ namespace RaldaNo
                 GetCompanyRequest r1 = new GetCompanyRequest(new CompanyAPI.AuthHeader());
                 r1.AuthHeader.Token = Constants.TOKEN;
 
-                Company com = cs1.GetCompany(r1).GetCompanyResult;
+                Company com = cs1.GetCompany(r1).GetCompanyResult ?? new Company();
 
                 rptDoc.SetParameterValue("lancap", "Lần cấp: " + level);
                 rptDoc.SetParameterValue("SoCO", coDComp.CoDcompNumber);
@@ -91,7 +91,7 @@ namespace RaldaNo
                 else
                     rptDoc.SetParameterValue("NumberCO", "Không đính kèm theo C/O");
 
-                rptDoc.SetParameterValue("Tentiengviet", com.Name_Vi.ToString());
+                rptDoc.SetParameterValue("Tentiengviet", Convert.ToString(com.Name_Vi));
                 rptDoc.SetParameterValue("Tentienganh", com.Name_Us);
                 rptDoc.SetParameterValue("Ghichu", coDComp.Description);
                 rptDoc.SetParameterValue("Diachi", com.Address);
@@ -127,6 +127,9 @@ namespace RaldaNo
             {
                 components.Dispose();
             }
+            // The viewer does not release the report it shows.
+            if (disposing)
+                (crystalReportViewer1.ReportSource as IDisposable)?.Dispose();
             base.Dispose(disposing);
         }
 

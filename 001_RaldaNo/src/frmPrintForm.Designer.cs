@@ -13,6 +13,9 @@ namespace RaldaNo
             {
                 components.Dispose();
             }
+            // The viewer does not release the report it shows.
+            if (disposing)
+                (crystalReportViewer1.ReportSource as ReportDocument)?.Dispose();
             base.Dispose(disposing);
         }
 

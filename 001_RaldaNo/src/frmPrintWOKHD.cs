@@ -68,6 +68,9 @@ namespace RaldaNo
             {
                 components.Dispose();
             }
+            // The viewer does not release the report it shows.
+            if (disposing)
+                (crystalReportViewer1.ReportSource as IDisposable)?.Dispose();
             base.Dispose(disposing);
         }
 

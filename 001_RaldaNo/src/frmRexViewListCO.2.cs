@@ -57,189 +57,193 @@ namespace RaldaNo {
                 ImportCompany[] importCompanies = LoadImportCompany();
                 CertificateOriginServiceSoap proxy = new CertificateOriginServiceSoapClient("RexCertificateOriginServiceSoap");
                 ListGoodsCOServiceSoap productProxy = new ListGoodsCOServiceSoapClient("ListGoodsCOServiceSoap");
-                // Loai bo Dong dau tien do la tieu de
-                for (int i = 2; i <= rowCount; i++) {
-                    // Column 10 (goods code) marks the end of data: a blank or non-numeric code
-                    // stops the import here, since UsedRange can reach past the last filled row.
-                    if (exRange.Cells[i, 10].Value2 == null) {
-                        break;
-                    }
-                    if (!FuntionLib.IsNumber(exRange.Cells[i, 10].Value2.ToString())) {
-                        break;
-                    }
-                    REX_CertificateOrigin co = new REX_CertificateOrigin();
-                    co.CompanyID = Constants.companyInfo.UserID;
-                    co.CompanyTaxCode = Constants.companyInfo.TaxCode;
-                    co.CompanyName = Constants.companyInfo.Name_Vi;
-                    co.GroupCoID = Constants.companyInfo.GroupCoID;
-                    string countryName = "";
-                    if (exRange.Cells[i, 1].Value2 != null) {
-                        co.GoodsType = exRange.Cells[i, 1].Value2.ToString();
-                    }
-                    if (exRange.Cells[i, 2].Value2 != null) {
-                        co.TransportMode = exRange.Cells[i, 2].Value2.ToString();
-                    }
-                    // Column 3 is required; a row without it stops the import.
-                    if (exRange.Cells[i, 3].Value2 != null && exRange.Cells[i, 3] != null && exRange.Cells[i, 10] != null && exRange.Cells[i, 10].Value2 != null) {
-                        countryName = exRange.Cells[i, 3].Value2.ToString();
-                        co.CountryID = GetCountryId(coutry, countryName);
-                    }
-                    else {
-                        break;
-                    }
-                    // Column 4 is matched against the import companies loaded above, not against
-                    // countries.
-                    if (exRange.Cells[i, 4].Value2 != null) {
-                        countryName = exRange.Cells[i, 4].Value2.ToString();
-                        co.ImportCompanyID = GetImportCompanyId(importCompanies, countryName);
-                    }
-                    if (exRange.Cells[i, 5].Value2 != null) {
-                        co.NumberTrips = exRange.Cells[i, 5].Value2.ToString();
-                    }
-                    if (exRange.Cells[i, 6].Value2 != null) {
-                        co.LoadingPort = exRange.Cells[i, 6].Value2.ToString();
-                    }
-                    if (exRange.Cells[i, 7].Value2 != null) {
-                        co.DischargePort = exRange.Cells[i, 7].Value2.ToString();
-                    }
-                    // A date-formatted cell gives Value2 as an OLE Automation serial (0 is
-                    // midnight, 30 Dec 1899; 1.5 is noon the next day). Text dates fall back to
-                    // fr-FR, so "03/04" reads as day 3, month 4.
-                    if (exRange.Cells[i, 8].Value2 != null) {
-                        string date = exRange.Cells[i, 8].Value2.ToString();
-                        double n;
-                        if (Double.TryParse(date, out n)) {
-                            co.DeliveryDate = DateTime.FromOADate(Convert.ToDouble(date));
+                try {
+                    // Loai bo Dong dau tien do la tieu de
+                    for (int i = 2; i <= rowCount; i++) {
+                        // Column 10 (goods code) marks the end of data: a blank or non-numeric code
+                        // stops the import here, since UsedRange can reach past the last filled row.
+                        if (exRange.Cells[i, 10].Value2 == null) {
+                            break;
+                        }
+                        if (!FuntionLib.IsNumber(exRange.Cells[i, 10].Value2.ToString())) {
+                            break;
+                        }
+                        REX_CertificateOrigin co = new REX_CertificateOrigin();
+                        co.CompanyID = Constants.companyInfo.UserID;
+                        co.CompanyTaxCode = Constants.companyInfo.TaxCode;
+                        co.CompanyName = Constants.companyInfo.Name_Vi;
+                        co.GroupCoID = Constants.companyInfo.GroupCoID;
+                        string countryName = "";
+                        if (exRange.Cells[i, 1].Value2 != null) {
+                            co.GoodsType = exRange.Cells[i, 1].Value2.ToString();
+                        }
+                        if (exRange.Cells[i, 2].Value2 != null) {
+                            co.TransportMode = exRange.Cells[i, 2].Value2.ToString();
+                        }
+                        // Column 3 is required; a row without it stops the import.
+                        if (exRange.Cells[i, 3].Value2 != null && exRange.Cells[i, 3] != null && exRange.Cells[i, 10] != null && exRange.Cells[i, 10].Value2 != null) {
+                            countryName = exRange.Cells[i, 3].Value2.ToString();
+                            co.CountryID = GetCountryId(coutry, countryName);
                         }
                         else {
-                            co.DeliveryDate = DateTime.Parse(date, CultureInfo.CreateSpecificCulture("fr-FR"));
-                        }
-                    }
-                    if (exRange.Cells[i, 9].Value2 != null) {
-                        co.ShippingMark = exRange.Cells[i, 9].Value2.ToString();
-                    }
-                    // Every new certificate is sent with these fixed initial values.
-                    co.CreatedDate = DateTime.Now;
-                    co.LastModifiedDate = DateTime.Now;
-                    co.Status = 1;
-                    co.Approved = 0;
-                    co.IsProcess = 0;
-                    co.IsDeleted = 0;
-                    co.Signature = string.Empty;
-                    //Insert detail
-                    REX_ListGoodsCO detail = new REX_ListGoodsCO();
-                    if (exRange.Cells[i, 10] != null && exRange.Cells[i, 10].Value2 != null) {
-                        detail.Code = exRange.Cells[i, 10].Value2.ToString();
-                        if (string.IsNullOrEmpty(detail.Code)) {
                             break;
                         }
-                        // An unknown goods code ends the whole import, not just this row. Rows
-                        // already submitted stay submitted.
-                        if (!FuntionLib.CheckHSCode(ListGoodCache, detail.Code)) {
-                            break;
+                        // Column 4 is matched against the import companies loaded above, not against
+                        // countries.
+                        if (exRange.Cells[i, 4].Value2 != null) {
+                            countryName = exRange.Cells[i, 4].Value2.ToString();
+                            co.ImportCompanyID = GetImportCompanyId(importCompanies, countryName);
                         }
-                    }
-                    if (exRange.Cells[i, 11] != null && exRange.Cells[i, 11].Value2 != null) {
-                        detail.Name = exRange.Cells[i, 11].Value2.ToString();
-                    }
-                    if (exRange.Cells[i, 12] != null && exRange.Cells[i, 12].Value2 != null) {
-                        detail.OrderNo = exRange.Cells[i, 12].Value2.ToString();
-                    }
-                    if (exRange.Cells[i, 13] != null && exRange.Cells[i, 13].Value2 != null) {
-                        string date = exRange.Cells[i, 13].Value2.ToString();
-                        double n;
-                        if (Double.TryParse(date, out n)) {
-                            detail.OrderDate = DateTime.FromOADate(Convert.ToDouble(date));
+                        if (exRange.Cells[i, 5].Value2 != null) {
+                            co.NumberTrips = exRange.Cells[i, 5].Value2.ToString();
+                        }
+                        if (exRange.Cells[i, 6].Value2 != null) {
+                            co.LoadingPort = exRange.Cells[i, 6].Value2.ToString();
+                        }
+                        if (exRange.Cells[i, 7].Value2 != null) {
+                            co.DischargePort = exRange.Cells[i, 7].Value2.ToString();
+                        }
+                        // A date-formatted cell gives Value2 as an OLE Automation serial (0 is
+                        // midnight, 30 Dec 1899; 1.5 is noon the next day). Text dates fall back to
+                        // fr-FR, so "03/04" reads as day 3, month 4.
+                        if (exRange.Cells[i, 8].Value2 != null) {
+                            string date = exRange.Cells[i, 8].Value2.ToString();
+                            double n;
+                            if (Double.TryParse(date, out n)) {
+                                co.DeliveryDate = DateTime.FromOADate(Convert.ToDouble(date));
+                            }
+                            else if (DateTime.TryParse(date, CultureInfo.CreateSpecificCulture("fr-FR"), DateTimeStyles.None, out DateTime parsed)) {
+                                co.DeliveryDate = parsed;
+                            }
+                        }
+                        if (exRange.Cells[i, 9].Value2 != null) {
+                            co.ShippingMark = exRange.Cells[i, 9].Value2.ToString();
+                        }
+                        // Every new certificate is sent with these fixed initial values.
+                        co.CreatedDate = DateTime.Now;
+                        co.LastModifiedDate = DateTime.Now;
+                        co.Status = 1;
+                        co.Approved = 0;
+                        co.IsProcess = 0;
+                        co.IsDeleted = 0;
+                        co.Signature = string.Empty;
+                        //Insert detail
+                        REX_ListGoodsCO detail = new REX_ListGoodsCO();
+                        if (exRange.Cells[i, 10] != null && exRange.Cells[i, 10].Value2 != null) {
+                            detail.Code = exRange.Cells[i, 10].Value2.ToString();
+                            if (string.IsNullOrEmpty(detail.Code)) {
+                                break;
+                            }
+                            // An unknown goods code ends the whole import, not just this row. Rows
+                            // already submitted stay submitted.
+                            if (!FuntionLib.CheckHSCode(ListGoodCache, detail.Code)) {
+                                break;
+                            }
+                        }
+                        if (exRange.Cells[i, 11] != null && exRange.Cells[i, 11].Value2 != null) {
+                            detail.Name = exRange.Cells[i, 11].Value2.ToString();
+                        }
+                        if (exRange.Cells[i, 12] != null && exRange.Cells[i, 12].Value2 != null) {
+                            detail.OrderNo = exRange.Cells[i, 12].Value2.ToString();
+                        }
+                        if (exRange.Cells[i, 13] != null && exRange.Cells[i, 13].Value2 != null) {
+                            string date = exRange.Cells[i, 13].Value2.ToString();
+                            double n;
+                            if (Double.TryParse(date, out n)) {
+                                detail.OrderDate = DateTime.FromOADate(Convert.ToDouble(date));
+                            }
+                            else if (DateTime.TryParse(date, CultureInfo.CreateSpecificCulture("fr-FR"), DateTimeStyles.None, out DateTime parsed)) {
+                                detail.OrderDate = parsed;
+                            }
+                        }
+                        if (exRange.Cells[i, 14] != null && exRange.Cells[i, 14].Value2 != null) {
+                            detail.DeclarationNo = exRange.Cells[i, 14].Value2.ToString();
+                        }
+                        if (exRange.Cells[i, 15] != null && exRange.Cells[i, 15].Value2 != null) {
+                            string date = exRange.Cells[i, 15].Value2.ToString();
+                            double n;
+                            if (Double.TryParse(date, out n)) {
+                                detail.DeliveryDate = DateTime.FromOADate(Convert.ToDouble(date));
+                            }
+                            else if (DateTime.TryParse(date, CultureInfo.CreateSpecificCulture("fr-FR"), DateTimeStyles.None, out DateTime parsed)) {
+                                detail.DeliveryDate = parsed;
+                            }
+                        }
+                        // Quantity is required. en-us fixes the decimal point as '.' whatever the
+                        // machine culture.
+                        if (exRange.Cells[i, 16] != null && exRange.Cells[i, 16].Value2 != null) {
+                            detail.Quantity = Convert.ToDouble(exRange.Cells[i, 16].Value2, CultureInfo.CreateSpecificCulture("en-us"));
                         }
                         else {
-                            detail.OrderDate = DateTime.Parse(date, CultureInfo.CreateSpecificCulture("fr-FR"));
+                            break;
                         }
-                    }
-                    if (exRange.Cells[i, 14] != null && exRange.Cells[i, 14].Value2 != null) {
-                        detail.DeclarationNo = exRange.Cells[i, 14].Value2.ToString();
-                    }
-                    if (exRange.Cells[i, 15] != null && exRange.Cells[i, 15].Value2 != null) {
-                        string date = exRange.Cells[i, 15].Value2.ToString();
-                        double n;
-                        if (Double.TryParse(date, out n)) {
-                            detail.DeliveryDate = DateTime.FromOADate(Convert.ToDouble(date));
+                        if (exRange.Cells[i, 17] != null && exRange.Cells[i, 17].Value2 != null) {
+                            string quocgia = string.Empty;
+                            detail.UoM = exRange.Cells[i, 17].Value2.ToString();
+                            // CheckUOM returns the stored unit through quocgia, and that value
+                            // replaces the text typed in the sheet.
+                            if (!FuntionLib.CheckUOM(Unitcache, detail.UoM, ref quocgia)) {
+                                break;
+                            }
+                            detail.UoM = quocgia;
+                        }
+                        // Column 18 is required and is kept both as a number and as its text form.
+                        if (exRange.Cells[i, 18] != null && exRange.Cells[i, 18].Value2 != null) {
+                            detail.TotalValue = Convert.ToDouble(exRange.Cells[i, 18].Value2, CultureInfo.CreateSpecificCulture("en-us"));
+                            detail.TotalAmount = Convert.ToDouble(exRange.Cells[i, 18].Value2, CultureInfo.CreateSpecificCulture("en-us")).ToString();
                         }
                         else {
-                            detail.DeliveryDate = DateTime.Parse(date, CultureInfo.CreateSpecificCulture("fr-FR"));
-                        }
-                    }
-                    // Quantity is required. en-us fixes the decimal point as '.' whatever the
-                    // machine culture.
-                    if (exRange.Cells[i, 16] != null && exRange.Cells[i, 16].Value2 != null) {
-                        detail.Quantity = Convert.ToDouble(exRange.Cells[i, 16].Value2, CultureInfo.CreateSpecificCulture("en-us"));
-                    }
-                    else {
-                        break;
-                    }
-                    if (exRange.Cells[i, 17] != null && exRange.Cells[i, 17].Value2 != null) {
-                        string quocgia = string.Empty;
-                        detail.UoM = exRange.Cells[i, 17].Value2.ToString();
-                        // CheckUOM returns the stored unit through quocgia, and that value
-                        // replaces the text typed in the sheet.
-                        if (!FuntionLib.CheckUOM(Unitcache, detail.UoM, ref quocgia)) {
                             break;
                         }
-                        detail.UoM = quocgia;
-                    }
-                    // Column 18 is required and is kept both as a number and as its text form.
-                    if (exRange.Cells[i, 18] != null && exRange.Cells[i, 18].Value2 != null) {
-                        detail.TotalValue = Convert.ToDouble(exRange.Cells[i, 18].Value2, CultureInfo.CreateSpecificCulture("en-us"));
-                        detail.TotalAmount = Convert.ToDouble(exRange.Cells[i, 18].Value2, CultureInfo.CreateSpecificCulture("en-us")).ToString();
-                    }
-                    else {
-                        break;
-                    }
-                    if (exRange.Cells[i, 19] != null && exRange.Cells[i, 19].Value2 != null) {
-                        detail.ForeignCurrency = exRange.Cells[i, 19].Value2.ToString();
-                        // Trimmed first so stray spaces in the cell do not fail the currency
-                        // lookup.
-                        detail.ForeignCurrency = detail.ForeignCurrency.Trim();
-                        if (!FuntionLib.CheckCurrency(cache, detail.ForeignCurrency)) {
+                        if (exRange.Cells[i, 19] != null && exRange.Cells[i, 19].Value2 != null) {
+                            detail.ForeignCurrency = exRange.Cells[i, 19].Value2.ToString();
+                            // Trimmed first so stray spaces in the cell do not fail the currency
+                            // lookup.
+                            detail.ForeignCurrency = detail.ForeignCurrency.Trim();
+                            if (!FuntionLib.CheckCurrency(cache, detail.ForeignCurrency)) {
+                                break;
+                            }
+                        }
+                        else {
                             break;
                         }
-                    }
-                    else {
-                        break;
-                    }
-                    RexCertificateOriginAPI.StatusInfo sta = new RexCertificateOriginAPI.StatusInfo();
-                    CertificateOriginAddRequest cr = new CertificateOriginAddRequest(new RexCertificateOriginAPI.AuthHeader(), co);
-                    cr.AuthHeader.Token = Constants.TOKEN;
-                    // The certificate must be added first because its returned ID links the goods
-                    // line. If the ID is zero or less, the goods line is not sent and the loop
-                    // moves on.
-                    sta = proxy.CertificateOriginAdd(cr).CertificateOriginAddResult;
-                    if (sta.ID > 0) {
-                        detail.CoID = sta.ID;
-                        detail.IsEnabled = 1;
-                        detail.IsDeleted = 0;
-                        detail.CreatedBy = Constants.companyInfo.UserID;
-                        detail.CreatedDate = DateTime.Now;
-                        detail.LastModifiedBy = Constants.companyInfo.UserID;
-                        AddListGoodRequest lg = new AddListGoodRequest(new ReListGoodsCOAPI.AuthHeader(), detail);
-                        lg.AuthHeader.Token = Constants.TOKEN;
-                        // The result of adding the goods line is not checked.
-                        productProxy.AddListGood(lg);
+                        RexCertificateOriginAPI.StatusInfo sta = new RexCertificateOriginAPI.StatusInfo();
+                        CertificateOriginAddRequest cr = new CertificateOriginAddRequest(new RexCertificateOriginAPI.AuthHeader(), co);
+                        cr.AuthHeader.Token = Constants.TOKEN;
+                        // The certificate must be added first because its returned ID links the goods
+                        // line. If the ID is zero or less, the goods line is not sent and the loop
+                        // moves on.
+                        sta = proxy.CertificateOriginAdd(cr).CertificateOriginAddResult;
+                        if (sta.ID > 0) {
+                            detail.CoID = sta.ID;
+                            detail.IsEnabled = 1;
+                            detail.IsDeleted = 0;
+                            detail.CreatedBy = Constants.companyInfo.UserID;
+                            detail.CreatedDate = DateTime.Now;
+                            detail.LastModifiedBy = Constants.companyInfo.UserID;
+                            AddListGoodRequest lg = new AddListGoodRequest(new ReListGoodsCOAPI.AuthHeader(), detail);
+                            lg.AuthHeader.Token = Constants.TOKEN;
+                            // The result of adding the goods line is not checked.
+                            productProxy.AddListGood(lg);
+                        }
                     }
                 }
-                // Collecting first releases the runtime wrappers left by the many temporary Cells
-                // objects. Without this, Excel can stay running after Quit.
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
-                // Released from innermost to outermost: range, sheet, workbook, then the
-                // application.
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(exRange);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(exSheet);
-                //Đóng Workbook
-                exBook.Close(Missing.Value, Missing.Value, Missing.Value);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(exBook);
-                //Đóng Excel Application
-                exApp.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(exApp);
+                finally {
+                    // Collecting first releases the runtime wrappers left by the many temporary Cells
+                    // objects. Without this, Excel can stay running after Quit.
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    // Released from innermost to outermost: range, sheet, workbook, then the
+                    // application.
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(exRange);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(exSheet);
+                    //Đóng Workbook
+                    exBook.Close(Missing.Value, Missing.Value, Missing.Value);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(exBook);
+                    //Đóng Excel Application
+                    exApp.Quit();
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(exApp);
+                }
 
                 
                 // Reloads the list so it shows the newly imported certificates.
@@ -263,7 +267,7 @@ namespace RaldaNo {
             int id = 0;
             if (list == null || list.Count == 0)
                 return 0;
-            System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(countryName.Trim());
+            System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(countryName.Trim()) + "$");
             foreach (var item in list)
             {
                 if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == countryName.Trim())
@@ -279,7 +283,7 @@ namespace RaldaNo {
                 return 0;
             foreach (var item in list)
             {
-                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(name.Trim());
+                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(name.Trim()) + "$");
                 if (rgxExpan.IsMatch(item.FullName.Trim()) || item.FullName.Trim() == name.Trim())
                     return item.Id;
             }

@@ -334,7 +334,8 @@ namespace RaldaNo
                 if (res == DialogResult.Yes)
                 {
                     // Rows are picked by the checkbox in column 5. A checked row whose
-                    // status_order is above 1 and that is certified is skipped without notice.
+                    // status_order is 1 or above and that is certified is skipped without notice,
+                    // as the delete column refuses it.
                     for (int count = 0; count < this.grvCO.RowCount; count++)
                     {
                         bool isDelete = Convert.ToBoolean(this.grvCO.Rows[count].Cells[5].Value);
@@ -348,7 +349,7 @@ namespace RaldaNo
 
                             int certification_status = Convert.ToInt32((this.grvCO.Rows[count].Cells[3]).Value.ToString());
 
-                            if (status_order > 1 && certification_status == 1)
+                            if (status_order >= 1 && certification_status == 1)
                             {
                                 continue;
                             }
@@ -482,6 +483,7 @@ namespace RaldaNo
             }
             CertificateOriginServiceSoapClient client = new CertificateOriginServiceSoapClient("RexCertificateOriginServiceSoap");
             ListGoodsCOServiceSoap proxyListGood = new ListGoodsCOServiceSoapClient("ListGoodsCOServiceSoap");
+            bool isSigned = false;
             for (int i = 0; i < this.grvCO.RowCount; i++)
             {
                 if (!Convert.ToBoolean(this.grvCO.Rows[i].Cells[5].Value))
@@ -500,10 +502,13 @@ namespace RaldaNo
                 lstGoodRequest.AuthHeader.Token = Constants.TOKEN;
                 var listGoodOjb = proxyListGood.GetAllListGood(lstGoodRequest).GetAllListGoodResult;
                 if (listGoodOjb != null && listGoodOjb.Length > 0)
+                {
                     client.CertificateOriginUpdateStatus(new RexCertificateOriginAPI.AuthHeader { Token = Constants.TOKEN }, id, resultSign);
+                    isSigned = true;
+                }
             }
             this.LoadData();
-            MessageBox.Show("Đã ký duyệt thành công nhiều bộ hồ sơ!", "Thông báo");
+            MessageBox.Show(isSigned ? "Đã ký duyệt thành công nhiều bộ hồ sơ!" : "Không có hồ sơ nào được ký duyệt!", "Thông báo");
         }
 
         /// <summary>

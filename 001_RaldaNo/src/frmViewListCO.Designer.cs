@@ -26,6 +26,7 @@ namespace RaldaNo
             {
                 var providerList = Lib.ProviderSignature.GetProviders();
                 bool isVeryfy = false;
+                bool isSigned = false;
                 for (int i = 0; i < grvCO.RowCount; i++)
                 {
                     CertificateOriginAPI.UpdateCertificateOriginStatusRequest request;
@@ -66,6 +67,7 @@ namespace RaldaNo
                                 request = new CertificateOriginAPI.UpdateCertificateOriginStatusRequest(new CertificateOriginAPI.AuthHeader(), id, resultSign);
                                 request.AuthHeader.Token = Lib.Constants.TOKEN;
                                 proxyCO.UpdateCertificateOriginStatus(request);
+                                isSigned = true;
                             }
                         }
                         else//nếu là cơ quan xác thực
@@ -97,13 +99,14 @@ namespace RaldaNo
                                     request = new CertificateOriginAPI.UpdateCertificateOriginStatusRequest(new CertificateOriginAPI.AuthHeader(), id, resultSign);
                                     request.AuthHeader.Token = Lib.Constants.TOKEN;
                                     proxyCO.UpdateCertificateOriginStatus(request);
+                                    isSigned = true;
                                 }
                             }
                         }
                     }
                 }
                 LoadData();
-                MessageBox.Show("Đã ký duyệt thành công nhiều bộ hồ sơ!", "Thông báo");
+                MessageBox.Show(isSigned ? "Đã ký duyệt thành công nhiều bộ hồ sơ!" : "Không có hồ sơ nào được ký duyệt!", "Thông báo");
             }
             else
             {
@@ -182,7 +185,7 @@ namespace RaldaNo
             int id = 0;
             if (list == null || list.Count == 0)
                 return 0;
-            System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(countryName.Trim());
+            System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(countryName.Trim()) + "$");
             foreach (var item in list)
             {
                 if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == countryName.Trim())
@@ -198,7 +201,7 @@ namespace RaldaNo
                 return 0;
             foreach (var item in list)
             {
-                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(name.Trim());
+                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(name.Trim()) + "$");
                 if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
                     return item.ID;
             }
@@ -212,7 +215,7 @@ namespace RaldaNo
                 return 0;
             foreach (var item in list)
             {
-                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(name.Trim());
+                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(name.Trim()) + "$");
                 if (rgxExpan.IsMatch(item.FullName.Trim()) || item.FullName.Trim() == name.Trim())
                     return item.Id;
             }
@@ -226,7 +229,7 @@ namespace RaldaNo
                 return 0;
             foreach (var item in list)
             {
-                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex(name.Trim());
+                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(name.Trim()) + "$");
                 if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
                     return item.Id;
             }
@@ -250,6 +253,7 @@ namespace RaldaNo
                     {
                         frmPrint printFrm = new frmPrint(id);
                         printFrm.ShowDialog();
+                        printFrm.Dispose();
                     }
                 }
             }

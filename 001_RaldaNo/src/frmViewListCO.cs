@@ -111,6 +111,7 @@ namespace RaldaNo
             frm.parent = this;
             // Modal, so this form waits until the dialog closes.
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>

@@ -39,6 +39,7 @@ namespace RaldaNo
             if(Constants.companyInfo.TaxCode.Contains(subjectName))
             {
                 List<String[]> issuerList = ProviderSignature.GetProviders();
+                bool isSigned = false;
 
                 for (int j = 0; j < grvCO.RowCount; j++)
                 {
@@ -85,12 +86,12 @@ namespace RaldaNo
                             GetAllListGoodsCOByCOIDRequest requestGoods = new GetAllListGoodsCOByCOIDRequest(new ListGoodCOAPI.AuthHeader(), coId);
                             requestGoods.AuthHeader.Token = Constants.TOKEN;
                             ListGoodsCO[] lstGoodCO = listGoodCOServices.GetAllListGoodsCOByCOID(requestGoods).GetAllListGoodsCOByCOIDResult;
-                            // An application with no goods is skipped without updating its status,
-                            // and the success message below still appears.
+                            // An application with no goods is skipped without updating its status.
                             if (lstGoodCO == null || lstGoodCO.Length == 0) continue;
                             UpdateCertificateOriginStatusRequest updateCertificateOriginStatusRequest = new UpdateCertificateOriginStatusRequest(new CertificateOriginAPI.AuthHeader(), coId, sign);
                             updateCertificateOriginStatusRequest.AuthHeader.Token = Constants.TOKEN;
                             cOServices.UpdateCertificateOriginStatus(updateCertificateOriginStatusRequest);
+                            isSigned = true;
                         }
                         else
                         {
@@ -123,6 +124,7 @@ namespace RaldaNo
                                 UpdateCertificateOriginStatusRequest updateCertificateOriginStatusRequest = new UpdateCertificateOriginStatusRequest(new CertificateOriginAPI.AuthHeader(), coId, sign);
                                 updateCertificateOriginStatusRequest.AuthHeader.Token = Constants.TOKEN;
                                 cOServices.UpdateCertificateOriginStatus(updateCertificateOriginStatusRequest);
+                                isSigned = true;
                             }
                         }
                     }
@@ -130,7 +132,7 @@ namespace RaldaNo
                 // The grid is reloaded only after every row has been read, because the loop reads
                 // rows by index.
                 LoadData();
-                MessageBox.Show("Đã ký duyệt thành công nhiều bộ hồ sơ!", "Thông báo");
+                MessageBox.Show(isSigned ? "Đã ký duyệt thành công nhiều bộ hồ sơ!" : "Không có hồ sơ nào được ký duyệt!", "Thông báo");
             }
             else
             {
@@ -213,10 +215,8 @@ namespace RaldaNo
         {
             int id = 0;
             if (list == null || list.Count == 0) return 0;
-            // The trimmed name is used as a regex pattern and can match anywhere in a country
-            // name, so the first country in list order that contains it wins. An empty name
-            // matches the first entry.
-            Regex regex = new Regex(countryName.Trim());
+            // The trimmed name, escaped and anchored, must match a whole country name.
+            Regex regex = new Regex("^" + Regex.Escape(countryName.Trim()) + "$");
             foreach (CounTryCache country in list)
             {
                 if (regex.IsMatch(country.Name.Trim()) || country.Name.Trim() == countryName.Trim())
@@ -234,7 +234,7 @@ namespace RaldaNo
             if (list.Length <= 0) return 0;
             foreach (RaldaNo.FormCOAPI.FormCO item in list)
             {
-                Regex regex = new Regex(name.Trim());
+                Regex regex = new Regex("^" + Regex.Escape(name.Trim()) + "$");
                 if (regex.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
                     return item.ID;
             }
@@ -248,7 +248,7 @@ namespace RaldaNo
             if (list.Length <= 0) return 0;
             foreach (RaldaNo.ImportCompanyAPI.ImportCompany item in list)
             {
-                Regex regex = new Regex(name.Trim());
+                Regex regex = new Regex("^" + Regex.Escape(name.Trim()) + "$");
                 if (regex.IsMatch(item.FullName.Trim()) || item.FullName.Trim() == name.Trim())
                     return item.Id;
             }
@@ -262,7 +262,7 @@ namespace RaldaNo
             if(list.Length <= 0) return 0;
             foreach(RaldaNo.OriginCriteriaAPI.OriginCriteria item in list)
             {
-                Regex regex = new Regex(name.Trim());
+                Regex regex = new Regex("^" + Regex.Escape(name.Trim()) + "$");
                 if(regex.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
                     return item.Id;
             }
@@ -298,6 +298,7 @@ namespace RaldaNo
                         // Each print dialog is modal, so the selected applications print one after
                         // another.
                         frm.ShowDialog();
+                        frm.Dispose();
                     }
                 }
             }

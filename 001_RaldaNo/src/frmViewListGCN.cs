@@ -114,6 +114,7 @@ namespace RaldaNo
             // Gives the add dialog a reference back to this list before it opens modally.
             f.parent = this;
             f.ShowDialog();
+            f.Dispose();
         }
         #endregion
     }

@@ -109,8 +109,8 @@ namespace RaldaNo
         }
 
         /// <summary>
-        /// Reopens a saved list under a known origin criterion. Unlike the oldId constructor, it
-        /// does not load the details itself.
+        /// Reopens a saved list under a known origin criterion and loads its details, as the oldId
+        /// constructor does.
         /// </summary>
         public frmWOKHDList(int idOld, int originCriteriaIdOld, string nameOld, string hsName, string hsCode)
         {
@@ -128,6 +128,7 @@ namespace RaldaNo
             txtHSCode.Text = hsCode.Substring(0, 6);
             txtHSName.Text = hsName;
             LoadData();
+            LoadDetails(id);
         }
 
         /// <summary>
@@ -172,7 +173,7 @@ namespace RaldaNo
                     info.SellerIdentityCard = this.grvListGoodsCO.Rows[e.RowIndex].Cells["SellerIdentityCard"].Value.ToString();
                 info.UoM = this.grvListGoodsCO.Rows[e.RowIndex].Cells["UoM"].Value.ToString();
                 info.TotalAmount = Convert.ToDouble(this.grvListGoodsCO.Rows[e.RowIndex].Cells["TotalAmount"].Value);
-                info.ForeignCurrency = this.grvListGoodsCO.Rows[e.RowIndex].Cells["ForeignCurrency"].Value.ToString();
+                info.ForeignCurrency = this.grvListGoodsCO.Rows[e.RowIndex].Cells["ForeignCurrency"].Value?.ToString();
                 info.IsDeleted = false;
                 info.CreatedBy = Constants.companyInfo.UserID;
                 info.CreatedOn = DateTime.Now;
@@ -218,7 +219,7 @@ namespace RaldaNo
                     info.SellerIdentityCard = this.grvListGoodsCO.Rows[e.RowIndex].Cells["SellerIdentityCard"].Value.ToString();
                 info.UoM = this.grvListGoodsCO.Rows[e.RowIndex].Cells["UoM"].Value.ToString();
                 info.TotalAmount = Convert.ToDouble(this.grvListGoodsCO.Rows[e.RowIndex].Cells["TotalAmount"].Value);
-                info.ForeignCurrency = this.grvListGoodsCO.Rows[e.RowIndex].Cells["ForeignCurrency"].Value.ToString();
+                info.ForeignCurrency = this.grvListGoodsCO.Rows[e.RowIndex].Cells["ForeignCurrency"].Value?.ToString();
                 info.IsDeleted = false;
                 info.CreatedBy = Constants.companyInfo.UserID;
                 info.CreatedOn = DateTime.Now;

@@ -50,7 +50,7 @@ namespace RaldaNo
             workSheet.PageSetup.LeftMargin = 27;
             workSheet.PageSetup.FitToPagesTall = 1;
             workSheet.PageSetup.FitToPagesWide = 1;
-            workSheet.PageSetup.Zoom = 100;
+            workSheet.PageSetup.Zoom = false;
 
             // Rows 1 to 4 are merged across A to K, the same eleven columns as the detail table.
             Excel.Range myRange = (Excel.Range)workSheet.Range["A1", "K1"];
@@ -245,7 +245,7 @@ namespace RaldaNo
             myRange19.Font.Size = "10";
             myRange19.ColumnWidth = 15;
             myRange19.HorizontalAlignment = XlHAlign.xlHAlignCenter;
-            myRange19.HorizontalAlignment = XlVAlign.xlVAlignCenter;
+            myRange19.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
             Excel.Range myRange20 = (Excel.Range)workSheet.Range["C12", "C13"];
             myRange20.MergeCells = true;
@@ -256,7 +256,7 @@ namespace RaldaNo
             myRange20.Font.Size = "10";
             myRange20.ColumnWidth = 20;
             myRange20.HorizontalAlignment = XlHAlign.xlHAlignCenter;
-            myRange20.HorizontalAlignment = XlVAlign.xlVAlignCenter;
+            myRange20.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
             Excel.Range myRange21 = (Excel.Range)workSheet.Range["D12", "D13"];
             myRange21.MergeCells = true;
@@ -267,7 +267,7 @@ namespace RaldaNo
             myRange21.Font.Size = "10";
             myRange21.ColumnWidth = 13;
             myRange21.HorizontalAlignment = XlHAlign.xlHAlignCenter;
-            myRange21.HorizontalAlignment = XlVAlign.xlVAlignCenter;
+            myRange21.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
             Excel.Range myRange22 = (Excel.Range)workSheet.Range["E12", "E13"];
             myRange22.MergeCells = true;
@@ -278,7 +278,7 @@ namespace RaldaNo
             myRange22.Font.Size = "10";
             myRange22.ColumnWidth = 15;
             myRange22.HorizontalAlignment = XlHAlign.xlHAlignCenter;
-            myRange22.HorizontalAlignment = XlVAlign.xlVAlignCenter;
+            myRange22.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
             Excel.Range myRange23 = (Excel.Range)workSheet.Range["F12", "F13"];
             myRange23.MergeCells = true;
@@ -289,7 +289,7 @@ namespace RaldaNo
             myRange23.Font.Size = "10";
             myRange23.ColumnWidth = 10;
             myRange23.HorizontalAlignment = XlHAlign.xlHAlignCenter;
-            myRange23.HorizontalAlignment = XlVAlign.xlVAlignCenter;
+            myRange23.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
             Excel.Range myRange24 = (Excel.Range)workSheet.Range["G12", "G13"];
             myRange24.MergeCells = true;
@@ -300,7 +300,7 @@ namespace RaldaNo
             myRange24.Font.Size = "10";
             myRange24.ColumnWidth = 20;
             myRange24.HorizontalAlignment = XlHAlign.xlHAlignCenter;
-            myRange24.HorizontalAlignment = XlVAlign.xlVAlignCenter;
+            myRange24.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
             Excel.Range myRange25 = (Excel.Range)workSheet.Range["H12", "H13"];
             myRange25.MergeCells = true;
@@ -311,7 +311,7 @@ namespace RaldaNo
             myRange25.Font.Size = "10";
             myRange25.ColumnWidth = 15;
             myRange25.HorizontalAlignment = XlHAlign.xlHAlignCenter;
-            myRange25.HorizontalAlignment = XlVAlign.xlVAlignCenter;
+            myRange25.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
             Excel.Range myRange26 = (Excel.Range)workSheet.Range["I12", "I13"];
             myRange26.MergeCells = true;
@@ -322,7 +322,7 @@ namespace RaldaNo
             myRange26.Font.Size = "10";
             myRange26.ColumnWidth = 15;
             myRange26.HorizontalAlignment = XlHAlign.xlHAlignCenter;
-            myRange26.HorizontalAlignment = XlVAlign.xlVAlignCenter;
+            myRange26.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
             Excel.Range myRange27 = (Excel.Range)workSheet.Range["J12", "J13"];
             myRange27.MergeCells = true;
@@ -333,7 +333,7 @@ namespace RaldaNo
             myRange27.Font.Size = "10";
             myRange27.ColumnWidth = 15;
             myRange27.HorizontalAlignment = XlHAlign.xlHAlignCenter;
-            myRange27.HorizontalAlignment = XlVAlign.xlVAlignCenter;
+            myRange27.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
             //set border
             Excel.Range myRange28 = (Excel.Range)workSheet.Range["A11", "K13"];

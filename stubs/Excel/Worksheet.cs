@@ -101,9 +101,10 @@ namespace Microsoft.Office.Interop.Excel
             set { setup.PagesWide = System.Convert.ToInt32(value); }
         }
 
+        // False, as in Excel, leaves the page count to FitToPagesTall and FitToPagesWide.
         public object Zoom
         {
-            set { setup.Scale = System.Convert.ToInt32(value); }
+            set { if (!(value is bool)) setup.Scale = System.Convert.ToInt32(value); }
         }
     }
 }

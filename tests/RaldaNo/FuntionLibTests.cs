@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Xml.Linq;
 using RaldaNo.Lib;
 using RaldaNo.LocationAPI;
@@ -126,6 +128,42 @@ namespace RaldaNo.Tests
             Assert.Equal("CounTryCache", table.TableName);
             Assert.Equal(new[] { "Id", "Name" }, table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
             Assert.Equal("Nhật Bản", table.Rows[1]["Name"]);
+        }
+
+        /// <summary>
+        /// The screens' lookups of a sheet's name in a list: a name that is part of another, or blank, is no match.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(frmLVCList), "GetCountryId")]
+        [InlineData(typeof(frmRexViewListCO), "GetCountryId")]
+        [InlineData(typeof(frmRexViewListCO), "GetImportCompanyId")]
+        [InlineData(typeof(frmViewListCO), "GetCountryId")]
+        [InlineData(typeof(frmViewListCO), "GetFormID")]
+        [InlineData(typeof(frmViewListCO), "GetImportCompanyId")]
+        [InlineData(typeof(frmViewListCO), "GetOriginCriteria")]
+        [InlineData(typeof(frmViewListGCN), "GetCountryId")]
+        [InlineData(typeof(frmViewListGCN), "GetFormID")]
+        [InlineData(typeof(frmViewListGCN), "GetImportCompanyId")]
+        [InlineData(typeof(frmViewListGCN), "GetOriginCriteria")]
+        [InlineData(typeof(frmAddCO), "GetOriginCriteria")]
+        [InlineData(typeof(frmAddGCN), "GetOriginCriteria")]
+        public void NameLookups_MatchTheWholeName(Type screen, string lookup)
+        {
+            MethodInfo method = screen.GetMethod(lookup, BindingFlags.Instance | BindingFlags.NonPublic);
+            Type listType = method.GetParameters()[0].ParameterType, itemType = listType.IsArray ? listType.GetElementType() : listType.GetGenericArguments()[0];
+            var items = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+            foreach (string name in new[] { "Nam Sudan", "Sudan" })
+            {
+                object item = Activator.CreateInstance(itemType);
+                (itemType.GetProperty("Id") ?? itemType.GetProperty("ID")).SetValue(item, items.Count + 1);
+                (itemType.GetProperty("FullName") ?? itemType.GetProperty("Name")).SetValue(item, name);
+                items.Add(item);
+            }
+            object list = listType.IsArray ? items.GetType().GetMethod("ToArray").Invoke(items, null) : items;
+            object form = FormatterServices.GetUninitializedObject(screen);
+
+            Assert.Equal(2, method.Invoke(form, new[] { list, "Sudan" }));
+            Assert.Equal(0, method.Invoke(form, new[] { list, " " }));
         }
     }
 }

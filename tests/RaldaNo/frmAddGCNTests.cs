@@ -23,7 +23,7 @@ namespace RaldaNo.Tests
                 object[][] rows =
                 {
                     new object[] { 8517, "Phones", "Điện thoại", "CTH", "TK01", new DateTime(2024, 3, 1), "HD01", "15/03/2024", 100, "PCE - Chiếc", 50.5, "KGM - Kilogram", 4, "CT - Thùng", 1500.5, "USD" },
-                    new object[] { 6109, "T-shirts", null, "CC", null, null, "HD02", new DateTime(2024, 4, 2), 20, "SET - Bộ", null, null, null, null, 300, "EUR" },
+                    new object[] { 6109, "T-shirts", null, "CC", null, "chưa giao", "HD02", new DateTime(2024, 4, 2), 20, "SET - Bộ", null, null, null, null, 300, "EUR" },
                     new object[] { 6403, "Shoes", null, "WO", null, null, "HD03", "02/04/2024", 5, "Hộp", null, null, null, null, 10, "USD" },
                     new object[] { 9403, "Chairs", null, "WO", null, null, "HD04", "02/04/2024", 5, "PCE - Chiếc", null, null, null, null, 10, "USD" },
                 };

@@ -17,7 +17,8 @@ namespace RaldaNo.Tests
         [Fact]
         public void Save_RefusesAMissingPortAnEmptyGoodsListOrAnUnknownHSCode_AndStoresNothing()
         {
-            string file = Sheet(new object[] { 1234, "Hàng lạ", "HD-X", new DateTime(2026, 11, 2), "TK-X", new DateTime(2026, 11, 20), 5, "KGM - Kilogram", 50, "USD" });
+            string file = Sheet(new object[] { 1234, "Hàng lạ", "HD-X", new DateTime(2026, 11, 2), "TK-X", new DateTime(2026, 11, 20), 5, "KGM - Kilogram", 50, "USD" },
+                new object[] { 6109, null, "HD-Y", new DateTime(2026, 11, 2), "TK-Y", new DateTime(2026, 11, 20), 5, "KGM - Kilogram", 50, "USD" });
             var texts = new List<string>();
             int before = 0, after = 0;
             Records.GetAllByUserId(Header, 1, 1, "", "", null, null, -1, -1, -1, ref before);
@@ -32,6 +33,7 @@ namespace RaldaNo.Tests
                 TestPortal.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 TestPortal.ChooseFile(TestPortal.Get<OpenFileDialog>(form, "ofdImportExcel"), file);
                 Assert.Throws<ArgumentException>(() => Click(form, "btnImport"));
+                Assert.Equal(2, ((frmAddRexCO)form).grvListGoodsCO.RowCount);
                 Save();
             });
             File.Delete(file);

@@ -274,10 +274,11 @@ namespace RaldaNo.Tests
                 Assert.Equal("300", sheet.Cell("H16").GetString());
                 Assert.Equal("800", sheet.Cell("C36").GetString());
             }
-            Assert.Equal("800 - 400", indirect.Cell("C35").GetString());
-            Assert.Equal(" x 100% = 50%", indirect.Cell("G35").GetString());
-            Assert.Equal("400 + 200 + 50 + 100 + 50", direct.Cell("C35").GetString());
-            Assert.Equal(" x 100% = 100%", direct.Cell("G35").GetString());
+            // Both count the domestic material alone as originating.
+            Assert.Equal("800 - 300", indirect.Cell("C35").GetString());
+            Assert.Equal(" x 100% = 62.5%", indirect.Cell("G35").GetString());
+            Assert.Equal("100 + 200 + 50 + 100 + 50", direct.Cell("C35").GetString());
+            Assert.Equal(" x 100% = 62.5%", direct.Cell("G35").GetString());
         }
 
         [Fact]
@@ -324,6 +325,14 @@ namespace RaldaNo.Tests
                     Rows(form).Select(r => r.TypeName));
                 Assert.All(Rows(form), r => Assert.True(r.Id > 0));
             }
+            // The constructors that also take the criterion load the stored lines too.
+            using (var form = new frmLVCList(id, 10, "LVC", "Áo sơ mi", "62052000"))
+            {
+                form.Show();
+                Assert.Equal(5, Rows(form).Count);
+            }
+            using (var form = new frmWOKHDList(2, 1, "WO", "Cà phê nhân", "09011110"))
+                Assert.Equal(service.GetAllCommodityDetail(2).Length, ((CommodityDetail[])form.grvListGoodsCO.DataSource).Length);
         }
 
         [Fact]

@@ -289,6 +289,7 @@ namespace RaldaNo.Tests
         {
             int open = AddRecord("ROW-TEST");
             int locked = AddRecord("ROW-TEST", 2, 1);
+            int signed = AddRecord("ROW-TEST", 1, 1);
             var texts = new List<string>();
             int copy = 0;
             try
@@ -320,7 +321,7 @@ namespace RaldaNo.Tests
                     Dialog(copied => { TestPortal.AnswerMessage(texts); Click(copied, "btnSave"); });
                     CellClick(form, 7, open);
                     copy = RowIds(form).First();
-                    Assert.Equal(new[] { copy, locked, open }, RowIds(form));
+                    Assert.Equal(new[] { copy, signed, locked, open }, RowIds(form));
                     Assert.Equal("Cảng Cái Mép", Records.Get(Header, copy).LoadingPort);
                     Assert.Equal("0901", Goods(copy).Single().Code);
                     Assert.NotEqual(Goods(open).Single().Id, Goods(copy).Single().Id);
@@ -330,13 +331,14 @@ namespace RaldaNo.Tests
 
                     TestPortal.AnswerMessage(texts, DialogResult.Yes);
                     CellClick(form, 9, copy);
-                    Assert.Equal(new[] { locked, open }, RowIds(form));
+                    Assert.Equal(new[] { signed, locked, open }, RowIds(form));
 
+                    Grid(form).Rows[Row(form, signed)].Cells[5].Value = true;
                     Grid(form).Rows[Row(form, locked)].Cells[5].Value = true;
                     Grid(form).Rows[Row(form, open)].Cells[5].Value = true;
                     AnswerTwo(texts, DialogResult.Yes, DialogResult.OK);
                     Click(form, "btnDeleteAll");
-                    Assert.Equal(new[] { locked }, RowIds(form));
+                    Assert.Equal(new[] { signed, locked }, RowIds(form));
                 });
                 Assert.Equal(new[] { "Cập nhật thành công!", "Cập nhật thành công!", "Hồ sơ C/O bị xóa sẽ không khôi phục lại được. Bạn muốn xóa C/O này?",
                     "Bạn muốn xóa tất cả các hồ sơ đã chọn?", "Xóa dữ liệu thành công!" }, texts);
@@ -345,7 +347,7 @@ namespace RaldaNo.Tests
             }
             finally
             {
-                foreach (int id in new[] { open, locked, copy })
+                foreach (int id in new[] { open, locked, signed, copy })
                     Records.DeleteCertificateOrigin(Header, id);
             }
         }
@@ -413,6 +415,8 @@ namespace RaldaNo.Tests
                 Run("frmRexViewListCO", form =>
                 {
                     Search(form, "SIGN-TEST");
+                    ChooseCert(company, texts);
+                    Click(form, "btnSign");
                     Grid(form).Rows[0].Cells[5].Value = true;
                     ChooseCert(expired, texts);
                     Click(form, "btnSign");
@@ -422,7 +426,8 @@ namespace RaldaNo.Tests
                     ChooseCert(company, texts);
                     Click(form, "btnSign");
                 });
-                Assert.Equal(new[] { "Chữ ký bạn sử dụng đã hết hạn!", "Chữ ký số đang dùng không trùng với với mã số thuế đăng ký!", "Đã ký duyệt thành công nhiều bộ hồ sơ!" }, texts);
+                Assert.Equal(new[] { "Không có hồ sơ nào được ký duyệt!", "Chữ ký bạn sử dụng đã hết hạn!", "Chữ ký số đang dùng không trùng với với mã số thuế đăng ký!",
+                    "Đã ký duyệt thành công nhiều bộ hồ sơ!" }, texts);
                 REX_CertificateOrigin co = Records.Get(Header, id);
                 Assert.Equal(1, co.Approved);
                 Assert.True(Verifies(company, "5" + "Cảng Hải Phòng" + "SIGN-TEST" + "SIGN-TEST-01" + "1" + "2" + "Hamburg" + "By Sea" + "MA/HAM", co.Signature));

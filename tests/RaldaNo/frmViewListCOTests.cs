@@ -165,7 +165,7 @@ namespace RaldaNo.Tests
                 // 14 is new, unsigned and has goods.
                 Assert.Equal("Chữ ký số đang dùng không trùng với với mã số thuế đăng ký!", Sign(other, 14));
                 Assert.Equal("Chữ ký bạn sử dụng đã hết hạn!", Sign(expired, 14));
-                Sign(unregistered, 14);
+                Assert.Equal("Không có hồ sơ nào được ký duyệt!", Sign(unregistered, 14));
                 Assert.Equal(0, StoredCO(14).Approved);
             }
             finally
@@ -201,6 +201,7 @@ namespace RaldaNo.Tests
             string report = Assert.Single(printed);
             Assert.Contains("VN-TH 26/01/00123/R1", report);
             Assert.Contains("√   Hóa đơn thương mại", report);
+            Assert.Contains("√   Correction", report);
             Assert.Contains("□   Phiếu đóng gói (Packing list)", report);
             Assert.Contains("0901.11", report);
         }

@@ -94,6 +94,7 @@ namespace RaldaNo.Tests
                 // 21 is new; 9 is at CoNum 2 and not processed.
                 Assert.Equal("Đã ký duyệt thành công nhiều bộ hồ sơ!", Sign(company, 21, 9));
                 Assert.Equal(new[] { 1, 0 }, new[] { Approved(21), Approved(9) });
+                Assert.Equal("Không có hồ sơ nào được ký duyệt!", Sign(company, 9));
                 // 24 is at CoNum 3, processed and not issued.
                 Sign(person, 24);
                 Assert.Equal(1, Approved(24));

@@ -169,10 +169,13 @@ namespace RaldaNo.Tests
 
                 string shown = null;
                 WhenDetails("Anh", dialog => shown = TestPortal.Get<TextBox>(dialog, "txtSellerName").Text);
+                // A line may have no foreign currency.
+                Rows(form)[0].ForeignCurrency = null;
                 CellClick(form, 1, 0);
                 Assert.Equal("An", shown);
                 Assert.Equal(new[] { "Anh", "Bình" }, Rows(form).Select(r => r.SellerName));
 
+                Rows(form)[0].ForeignCurrency = null;
                 CellClick(form, 2, 0);
                 Assert.Equal(new[] { "Anh", "Bình", "Anh" }, Rows(form).Select(r => r.SellerName));
                 Assert.Equal(0, Rows(form)[2].Id);
