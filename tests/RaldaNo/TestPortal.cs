@@ -56,6 +56,25 @@ namespace RaldaNo.Tests
         }
 
         /// <summary>
+        /// Runs Program.Main on a print screen and closes it; gives the lines its viewer showed, once closing has
+        /// released the report.
+        /// </summary>
+        public static string[] RunReport(params string[] args)
+        {
+            string[] lines = null;
+            bool released = false;
+            RunProgram(form =>
+            {
+                var viewer = Get<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1");
+                lines = viewer.Lines;
+                ((System.ComponentModel.Component)viewer.ReportSource).Disposed += (s, e) => released = true;
+                form.Close();
+            }, args);
+            Assert.True(released);
+            return lines;
+        }
+
+        /// <summary>
         /// From a WinForms timer, hands act the first window shown after this call: a form, a
         /// message box or a file dialog's window. Stopping the timer that it returns gives up waiting.
         /// </summary>

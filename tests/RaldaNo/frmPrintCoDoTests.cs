@@ -14,16 +14,7 @@ namespace RaldaNo.Tests
         /// </summary>
         private static Dictionary<string, string> Show(string id)
         {
-            string[] lines = null;
-            bool released = false;
-            TestPortal.RunProgram(form =>
-            {
-                var viewer = TestPortal.Get<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1");
-                lines = viewer.Lines;
-                ((System.ComponentModel.Component)viewer.ReportSource).Disposed += (s, e) => released = true;
-                form.Close();
-            }, "frmPrintCoDo", id);
-            Assert.True(released);
+            string[] lines = TestPortal.RunReport("frmPrintCoDo", id);
             Assert.EndsWith("\\Report\\CoD.rpt", lines[0]);
             return lines.Where(l => l.StartsWith("  ")).Select(l => l.Substring(2).Split(new[] { " = " }, 2, System.StringSplitOptions.None))
                 .ToDictionary(p => p[0], p => p[1]);

@@ -19,17 +19,7 @@ namespace RaldaNo.Tests
         public void Start_WithAConstructorsArguments_ShowsItsFormWithEachValueUnderItsParameter(string report, string parameters)
         {
             string[] names = parameters.Split(' ');
-            string[] lines = null;
-            bool released = false;
-
-            TestPortal.RunProgram(form =>
-            {
-                var viewer = TestPortal.Get<CrystalDecisions.Windows.Forms.CrystalReportViewer>(form, "crystalReportViewer1");
-                lines = viewer.Lines;
-                ((System.ComponentModel.Component)viewer.ReportSource).Disposed += (s, e) => released = true;
-                form.Close();
-            }, new[] { "frmPrintForm" }.Concat(names.Select(n => n == "7" ? n : "giá trị " + n)).ToArray());
-            Assert.True(released);
+            string[] lines = TestPortal.RunReport(new[] { "frmPrintForm" }.Concat(names.Select(n => n == "7" ? n : "giá trị " + n)).ToArray());
 
             Assert.EndsWith("\\Report\\" + report + ".rpt", lines[0]);
             Assert.Equal(names.Where(n => n != "7").Select(n => "  " + n + " = giá trị " + n).OrderBy(l => l), lines.Where(l => l.StartsWith("  ")).OrderBy(l => l));
