@@ -30,5 +30,17 @@ namespace RaldaNo
             }
             return num;
         }
+
+        /// <summary>
+        /// The originating part of a group: only a record's domestic value (TotalAmount) counts.
+        /// </summary>
+        private double SumDomestic(List<APICommodityList.CommodityDetail> list)
+        {
+            double num = 0.0;
+            foreach (APICommodityList.CommodityDetail commodityDetail in list)
+                if (commodityDetail.TotalAmount > 0)
+                    num += Convert.ToDouble(commodityDetail.TotalAmount);
+            return num;
+        }
     }
 }

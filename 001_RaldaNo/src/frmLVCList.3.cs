@@ -429,9 +429,7 @@ namespace RaldaNo
                 // SumTotal sees only the detail rows. The heading and subtotal rows are added
                 // after the sum.
                 TongOneAmount = SumTotal(commodityOneList);
-                // Only a material's domestic value (TotalAmount) counts as originating.
-                foreach (CommodityDetail material in commodityOneList)
-                    TongOneOrigin += material.TotalAmount > 0 ? Convert.ToDouble(material.TotalAmount) : 0;
+                TongOneOrigin = SumDomestic(commodityOneList);
                 commodityOneList.Insert(0, commodityOne);
                 totalOneAmounts = new CommodityDetail
                 {

@@ -407,9 +407,7 @@ namespace RaldaNo
                 // The sum is taken before the header and subtotal rows are inserted, so it covers
                 // only the detail rows.
                 sumI = SumTotal(oListI);
-                // Only a material's domestic value (TotalAmount) counts as originating.
-                foreach (CommodityDetail material in oListI)
-                    sumIOrigin += material.TotalAmount > 0 ? Convert.ToDouble(material.TotalAmount) : 0;
+                sumIOrigin = SumDomestic(oListI);
                 oListI.Insert(0, _cOIngredientI);
                 CommodityDetail _cOIngredient = new CommodityDetail();
                 // Id -1 marks a subtotal row, which the numbering loops below print with an empty
