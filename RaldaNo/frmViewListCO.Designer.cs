@@ -1,407 +1,603 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
-using System.Xml;
-using System.Xml.Linq;
-
 namespace RaldaNo
 {
     partial class frmViewListCO
     {
-        private void SignCO()
-        {
-            var cer = Lib.CAPICOMSignature.SelectCert();
-            CompanyLicenseAPI.CompanyLicenseService proxyCompanyLicense = new CompanyLicenseAPI.CompanyLicenseService();
-            var xmlCerttificate = Lib.CAPICOMSignature.LoadCertInfo(cer);
-            var taxCode = xmlCerttificate.Split('|')[0];
-            var serialNumber = xmlCerttificate.Split('|')[1];
-            var dateExpired = Convert.ToDateTime(xmlCerttificate.Split('|')[2]);
-            if (dateExpired.Date < proxyCompanyLicense.GetDatetime().Date)
-            {
-                MessageBox.Show("Chữ ký bạn sử dụng đã hết hạn!", "Thông báo");
-                return;
-            }
-            if (Lib.Constants.companyInfo.TaxCode.Contains(taxCode))
-            {
-                var providerList = Lib.ProviderSignature.GetProviders();
-                bool isVeryfy = false;
-                bool isSigned = false;
-                for (int i = 0; i < grvCO.RowCount; i++)
-                {
-                    CertificateOriginAPI.UpdateCertificateOriginStatusRequest request;
-                    var isChecked = Convert.ToBoolean(grvCO.Rows[i].Cells[5].Value);
-                    if (isChecked)
-                    {
-                        int id = Convert.ToInt32(grvCO.Rows[i].Cells[0].Value.ToString());
-                        int status = Convert.ToInt32(grvCO.Rows[i].Cells[2].Value.ToString());
-                        int tripNumber = Convert.ToInt32(grvCO.Rows[i].Cells[1].Value.ToString());
-                        int printStatus = Convert.ToInt32(grvCO.Rows[i].Cells[3].Value.ToString());
-                        if ((tripNumber > 1 && printStatus == 1) || (tripNumber == 2 && status == 0) || tripNumber >= 5)
-                        {
-                            continue;
-                        }
-                        CertificateOriginAPI.CertificateOriginServiceSoap proxyCO = new CertificateOriginAPI.CertificateOriginServiceSoapClient("CertificateOriginServiceSoap");
-                        //lay thông tin chi tiet CO
-                        var getCORequest = new CertificateOriginAPI.GetCertificateOriginRequest(new CertificateOriginAPI.AuthHeader(), id);
-                        getCORequest.AuthHeader.Token = Lib.Constants.TOKEN;
-                        var coOjb = proxyCO.GetCertificateOrigin(getCORequest).GetCertificateOriginResult;
-                        //tao chuoi de ky
-                        var stringToSign = coOjb.CompanyID.ToString() + coOjb.CountryID.ToString() + coOjb.DeclarationNo + coOjb.DischargePort + coOjb.DeliveryDate.ToString() + coOjb.FormCOID.ToString() + coOjb.GroupCoID.ToString() + coOjb.ID.ToString() + coOjb.ImportCompanyID.ToString() + coOjb.LoadingPort + coOjb.Name + coOjb.NumberCO + coOjb.NumberTrips + coOjb.OrderNo + coOjb.Products + coOjb.ShippingMark + coOjb.Notes;
-                        //ky trong lai doi tuong
-                        SignRSA256.Sign256 signedCert256 = new SignRSA256.Sign256();
-                        string plainB64ToSign = Lib.CAPICOMSignature.Base64Encode(stringToSign);
-                        byte[] plainToSign = Convert.FromBase64String(plainB64ToSign);
-                        string resultSign = signedCert256.SignRSA(plainToSign, cer);
-                        //Kiem tra chữ ký hiện tại có thuộc công ty phát hành hay không
-                        isVeryfy = proxyCompanyLicense.VerifySHA256(signedCert256.GetCertBase64(cer), serialNumber, Lib.Constants.companyInfo.SerialNumber);
-                        if (isVeryfy)
-                        {
-
-                            ListGoodCOAPI.ListGoodCOServiceSoap proxyListGood = new ListGoodCOAPI.ListGoodCOServiceSoapClient("ListGoodCOServiceSoap");
-                            ListGoodCOAPI.GetAllListGoodsCOByCOIDRequest lstGoodRequest = new ListGoodCOAPI.GetAllListGoodsCOByCOIDRequest(new ListGoodCOAPI.AuthHeader(), id);
-                            lstGoodRequest.AuthHeader.Token = Lib.Constants.TOKEN;
-                            var listGoodOjb = proxyListGood.GetAllListGoodsCOByCOID(lstGoodRequest).GetAllListGoodsCOByCOIDResult;
-                            if (listGoodOjb != null && listGoodOjb.Length > 0)
-                            {
-                                request = new CertificateOriginAPI.UpdateCertificateOriginStatusRequest(new CertificateOriginAPI.AuthHeader(), id, resultSign);
-                                request.AuthHeader.Token = Lib.Constants.TOKEN;
-                                proxyCO.UpdateCertificateOriginStatus(request);
-                                isSigned = true;
-                            }
-                        }
-                        else//nếu là cơ quan xác thực
-                        {
-                            PersonCompanyAPI.PersonCompanyServiceSoap proxyPersonCompany = new PersonCompanyAPI.PersonCompanyServiceSoapClient("PersonCompanyServiceSoap");
-                            PersonCompanyAPI.GetAllPersonCompanyByTypeRequest reqType = new PersonCompanyAPI.GetAllPersonCompanyByTypeRequest(new PersonCompanyAPI.AuthHeader(), -1);
-                            reqType.AuthHeader.Token = Lib.Constants.TOKEN;
-                            var results = proxyPersonCompany.GetAllPersonCompanyByType(reqType).GetAllPersonCompanyByTypeResult;
-                            string certificateStr = "";
-                            bool isSignDefault = false;
-                            foreach (var personObj in results)
-                            {
-                                isSignDefault = proxyCompanyLicense.VerifySHA256(signedCert256.GetCertBase64(cer), serialNumber, personObj.SerialNumber);
-                                if (isSignDefault)
-                                {
-                                    certificateStr = personObj.Certificate;
-                                    break;
-                                }
-                            }
-                            //cập nhật dữ liệu có thể kí duyệt
-                            if (isSignDefault)
-                            {
-                                ListGoodCOAPI.ListGoodCOServiceSoap proxyListGood = new ListGoodCOAPI.ListGoodCOServiceSoapClient("ListGoodCOServiceSoap");
-                                ListGoodCOAPI.GetAllListGoodsCOByCOIDRequest lstGoodRequest = new ListGoodCOAPI.GetAllListGoodsCOByCOIDRequest(new ListGoodCOAPI.AuthHeader(), id);
-                                lstGoodRequest.AuthHeader.Token = Lib.Constants.TOKEN;
-                                var listGoodOjb = proxyListGood.GetAllListGoodsCOByCOID(lstGoodRequest).GetAllListGoodsCOByCOIDResult;
-                                if (listGoodOjb != null && listGoodOjb.Length > 0)
-                                {
-                                    request = new CertificateOriginAPI.UpdateCertificateOriginStatusRequest(new CertificateOriginAPI.AuthHeader(), id, resultSign);
-                                    request.AuthHeader.Token = Lib.Constants.TOKEN;
-                                    proxyCO.UpdateCertificateOriginStatus(request);
-                                    isSigned = true;
-                                }
-                            }
-                        }
-                    }
-                }
-                LoadData();
-                MessageBox.Show(isSigned ? "Đã ký duyệt thành công nhiều bộ hồ sơ!" : "Không có hồ sơ nào được ký duyệt!", "Thông báo");
-            }
-            else
-            {
-                MessageBox.Show("Chữ ký số đang dùng không trùng với với mã số thuế đăng ký!", "Thông báo");
-            }
-        }
-        private List<Models.CounTryCache> LoadCountry()
-        {
-            var cacheCountries = new List<Models.CounTryCache>();
-
-            var fileName = System.Windows.Forms.Application.StartupPath + @"\CacheData\CounTry.xml";
-            var doc = XDocument.Load(fileName);
-            var nodes = doc.Descendants("Root").Descendants("Item").ToList();
-            if (nodes != null && nodes.Count > 0)
-            {
-                foreach (var item in nodes)
-                {
-                    var c = new Models.CounTryCache();
-                    c.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
-                    c.Name = item.Descendants("Name").Single().Value;
-                    cacheCountries.Add(c);
-                }
-            }
-            else
-            {
-                CountryAPI.CountryServiceSoap proxyCountry = new CountryAPI.CountryServiceSoapClient("CountryServiceSoap");
-                var coutryLst = proxyCountry.GetAll();
-                XmlDocument document = new XmlDocument();
-                document.XmlResolver = null;
-                document.Load(fileName);
-                var root = document.SelectSingleNode("Root");
-                foreach (var item in coutryLst)
-                {
-                    var c = new Models.CounTryCache();
-                    c.Id = item.ID;
-                    c.Name = item.Name;
-                    cacheCountries.Add(c);
-                    //Save to cache
-                    var noteItem = document.CreateElement("Item");
-                    Utils.XMLUtils.AddNode(document, noteItem, "Id", item.ID.ToString());
-                    Utils.XMLUtils.AddNode(document, noteItem, "Name", item.Name);
-                    root.AppendChild(noteItem);
-                }
-                document.Save(fileName);
-            }
-
-            return cacheCountries;
-        }
-
-        /// <summary>
-        /// Lấy danh sách mẫu CO
-        /// </summary>
-        /// <returns></returns>
-        private FormCOAPI.FormCO[] LoadFormCO(int countryId)
-        {
-            FormCOAPI.FormCOServiceSoap proxyFormCO = new FormCOAPI.FormCOServiceSoapClient("FormCOServiceSoap");
-            var list = proxyFormCO.GetAllFormCOByCountry(countryId);
-            return list;
-        }
-
-        /// <summary>
-        /// Lấy danh sách doanh nghiệp nhập khẩu
-        /// </summary>
-        /// <returns></returns>
-        private ImportCompanyAPI.ImportCompany[] LoadImportCompany()
-        {
-            ImportCompanyAPI.ImportCompanyServiceSoap proxyImportCompany = new ImportCompanyAPI.ImportCompanyServiceSoapClient("ImportCompanyServiceSoap");
-            ImportCompanyAPI.GetAllImportCompanyRequest importRequest = new ImportCompanyAPI.GetAllImportCompanyRequest(new ImportCompanyAPI.AuthHeader());
-            importRequest.AuthHeader.Token = Lib.Constants.TOKEN;
-            var results = proxyImportCompany.GetAllImportCompany(importRequest).GetAllImportCompanyResult;
-            return results;
-        }
-
-        private int GetCountryId(List<Models.CounTryCache> list, string countryName)
-        {
-            int id = 0;
-            if (list == null || list.Count == 0)
-                return 0;
-            System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(countryName.Trim()) + "$");
-            foreach (var item in list)
-            {
-                if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == countryName.Trim())
-                    return item.Id;
-            }
-            return id;
-        }
-
-        private int GetFormID(FormCOAPI.FormCO[] list, string name)
-        {
-            int id = 0;
-            if (list.Length <= 0)
-                return 0;
-            foreach (var item in list)
-            {
-                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(name.Trim()) + "$");
-                if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
-                    return item.ID;
-            }
-            return id;
-        }
-
-        private int GetImportCompanyId(ImportCompanyAPI.ImportCompany[] list, string name)
-        {
-            int id = 0;
-            if (list.Length <= 0)
-                return 0;
-            foreach (var item in list)
-            {
-                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(name.Trim()) + "$");
-                if (rgxExpan.IsMatch(item.FullName.Trim()) || item.FullName.Trim() == name.Trim())
-                    return item.Id;
-            }
-            return id;
-        }
-
-        private int GetOriginCriteria(OriginCriteriaAPI.OriginCriteria[] list, string name)
-        {
-            int id = 0;
-            if (list.Length <= 0)
-                return 0;
-            foreach (var item in list)
-            {
-                System.Text.RegularExpressions.Regex rgxExpan = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(name.Trim()) + "$");
-                if (rgxExpan.IsMatch(item.Name.Trim()) || item.Name.Trim() == name.Trim())
-                    return item.Id;
-            }
-            return id;
-        }
-
-        private void btnPrint_Click(object sender, EventArgs e)
-        {
-            for (int i = 0; i < grvCO.RowCount; i++)
-            {
-                var check = Convert.ToBoolean(grvCO.Rows[i].Cells[5].Value);
-                if (check)
-                {
-                    int id = Convert.ToInt32(grvCO.Rows[i].Cells[0].Value.ToString());
-                    int tripNumber = Convert.ToInt32(grvCO.Rows[i].Cells[1].Value.ToString());
-                    int status = Convert.ToInt32(grvCO.Rows[i].Cells[2].Value.ToString());
-                    int printStatus = Convert.ToInt32(grvCO.Rows[i].Cells[3].Value.ToString());
-                    //Lấn 1 có thể in mẫu mới, in lạnh
-                    //Các lần sau Chỉ có thể In lại, in bổ sung
-                    if (tripNumber > 1 || (tripNumber == 1 && printStatus >= 1))
-                    {
-                        frmPrint printFrm = new frmPrint(id);
-                        printFrm.ShowDialog();
-                        printFrm.Dispose();
-                    }
-                }
-            }
-        }
-
-        private void btnSign_Click(object sender, EventArgs e)
-        {
-            SignCO();
-        }
-
-        private void btnFirt_Click(object sender, EventArgs e)
-        {
-            pageIndex = 1;
-            LoadData();
-        }
-
-        private void btnPre_Click(object sender, EventArgs e)
-        {
-            if (pageIndex > 1)
-            {
-                pageIndex--;
-                LoadData();
-            }
-        }
-
-        private void btnNext_Click(object sender, EventArgs e)
-        {
-            if (pageIndex < pageCount)
-            {
-                pageIndex++;
-                LoadData();
-            }
-        }
-
-        private void btnLast_Click(object sender, EventArgs e)
-        {
-            pageIndex = pageCount;
-            LoadData();
-        }
-
-        /// <summary>
-        /// Each value stands for a trip number (Status) and a print status (Approved), as LoadData
-        /// sends them; 0 filters on neither.
-        /// </summary>
-        private void LoadComboboxStatus()
-        {
-            List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
-            items.Add(new KeyValuePair<int, string>(0, "Tất cả"));
-            items.Add(new KeyValuePair<int, string>(1, "Mới tạo, chưa ký"));
-            items.Add(new KeyValuePair<int, string>(2, "Đã ký, chờ tiếp nhận"));
-            items.Add(new KeyValuePair<int, string>(3, "Đang xử lý"));
-            items.Add(new KeyValuePair<int, string>(4, "Yêu cầu bổ sung"));
-            items.Add(new KeyValuePair<int, string>(5, "Đã bổ sung, chờ xử lý"));
-            cbbStatus.DisplayMember = "Value";
-            cbbStatus.ValueMember = "Key";
-            cbbStatus.DataSource = items;
-        }
-
-        /// <summary>
-        /// The import companies of the portal, after an entry -1 that filters on none.
-        /// </summary>
-        private void LoadCompanyImport()
-        {
-            List<ImportCompanyAPI.ImportCompany> items = new List<ImportCompanyAPI.ImportCompany>();
-            items.Add(new ImportCompanyAPI.ImportCompany { Id = -1, FullName = "Tất cả" });
-            items.AddRange(LoadImportCompany());
-            ddlCompanyImport.DisplayMember = "FullName";
-            ddlCompanyImport.ValueMember = "Id";
-            ddlCompanyImport.DataSource = items;
-        }
-
-        /// <summary>
-        /// One page of the company's applications that match the search fields; a date picker at
-        /// its MinDate sends no bound.
-        /// </summary>
-        public void LoadData()
-        {
-            int pageSize = 25;
-            int recordCount = 0;
-            DateTime? startDate = null;
-            DateTime? endDate = null;
-            DateTime? startLicensingDate = null;
-            DateTime? endLicensingDate = null;
-            if (dtpStartDate.Value > dtpStartDate.MinDate)
-                startDate = dtpStartDate.Value.Date;
-            if (dtpEndDate.Value > dtpEndDate.MinDate)
-                endDate = dtpEndDate.Value.Date.AddDays(1);
-            if (dtpStartLicensingDate.Value > dtpStartLicensingDate.MinDate)
-                startLicensingDate = dtpStartLicensingDate.Value.Date;
-            if (dtpEndLicensingDate.Value > dtpEndLicensingDate.MinDate)
-                endLicensingDate = dtpEndLicensingDate.Value.Date.AddDays(1);
-
-            int status = -1;
-            int approved = -1;
-            int value = Convert.ToInt32(cbbStatus.SelectedValue);
-            if (value == 1)
-            {
-                status = 1;
-                approved = 0;
-            }
-            else if (value == 2)
-            {
-                status = 1;
-                approved = 1;
-            }
-            else if (value == 3)
-            {
-                status = 2;
-                approved = -2;
-            }
-            else if (value == 4)
-            {
-                status = 3;
-                approved = 0;
-            }
-            else if (value == 5)
-            {
-                status = 3;
-                approved = 1;
-            }
-            int companyImportId = Convert.ToInt32(ddlCompanyImport.SelectedValue);
-
-            CertificateOriginAPI.CertificateOriginServiceSoap client = new CertificateOriginAPI.CertificateOriginServiceSoapClient("CertificateOriginServiceSoap");
-            CertificateOriginAPI.GetAllByUserIdRequest request = new CertificateOriginAPI.GetAllByUserIdRequest(new CertificateOriginAPI.AuthHeader(), pageIndex, pageSize, txtSearch.Text,
-                startDate, endDate, startLicensingDate, endLicensingDate, companyImportId, status, approved, recordCount);
-            request.AuthHeader.Token = Lib.Constants.TOKEN;
-            CertificateOriginAPI.GetAllByUserIdResponse response = client.GetAllByUserId(request);
-            recordCount = response.totalRowCount;
-
-            pageCount = (int)Math.Ceiling((double)recordCount / pageSize);
-            lblPage.Text = "Trang: " + pageIndex + "/" + pageCount;
-            grvCO.AutoGenerateColumns = false;
-            grvCO.DataSource = response.GetAllByUserIdResult;
-        }
-
         #region Windows Form Designer generated code
 
         /// <summary>
-        /// Clean up any resources being used.
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
         /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
+        private void InitializeComponent()
         {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
+            // The copy and edit columns show frmAddCO's images of the same actions.
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAddCO));
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.label7 = new System.Windows.Forms.Label();
+            this.txtSearch = new System.Windows.Forms.TextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.cbbStatus = new System.Windows.Forms.ComboBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.ddlCompanyImport = new System.Windows.Forms.ComboBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.dtpStartDate = new System.Windows.Forms.DateTimePicker();
+            this.label3 = new System.Windows.Forms.Label();
+            this.dtpEndDate = new System.Windows.Forms.DateTimePicker();
+            this.label4 = new System.Windows.Forms.Label();
+            this.dtpStartLicensingDate = new System.Windows.Forms.DateTimePicker();
+            this.label5 = new System.Windows.Forms.Label();
+            this.dtpEndLicensingDate = new System.Windows.Forms.DateTimePicker();
+            this.btnSearch = new System.Windows.Forms.Button();
+            this.btnAdd = new System.Windows.Forms.Button();
+            this.btnSign = new System.Windows.Forms.Button();
+            this.btnPrint = new System.Windows.Forms.Button();
+            this.btnExport = new System.Windows.Forms.Button();
+            this.btnImport = new System.Windows.Forms.Button();
+            this.btnDeleteAll = new System.Windows.Forms.Button();
+            this.llbTemImport = new System.Windows.Forms.LinkLabel();
+            this.grvCO = new System.Windows.Forms.DataGridView();
+            this.Id = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Status = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.IsProcess = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Approved = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Version = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ckbSelect = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.colView = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colCopy = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colAdd = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colEdit = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colDelete = new System.Windows.Forms.DataGridViewImageColumn();
+            this.colNumberCO = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colCreatedDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colLicensingDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colStrStatus = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colStatusVoucher = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colDeclarationNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colOrderNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colStrLevel = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.view = new System.Windows.Forms.DataGridViewImageColumn();
+            this.@add = new System.Windows.Forms.DataGridViewImageColumn();
+            this.edit = new System.Windows.Forms.DataGridViewImageColumn();
+            this.delete = new System.Windows.Forms.DataGridViewImageColumn();
+            this.ParentID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.lblPage = new System.Windows.Forms.Label();
+            this.btnFirt = new System.Windows.Forms.Button();
+            this.btnPre = new System.Windows.Forms.Button();
+            this.btnNext = new System.Windows.Forms.Button();
+            this.btnLast = new System.Windows.Forms.Button();
+            this.ofdImportExcel = new System.Windows.Forms.OpenFileDialog();
+            this.groupBox1.SuspendLayout();
+            this.tableLayoutPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grvCO)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupBox1.Controls.Add(this.tableLayoutPanel1);
+            this.groupBox1.Location = new System.Drawing.Point(12, 12);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(1176, 140);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Tìm kiếm";
+            // 
+            // tableLayoutPanel1
+            // 
+            this.tableLayoutPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.tableLayoutPanel1.ColumnCount = 7;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 170F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
+            this.tableLayoutPanel1.Controls.Add(this.label7, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.txtSearch, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label1, 2, 0);
+            this.tableLayoutPanel1.Controls.Add(this.cbbStatus, 3, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label6, 4, 0);
+            this.tableLayoutPanel1.Controls.Add(this.ddlCompanyImport, 5, 0);
+            this.tableLayoutPanel1.Controls.Add(this.btnSearch, 6, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label2, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.dtpStartDate, 1, 1);
+            this.tableLayoutPanel1.Controls.Add(this.label3, 2, 1);
+            this.tableLayoutPanel1.Controls.Add(this.dtpEndDate, 3, 1);
+            this.tableLayoutPanel1.Controls.Add(this.label4, 0, 2);
+            this.tableLayoutPanel1.Controls.Add(this.dtpStartLicensingDate, 1, 2);
+            this.tableLayoutPanel1.Controls.Add(this.label5, 2, 2);
+            this.tableLayoutPanel1.Controls.Add(this.dtpEndLicensingDate, 3, 2);
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(6, 21);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 3;
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 33.33F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 33.33F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 33.33F));
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(1164, 113);
+            this.tableLayoutPanel1.TabIndex = 0;
+            // 
+            // label7
+            // 
+            this.label7.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label7.AutoSize = true;
+            this.label7.Name = "label7";
+            this.label7.TabIndex = 0;
+            this.label7.Text = "Nhập từ khóa";
+            // 
+            // txtSearch
+            // 
+            this.txtSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtSearch.Name = "txtSearch";
+            this.txtSearch.TabIndex = 1;
+            // 
+            // label1
+            // 
+            this.label1.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label1.AutoSize = true;
+            this.label1.Name = "label1";
+            this.label1.TabIndex = 2;
+            this.label1.Text = "Trạng thái";
+            // 
+            // cbbStatus
+            // 
+            this.cbbStatus.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.cbbStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbbStatus.Name = "cbbStatus";
+            this.cbbStatus.TabIndex = 3;
+            // 
+            // label6
+            // 
+            this.label6.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label6.AutoSize = true;
+            this.label6.Name = "label6";
+            this.label6.TabIndex = 4;
+            this.label6.Text = "DN nhập khẩu";
+            // 
+            // ddlCompanyImport
+            // 
+            this.ddlCompanyImport.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.ddlCompanyImport.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.ddlCompanyImport.Name = "ddlCompanyImport";
+            this.ddlCompanyImport.TabIndex = 5;
+            // 
+            // btnSearch
+            // 
+            this.btnSearch.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Size = new System.Drawing.Size(100, 30);
+            this.btnSearch.TabIndex = 6;
+            this.btnSearch.Text = "Tìm kiếm";
+            this.btnSearch.UseVisualStyleBackColor = true;
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
+            // 
+            // label2
+            // 
+            this.label2.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label2.AutoSize = true;
+            this.label2.Name = "label2";
+            this.label2.TabIndex = 7;
+            this.label2.Text = "Ngày tạo từ";
+            // 
+            // dtpStartDate
+            // 
+            this.dtpStartDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.dtpStartDate.CustomFormat = "dd/MM/yyyy";
+            this.dtpStartDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate.Name = "dtpStartDate";
+            this.dtpStartDate.TabIndex = 8;
+            // 
+            // label3
+            // 
+            this.label3.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label3.AutoSize = true;
+            this.label3.Name = "label3";
+            this.label3.TabIndex = 9;
+            this.label3.Text = "Đến ngày";
+            // 
+            // dtpEndDate
+            // 
+            this.dtpEndDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.dtpEndDate.CustomFormat = "dd/MM/yyyy";
+            this.dtpEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpEndDate.Name = "dtpEndDate";
+            this.dtpEndDate.TabIndex = 10;
+            // 
+            // label4
+            // 
+            this.label4.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label4.AutoSize = true;
+            this.label4.Name = "label4";
+            this.label4.TabIndex = 11;
+            this.label4.Text = "Ngày cấp từ";
+            // 
+            // dtpStartLicensingDate
+            // 
+            this.dtpStartLicensingDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.dtpStartLicensingDate.CustomFormat = "dd/MM/yyyy";
+            this.dtpStartLicensingDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartLicensingDate.Name = "dtpStartLicensingDate";
+            this.dtpStartLicensingDate.TabIndex = 12;
+            // 
+            // label5
+            // 
+            this.label5.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.label5.AutoSize = true;
+            this.label5.Name = "label5";
+            this.label5.TabIndex = 13;
+            this.label5.Text = "Đến ngày";
+            // 
+            // dtpEndLicensingDate
+            // 
+            this.dtpEndLicensingDate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.dtpEndLicensingDate.CustomFormat = "dd/MM/yyyy";
+            this.dtpEndLicensingDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpEndLicensingDate.Name = "dtpEndLicensingDate";
+            this.dtpEndLicensingDate.TabIndex = 14;
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.Location = new System.Drawing.Point(12, 158);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(100, 30);
+            this.btnAdd.TabIndex = 1;
+            this.btnAdd.Text = "Thêm mới";
+            this.btnAdd.UseVisualStyleBackColor = true;
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            // 
+            // btnSign
+            // 
+            this.btnSign.Location = new System.Drawing.Point(118, 158);
+            this.btnSign.Name = "btnSign";
+            this.btnSign.Size = new System.Drawing.Size(100, 30);
+            this.btnSign.TabIndex = 2;
+            this.btnSign.Text = "Ký duyệt";
+            this.btnSign.UseVisualStyleBackColor = true;
+            this.btnSign.Click += new System.EventHandler(this.btnSign_Click);
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.Location = new System.Drawing.Point(224, 158);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(100, 30);
+            this.btnPrint.TabIndex = 3;
+            this.btnPrint.Text = "In C/O";
+            this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // btnExport
+            // 
+            this.btnExport.Location = new System.Drawing.Point(330, 158);
+            this.btnExport.Name = "btnExport";
+            this.btnExport.Size = new System.Drawing.Size(100, 30);
+            this.btnExport.TabIndex = 4;
+            this.btnExport.Text = "Xuất Excel";
+            this.btnExport.UseVisualStyleBackColor = true;
+            // 
+            // btnImport
+            // 
+            this.btnImport.Location = new System.Drawing.Point(436, 158);
+            this.btnImport.Name = "btnImport";
+            this.btnImport.Size = new System.Drawing.Size(100, 30);
+            this.btnImport.TabIndex = 5;
+            this.btnImport.Text = "Nhập Excel";
+            this.btnImport.UseVisualStyleBackColor = true;
+            // 
+            // btnDeleteAll
+            // 
+            this.btnDeleteAll.Location = new System.Drawing.Point(542, 158);
+            this.btnDeleteAll.Name = "btnDeleteAll";
+            this.btnDeleteAll.Size = new System.Drawing.Size(100, 30);
+            this.btnDeleteAll.TabIndex = 6;
+            this.btnDeleteAll.Text = "Xóa";
+            this.btnDeleteAll.UseVisualStyleBackColor = true;
+            // 
+            // llbTemImport
+            // 
+            this.llbTemImport.AutoSize = true;
+            this.llbTemImport.Location = new System.Drawing.Point(648, 165);
+            this.llbTemImport.Name = "llbTemImport";
+            this.llbTemImport.TabIndex = 7;
+            this.llbTemImport.TabStop = true;
+            this.llbTemImport.Text = "Tải mẫu nhập Excel";
+            // 
+            // grvCO
+            // 
+            this.grvCO.AllowUserToAddRows = false;
+            this.grvCO.AllowUserToDeleteRows = false;
+            this.grvCO.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.grvCO.AutoGenerateColumns = false;
+            this.grvCO.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.grvCO.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Id,
+            this.Status,
+            this.IsProcess,
+            this.Approved,
+            this.Version,
+            this.ckbSelect,
+            this.colView,
+            this.colCopy,
+            this.colAdd,
+            this.colEdit,
+            this.colDelete,
+            this.colNumberCO,
+            this.colCreatedDate,
+            this.colLicensingDate,
+            this.colStrStatus,
+            this.colStatusVoucher,
+            this.colDeclarationNo,
+            this.colOrderNo,
+            this.colStrLevel,
+            this.view,
+            this.@add,
+            this.edit,
+            this.delete,
+            this.ParentID});
+            this.grvCO.Location = new System.Drawing.Point(12, 194);
+            this.grvCO.Name = "grvCO";
+            this.grvCO.RowHeadersVisible = false;
+            this.grvCO.Size = new System.Drawing.Size(1176, 460);
+            this.grvCO.TabIndex = 8;
+            this.grvCO.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grvCO_CellClick);
+            // 
+            // Id
+            // 
+            this.Id.DataPropertyName = "ID";
+            this.Id.HeaderText = "ID";
+            this.Id.Name = "Id";
+            this.Id.ReadOnly = true;
+            this.Id.Visible = false;
+            // 
+            // Status
+            // 
+            this.Status.DataPropertyName = "Status";
+            this.Status.HeaderText = "Lần";
+            this.Status.Name = "Status";
+            this.Status.ReadOnly = true;
+            this.Status.Visible = false;
+            // 
+            // IsProcess
+            // 
+            this.IsProcess.DataPropertyName = "IsProcess";
+            this.IsProcess.HeaderText = "IsProcess";
+            this.IsProcess.Name = "IsProcess";
+            this.IsProcess.ReadOnly = true;
+            this.IsProcess.Visible = false;
+            // 
+            // Approved
+            // 
+            this.Approved.DataPropertyName = "Approved";
+            this.Approved.HeaderText = "Approved";
+            this.Approved.Name = "Approved";
+            this.Approved.ReadOnly = true;
+            this.Approved.Visible = false;
+            // 
+            // Version
+            // 
+            this.Version.DataPropertyName = "Version";
+            this.Version.HeaderText = "Version";
+            this.Version.Name = "Version";
+            this.Version.ReadOnly = true;
+            this.Version.Visible = false;
+            // 
+            // ckbSelect
+            // 
+            this.ckbSelect.HeaderText = "Chọn";
+            this.ckbSelect.Name = "ckbSelect";
+            this.ckbSelect.Width = 50;
+            // 
+            // colView
+            // 
+            this.colView.HeaderText = "Xem";
+            this.colView.Name = "colView";
+            this.colView.Visible = false;
+            // 
+            // colCopy
+            // 
+            this.colCopy.HeaderText = "Sao chép";
+            this.colCopy.Image = ((System.Drawing.Image)(resources.GetObject("colCopy.Image")));
+            this.colCopy.Name = "colCopy";
+            // 
+            // colAdd
+            // 
+            this.colAdd.HeaderText = "Thêm";
+            this.colAdd.Name = "colAdd";
+            this.colAdd.Visible = false;
+            // 
+            // colEdit
+            // 
+            this.colEdit.HeaderText = "Sửa";
+            this.colEdit.Image = ((System.Drawing.Image)(resources.GetObject("colEdit.Image")));
+            this.colEdit.Name = "colEdit";
+            // 
+            // colDelete
+            // 
+            this.colDelete.HeaderText = "Xóa";
+            this.colDelete.Name = "colDelete";
+            this.colDelete.Visible = false;
+            // 
+            // colNumberCO
+            // 
+            this.colNumberCO.DataPropertyName = "NumberCO";
+            this.colNumberCO.HeaderText = "Số C/O";
+            this.colNumberCO.Name = "colNumberCO";
+            this.colNumberCO.ReadOnly = true;
+            this.colNumberCO.Width = 150;
+            // 
+            // colCreatedDate
+            // 
+            this.colCreatedDate.DataPropertyName = "CreatedDate";
+            this.colCreatedDate.DefaultCellStyle.Format = "dd/MM/yyyy";
+            this.colCreatedDate.HeaderText = "Ngày tạo";
+            this.colCreatedDate.Name = "colCreatedDate";
+            this.colCreatedDate.ReadOnly = true;
+            // 
+            // colLicensingDate
+            // 
+            this.colLicensingDate.DataPropertyName = "LicensingDate";
+            this.colLicensingDate.DefaultCellStyle.Format = "dd/MM/yyyy";
+            this.colLicensingDate.HeaderText = "Ngày cấp";
+            this.colLicensingDate.Name = "colLicensingDate";
+            this.colLicensingDate.ReadOnly = true;
+            // 
+            // colStrStatus
+            // 
+            this.colStrStatus.DataPropertyName = "StrStatus";
+            this.colStrStatus.HeaderText = "Trạng thái";
+            this.colStrStatus.Name = "colStrStatus";
+            this.colStrStatus.ReadOnly = true;
+            this.colStrStatus.Width = 150;
+            // 
+            // colStatusVoucher
+            // 
+            this.colStatusVoucher.DataPropertyName = "StatusVoucher";
+            this.colStatusVoucher.HeaderText = "Chứng từ";
+            this.colStatusVoucher.Name = "colStatusVoucher";
+            this.colStatusVoucher.ReadOnly = true;
+            // 
+            // colDeclarationNo
+            // 
+            this.colDeclarationNo.DataPropertyName = "DeclarationNo";
+            this.colDeclarationNo.HeaderText = "Số tờ khai";
+            this.colDeclarationNo.Name = "colDeclarationNo";
+            this.colDeclarationNo.ReadOnly = true;
+            this.colDeclarationNo.Width = 130;
+            // 
+            // colOrderNo
+            // 
+            this.colOrderNo.DataPropertyName = "OrderNo";
+            this.colOrderNo.HeaderText = "Số hóa đơn";
+            this.colOrderNo.Name = "colOrderNo";
+            this.colOrderNo.ReadOnly = true;
+            this.colOrderNo.Width = 130;
+            // 
+            // colStrLevel
+            // 
+            this.colStrLevel.DataPropertyName = "StrLevel";
+            this.colStrLevel.HeaderText = "Lần cấp";
+            this.colStrLevel.Name = "colStrLevel";
+            this.colStrLevel.ReadOnly = true;
+            // 
+            // view
+            // 
+            this.view.HeaderText = "view";
+            this.view.Name = "view";
+            this.view.Visible = false;
+            // 
+            // add
+            // 
+            this.@add.HeaderText = "add";
+            this.@add.Name = "add";
+            this.@add.Visible = false;
+            // 
+            // edit
+            // 
+            this.edit.HeaderText = "edit";
+            this.edit.Name = "edit";
+            this.edit.Visible = false;
+            // 
+            // delete
+            // 
+            this.delete.HeaderText = "delete";
+            this.delete.Name = "delete";
+            this.delete.Visible = false;
+            // 
+            // ParentID
+            // 
+            this.ParentID.DataPropertyName = "ParentID";
+            this.ParentID.HeaderText = "ParentID";
+            this.ParentID.Name = "ParentID";
+            this.ParentID.ReadOnly = true;
+            this.ParentID.Visible = false;
+            // 
+            // lblPage
+            // 
+            this.lblPage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblPage.AutoSize = true;
+            this.lblPage.Location = new System.Drawing.Point(12, 667);
+            this.lblPage.Name = "lblPage";
+            this.lblPage.Size = new System.Drawing.Size(54, 17);
+            this.lblPage.TabIndex = 9;
+            this.lblPage.Text = "Trang: ";
+            // 
+            // btnFirt
+            // 
+            this.btnFirt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnFirt.Location = new System.Drawing.Point(867, 660);
+            this.btnFirt.Name = "btnFirt";
+            this.btnFirt.Size = new System.Drawing.Size(95, 30);
+            this.btnFirt.TabIndex = 10;
+            this.btnFirt.Text = "Trang đầu";
+            this.btnFirt.UseVisualStyleBackColor = true;
+            this.btnFirt.Click += new System.EventHandler(this.btnFirt_Click);
+            // 
+            // btnPre
+            // 
+            this.btnPre.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnPre.Location = new System.Drawing.Point(968, 660);
+            this.btnPre.Name = "btnPre";
+            this.btnPre.Size = new System.Drawing.Size(56, 30);
+            this.btnPre.TabIndex = 11;
+            this.btnPre.Text = "Prev";
+            this.btnPre.UseVisualStyleBackColor = true;
+            this.btnPre.Click += new System.EventHandler(this.btnPre_Click);
+            // 
+            // btnNext
+            // 
+            this.btnNext.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnNext.Location = new System.Drawing.Point(1030, 660);
+            this.btnNext.Name = "btnNext";
+            this.btnNext.Size = new System.Drawing.Size(56, 30);
+            this.btnNext.TabIndex = 12;
+            this.btnNext.Text = "Next";
+            this.btnNext.UseVisualStyleBackColor = true;
+            this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
+            // 
+            // btnLast
+            // 
+            this.btnLast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnLast.Location = new System.Drawing.Point(1092, 660);
+            this.btnLast.Name = "btnLast";
+            this.btnLast.Size = new System.Drawing.Size(96, 30);
+            this.btnLast.TabIndex = 13;
+            this.btnLast.Text = "Trang cuối";
+            this.btnLast.UseVisualStyleBackColor = true;
+            this.btnLast.Click += new System.EventHandler(this.btnLast_Click);
+            // 
+            // ofdImportExcel
+            // 
+            this.ofdImportExcel.Filter = "Excel (*.xlsx)|*.xlsx";
+            // 
+            // frmViewListCO
+            // 
+            this.AcceptButton = this.btnSearch;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1200, 700);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.btnAdd);
+            this.Controls.Add(this.btnSign);
+            this.Controls.Add(this.btnPrint);
+            this.Controls.Add(this.btnExport);
+            this.Controls.Add(this.btnImport);
+            this.Controls.Add(this.btnDeleteAll);
+            this.Controls.Add(this.llbTemImport);
+            this.Controls.Add(this.grvCO);
+            this.Controls.Add(this.lblPage);
+            this.Controls.Add(this.btnFirt);
+            this.Controls.Add(this.btnPre);
+            this.Controls.Add(this.btnNext);
+            this.Controls.Add(this.btnLast);
+            this.Name = "frmViewListCO";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Danh sách hồ sơ C/O";
+            this.groupBox1.ResumeLayout(false);
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.tableLayoutPanel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grvCO)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         #endregion
