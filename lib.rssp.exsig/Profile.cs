@@ -289,9 +289,9 @@ namespace lib.rssp.exsig
             try
             {
 
-                string reserilze = Utils.ByteArrayToString(temp);
+                string json = Utils.ByteArrayToString(temp);
                 //读取签署结构体 生成指定对象
-                T profile = JsonConvert.DeserializeObject<T>(reserilze, new JsonSerializerSettings() { });
+                T profile = JsonConvert.DeserializeObject<T>(json, new JsonSerializerSettings() { });
 
                 List<string> signatureBase64 = signingMethod.Pack();
 
