@@ -73,9 +73,6 @@ namespace SignRSA256
                     cspParams.KeyNumber = (int)key.CspKeyContainerInfo.KeyNumber;
                     cspParams.Flags = CspProviderFlags.UseExistingKey | (key.CspKeyContainerInfo.MachineKeyStore ? CspProviderFlags.UseMachineKeyStore : CspProviderFlags.NoFlags);
                     RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(cspParams);
-                    // rsa is constructed twice with the same parameters; only the second instance
-                    // is used for signing.
-                    rsa = new RSACryptoServiceProvider(cspParams);
                     // The container holds the certificate's key, so it must outlive this provider.
                     rsa.PersistKeyInCsp = true;
                     signBytes = rsa.SignData(dataToSign, CryptoConfig.MapNameToOID(hashAlg));
@@ -105,7 +102,7 @@ namespace SignRSA256
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
 
-            X509Certificate2Collection collection = (X509Certificate2Collection)store.Certificates.Find(
+            X509Certificate2Collection collection = store.Certificates.Find(
             X509FindType.FindBySerialNumber, serial, false);
 
             // Check size to make sure cert is found.
@@ -183,7 +180,6 @@ namespace SignRSA256
                         cspParams.KeyNumber = (int)key.CspKeyContainerInfo.KeyNumber;
                         cspParams.Flags = CspProviderFlags.UseExistingKey | (key.CspKeyContainerInfo.MachineKeyStore ? CspProviderFlags.UseMachineKeyStore : CspProviderFlags.NoFlags);
                         RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(cspParams);
-                        rsa = new RSACryptoServiceProvider(cspParams);
                         rsa.PersistKeyInCsp = true;
                         signBytes = rsa.SignData(signData, CryptoConfig.MapNameToOID(hashAlg));
                     }
@@ -201,19 +197,17 @@ namespace SignRSA256
 
         private string[] GetCertData(string Subject)
         {
-            string[] d;
             // Splitting on '=' leaves each piece ending with the next attribute's name. For "CN=A,
             // S=MST:123", the pieces are "CN", "A, S" and "MST:123".
-            string[] c = Subject.Split('=');
+            string[] parts = Subject.Split('=');
                 // Each piece is rebuilt as its last character, "=", and the next piece minus its
                 // last two characters. This assumes one-letter attribute names and ", "
                 // separators. The final piece is left as it is, and a piece shorter than two
                 // characters makes Left throw.
-                for (int i = 0, loopTo = c.Count() - 2; i <= loopTo; i++)
-                    c[i] = Microsoft.VisualBasic.Strings.Right(c[i], 1) + "=" + Microsoft.VisualBasic.Strings.Left(c[i + 1], Microsoft.VisualBasic.Strings.Len(c[i + 1]) - 2);
-                d = c;
+                for (int i = 0; i < parts.Length - 1; i++)
+                    parts[i] = Microsoft.VisualBasic.Strings.Right(parts[i], 1) + "=" + Microsoft.VisualBasic.Strings.Left(parts[i + 1], Microsoft.VisualBasic.Strings.Len(parts[i + 1]) - 2);
 
-            return d;
+            return parts;
         }
         public string GetCertInfo(X509Certificate2 cert)
         {
@@ -230,7 +224,7 @@ namespace SignRSA256
                     string[] CertData = GetCertData(cert.Subject);
                     if (CertData.Count() > 0)
                     {
-                        for (int i = 0, loopTo = CertData.Count() - 1; i <= loopTo; i++)
+                        for (int i = 0; i < CertData.Length; i++)
                         {
                             // Every entry starting with "S" overwrites ma_so_thue, so the last
                             // such entry wins.
