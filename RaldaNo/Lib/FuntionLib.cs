@@ -110,9 +110,9 @@ namespace RaldaNo.Lib
         public static bool CheckLocation(List<CO_Location> list, string name)
         {
             bool result = false;
-            foreach (CO_Location unit in list)
+            foreach (CO_Location location in list)
             {
-                if (unit.Name.Trim() == name.Trim())
+                if (location.Name.Trim() == name.Trim())
                 {
                     result = true;
                     break;
@@ -160,22 +160,22 @@ namespace RaldaNo.Lib
             // throws here. Once the file holds any Item, the service is never asked again.
             // Removing every Item forces a fresh download.
             XDocument doc = XDocument.Load(pathFileCache);
-            var books = from book in doc.Descendants("Root").Descendants("Item")
-                        select book;
+            var items = from item in doc.Descendants("Root").Descendants("Item")
+                        select item;
 
-            var result = books.ToList();
+            var result = items.ToList();
             if (result != null && result.Count > 0)
             {
                 foreach (XElement item in result)
                 {
-                    UnitCache temp = new UnitCache();
+                    UnitCache unit = new UnitCache();
                     // Each Item needs exactly one of each child, or Single throws. Id must parse
                     // as an int.
-                    temp.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
-                    temp.Code = item.Descendants("Code").Single().Value;
-                    temp.Name = item.Descendants("Name").Single().Value;
-                    temp.NameDisplay = item.Descendants("NameDisplay").Single().Value;
-                    _list.Add(temp);
+                    unit.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
+                    unit.Code = item.Descendants("Code").Single().Value;
+                    unit.Name = item.Descendants("Name").Single().Value;
+                    unit.NameDisplay = item.Descendants("NameDisplay").Single().Value;
+                    _list.Add(unit);
                 }
             }
             else
@@ -191,15 +191,15 @@ namespace RaldaNo.Lib
                 XmlNode root = xmlDocument.SelectSingleNode("Root");
                 foreach (RaldaNo.UnitAPI.Unit item in resultCache)
                 {
-                    UnitCache temp = new UnitCache();
-                    temp.Id = item.ID;
-                    temp.Code = item.Code;
-                    temp.Name = item.Name;
+                    UnitCache unit = new UnitCache();
+                    unit.Id = item.ID;
+                    unit.Code = item.Code;
+                    unit.Name = item.Name;
                     // Same format as the NameDisplay written below. A unit read from the file or
                     // from the service therefore matches CheckUOM the same way, e.g. Code "KG" and
                     // Name "Kilogram" give "KG - Kilogram".
-                    temp.NameDisplay = item.Code + " - " + item.Name;
-                    _list.Add(temp);
+                    unit.NameDisplay = item.Code + " - " + item.Name;
+                    _list.Add(unit);
 
                     XmlElement tempItem = xmlDocument.CreateElement("Item");
                     XMLUtils.AddNode(xmlDocument, tempItem, "Id", item.ID.ToString());
@@ -224,20 +224,20 @@ namespace RaldaNo.Lib
             string cache = @"\CacheData\Location.xml";
             string pathFileCache = StartupPath + cache;
             XDocument doc = XDocument.Load(pathFileCache);
-            var books = from book in doc.Descendants("Root").Descendants("Item")
-                        select book;
+            var items = from item in doc.Descendants("Root").Descendants("Item")
+                        select item;
 
-            var result = books.ToList();
+            var result = items.ToList();
             if (result != null && result.Count > 0)
             {
                 foreach (XElement item in result)
                 {
-                    CO_Location temp = new CO_Location();
-                    temp.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
-                    temp.Code = item.Descendants("Code").Single().Value;
-                    temp.Name = item.Descendants("Name").Single().Value;
+                    CO_Location location = new CO_Location();
+                    location.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
+                    location.Code = item.Descendants("Code").Single().Value;
+                    location.Name = item.Descendants("Name").Single().Value;
                     // NameDisplay is not read back here, although the fallback below writes it.
-                    _list.Add(temp);
+                    _list.Add(location);
                 }
             }
             else
@@ -250,11 +250,11 @@ namespace RaldaNo.Lib
                 XmlNode root = xmlDocument.SelectSingleNode("Root");
                 foreach (CO_Location item in resultCache)
                 {
-                    CO_Location temp = new CO_Location();
-                    temp.Id = item.Id;
-                    temp.Code = item.Code;
-                    temp.Name = item.Name;
-                    _list.Add(temp);
+                    CO_Location location = new CO_Location();
+                    location.Id = item.Id;
+                    location.Code = item.Code;
+                    location.Name = item.Name;
+                    _list.Add(location);
 
                     XmlElement tempItem = xmlDocument.CreateElement("Item");
                     XMLUtils.AddNode(xmlDocument, tempItem, "Id", item.Id.ToString());
@@ -282,20 +282,20 @@ namespace RaldaNo.Lib
                 string cache = @"\CacheData\ListGood.xml";
                 string pathFileCache = StartupPath + cache;
                 XDocument doc = XDocument.Load(pathFileCache);
-                var books = from book in doc.Descendants("Root").Descendants("Item")
-                            select book;
+                var items = from item in doc.Descendants("Root").Descendants("Item")
+                            select item;
 
-                var result = books.ToList();
+                var result = items.ToList();
                 if (result != null && result.Count > 0)
                 {
                     foreach (XElement item in result)
                     {
-                        ListGoodCache temp = new ListGoodCache();
-                        temp.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
-                        temp.Code = item.Descendants("Code").Single().Value;
-                        temp.Name = item.Descendants("Name").Single().Value;
-                        temp.NameDisplay = item.Descendants("NameDisplay").Single().Value;
-                        _list.Add(temp);
+                        ListGoodCache listGood = new ListGoodCache();
+                        listGood.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
+                        listGood.Code = item.Descendants("Code").Single().Value;
+                        listGood.Name = item.Descendants("Name").Single().Value;
+                        listGood.NameDisplay = item.Descendants("NameDisplay").Single().Value;
+                        _list.Add(listGood);
                     }
                 }
                 else
@@ -308,12 +308,12 @@ namespace RaldaNo.Lib
                     XmlNode root = xmlDocument.SelectSingleNode("Root");
                     foreach (RaldaNo.ListGoodCOAPI.ListGood item in resultCache)
                     {
-                        ListGoodCache temp = new ListGoodCache();
-                        temp.Id = item.ID;
-                        temp.Code = item.Code;
-                        temp.Name = item.Name;
-                        temp.NameDisplay = item.Code + " - " + item.Name;
-                        _list.Add(temp);
+                        ListGoodCache listGood = new ListGoodCache();
+                        listGood.Id = item.ID;
+                        listGood.Code = item.Code;
+                        listGood.Name = item.Name;
+                        listGood.NameDisplay = item.Code + " - " + item.Name;
+                        _list.Add(listGood);
 
                         XmlElement tempItem = xmlDocument.CreateElement("Item");
                         XMLUtils.AddNode(xmlDocument, tempItem, "Id", item.ID.ToString());
@@ -348,20 +348,20 @@ namespace RaldaNo.Lib
                 string cache = @"\CacheData\Currency.xml";
                 string pathFileCache = StartupPath + cache;
                 XDocument doc = XDocument.Load(pathFileCache);
-                var books = from book in doc.Descendants("Root").Descendants("Item")
-                            select book;
+                var items = from item in doc.Descendants("Root").Descendants("Item")
+                            select item;
 
-                var result = books.ToList();
+                var result = items.ToList();
                 if (result != null && result.Count > 0)
                 {
                     foreach (XElement item in result)
                     {
-                        CurrencyCache temp = new CurrencyCache();
-                        temp.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
-                        temp.Code = item.Descendants("Code").Single().Value;
-                        temp.Name = item.Descendants("Name").Single().Value;
-                        temp.NameDisplay = item.Descendants("NameDisplay").Single().Value;
-                        _list.Add(temp);
+                        CurrencyCache currency = new CurrencyCache();
+                        currency.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
+                        currency.Code = item.Descendants("Code").Single().Value;
+                        currency.Name = item.Descendants("Name").Single().Value;
+                        currency.NameDisplay = item.Descendants("NameDisplay").Single().Value;
+                        _list.Add(currency);
                     }
                 }
                 else
@@ -380,12 +380,12 @@ namespace RaldaNo.Lib
                     XmlNode root = xmlDocument.SelectSingleNode("Root");
                     foreach (RaldaNo.CurrencyAPI.Currency item in resultCache)
                     {
-                        CurrencyCache temp = new CurrencyCache();
-                        temp.Id = item.ID;
-                        temp.Code = item.Code;
-                        temp.Name = item.Name;
-                        temp.NameDisplay = item.Code + " - " + item.Name;
-                        _list.Add(temp);
+                        CurrencyCache currency = new CurrencyCache();
+                        currency.Id = item.ID;
+                        currency.Code = item.Code;
+                        currency.Name = item.Name;
+                        currency.NameDisplay = item.Code + " - " + item.Name;
+                        _list.Add(currency);
 
                         XmlElement tempItem = xmlDocument.CreateElement("Item");
                         XMLUtils.AddNode(xmlDocument, tempItem, "Id", item.ID.ToString());
@@ -415,18 +415,18 @@ namespace RaldaNo.Lib
             string cache = @"\CacheData\CounTry.xml";
             string pathFileCache = StartupPath + cache;
             XDocument doc = XDocument.Load(pathFileCache);
-            var books = from book in doc.Descendants("Root").Descendants("Item")
-                        select book;
+            var items = from item in doc.Descendants("Root").Descendants("Item")
+                        select item;
 
-            var result = books.ToList();
+            var result = items.ToList();
             if (result != null && result.Count > 0)
             {
                 foreach (XElement item in result)
                 {
-                    RaldaNo.Models.CounTryCache temp = new RaldaNo.Models.CounTryCache();
-                    temp.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
-                    temp.Name = item.Descendants("Name").Single().Value;
-                    _list.Add(temp);
+                    RaldaNo.Models.CounTryCache country = new RaldaNo.Models.CounTryCache();
+                    country.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
+                    country.Name = item.Descendants("Name").Single().Value;
+                    _list.Add(country);
                 }
             }
             else
@@ -439,10 +439,10 @@ namespace RaldaNo.Lib
                 XmlNode root = xmlDocument.SelectSingleNode("Root");
                 foreach (RaldaNo.CountryAPI.Country item in resultCache)
                 {
-                    RaldaNo.Models.CounTryCache temp = new RaldaNo.Models.CounTryCache();
-                    temp.Id = item.ID;
-                    temp.Name = item.Name;
-                    _list.Add(temp);
+                    RaldaNo.Models.CounTryCache country = new RaldaNo.Models.CounTryCache();
+                    country.Id = item.ID;
+                    country.Name = item.Name;
+                    _list.Add(country);
 
                     XmlElement tempItem = xmlDocument.CreateElement("Item");
                     XMLUtils.AddNode(xmlDocument, tempItem, "Id", item.ID.ToString());
