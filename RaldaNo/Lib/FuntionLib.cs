@@ -459,8 +459,7 @@ namespace RaldaNo.Lib
         public static OriginCriteria[] LoadOriginCriteria(int formId)
         {
             OriginCriteriaServiceSoapClient client = new OriginCriteriaServiceSoapClient("OriginCriteriaServiceSoap");
-            var resultCache = client.GetAll(formId);
-            return resultCache;
+            return client.GetAll(formId);
         }
 
         #region Export CSV
