@@ -34,10 +34,10 @@ namespace RaldaNo.Models
             {
                 // Stores the trimmed value, so " USD " is kept as "USD"; a null value throws here
                 // instead of being stored.
-                string text = value.Trim();
-                if (text != code)
+                string trimmed = value.Trim();
+                if (trimmed != code)
                 {
-                    code = text;
+                    code = trimmed;
                 }
             }
         }
@@ -46,10 +46,10 @@ namespace RaldaNo.Models
             get => nameDisplay;
             set
             {
-                string text = value.Trim();
-                if (text != nameDisplay)
+                string trimmed = value.Trim();
+                if (trimmed != nameDisplay)
                 {
-                    nameDisplay = text;
+                    nameDisplay = trimmed;
                 }
             }
         }
@@ -58,10 +58,10 @@ namespace RaldaNo.Models
             get => name;
             set
             {
-                string text = value.Trim();
-                if (text != name)
+                string trimmed = value.Trim();
+                if (trimmed != name)
                 {
-                    name = text;
+                    name = trimmed;
                 }
             }
         }        
