@@ -100,11 +100,11 @@ namespace RaldaNo
             }
             else if (Constants.companyInfo.TaxCode.Contains(taxCode))
             {
-                string something = ddlCountryID.SelectedValue + txtLoadingPort.Text + txtGoodsType.Text + txtNumberTrips.Text + cbbGroup.SelectedValue
+                string signedText = ddlCountryID.SelectedValue + txtLoadingPort.Text + txtGoodsType.Text + txtNumberTrips.Text + cbbGroup.SelectedValue
                         + ddlCompanyImport.SelectedValue + txtDischargePort.Text + ddlTransportMode.SelectedValue + txtShippingMark.Text;
-                byte[] b = Convert.FromBase64String(CAPICOMSignature.Base64Encode(something));
+                byte[] signedData = Convert.FromBase64String(CAPICOMSignature.Base64Encode(signedText));
                 SignRSA256.Sign256 sgn = new SignRSA256.Sign256();
-                string signature = sgn.SignRSA(b, certificate);
+                string signature = sgn.SignRSA(signedData, certificate);
                 // The company's registered serial first, then each registered person's.
                 bool isSuccess = client.VerifySHA256(sgn.GetCertBase64(certificate), serial, Constants.companyInfo.SerialNumber);
                 if (!isSuccess)
@@ -330,12 +330,12 @@ namespace RaldaNo
                         // service at once. The grid has already been rebound by then, so if this
                         // call throws, the row is gone from view even though the server record
                         // remains.
-                        CoDCompServiceSoap dep = new CoDCompServiceSoapClient("CoDCompServiceSoap");
-                        DeleteCoDCompRequest depSubmit = new DeleteCoDCompRequest(new CoDCompAPI.AuthHeader(), id);
+                        CoDCompServiceSoap coDCompService = new CoDCompServiceSoapClient("CoDCompServiceSoap");
+                        DeleteCoDCompRequest deleteRequest = new DeleteCoDCompRequest(new CoDCompAPI.AuthHeader(), id);
                         // The token is filled in after the request is built, and every delete call
                         // carries it.
-                        depSubmit.AuthHeader.Token = Constants.TOKEN;
-                        dep.DeleteCoDComp(depSubmit);
+                        deleteRequest.AuthHeader.Token = Constants.TOKEN;
+                        coDCompService.DeleteCoDComp(deleteRequest);
 
                     }
                 }
@@ -378,10 +378,10 @@ namespace RaldaNo
                     {
                         // A saved attachment is deleted on the service at once, after the local
                         // rebind, in the same order as commercial documents.
-                        AttachmentServiceSoap dep = new AttachmentServiceSoapClient("AttachmentServiceSoap");
-                        DeleteAttachmentRequest depSubmit = new DeleteAttachmentRequest(new AttachmentAPI.AuthHeader(), id);
-                        depSubmit.AuthHeader.Token = Constants.TOKEN;
-                        dep.DeleteAttachment(depSubmit);
+                        AttachmentServiceSoap attachmentService = new AttachmentServiceSoapClient("AttachmentServiceSoap");
+                        DeleteAttachmentRequest deleteRequest = new DeleteAttachmentRequest(new AttachmentAPI.AuthHeader(), id);
+                        deleteRequest.AuthHeader.Token = Constants.TOKEN;
+                        attachmentService.DeleteAttachment(deleteRequest);
 
                     }
                 }
@@ -452,9 +452,9 @@ namespace RaldaNo
                     }
                     else
                     {
-                        var val = DateTime.Parse(clipboardText, CultureInfo.CreateSpecificCulture("fr-FR"));
+                        var pastedDate = DateTime.Parse(clipboardText, CultureInfo.CreateSpecificCulture("fr-FR"));
                         // A parsed date outside the picker's MinDate to MaxDate range throws here.
-                        rdpDeliveryDate.Value = val;
+                        rdpDeliveryDate.Value = pastedDate;
                     }
                 }
             }
