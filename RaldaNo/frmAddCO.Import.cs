@@ -82,13 +82,13 @@ namespace RaldaNo
                         listGoodsCO.DeclarationNo = listGoodsCO.DeclarationNo.Trim();
                         if (xlRange.Cells[i, 6].Value2 != null)
                         {
-                            string outDate = xlRange.Cells[i, 6].Value2.ToString();
+                            string deliveryDate = xlRange.Cells[i, 6].Value2.ToString();
                             // Excel returns real date cells through Value2 as an OLE Automation serial
                             // number, which FromOADate converts. Text dates are read as day/month, so
                             // "03/04" is 3 April. Text that cannot be parsed leaves the date empty.
-                            if (double.TryParse(outDate, out outDb))
-                                listGoodsCO.DeliveryDate = DateTime.FromOADate(Convert.ToDouble(outDate));
-                            else if (DateTime.TryParse(outDate, CultureInfo.CreateSpecificCulture("fr-FR"), DateTimeStyles.None, out DateTime date))
+                            if (double.TryParse(deliveryDate, out outDb))
+                                listGoodsCO.DeliveryDate = DateTime.FromOADate(Convert.ToDouble(deliveryDate));
+                            else if (DateTime.TryParse(deliveryDate, CultureInfo.CreateSpecificCulture("fr-FR"), DateTimeStyles.None, out DateTime date))
                                 listGoodsCO.DeliveryDate = date;
                         }
                         if (xlRange.Cells[i, 7].Value2 != null)
@@ -123,14 +123,14 @@ namespace RaldaNo
                             break;
                         if (xlRange.Cells[i, 10] != null && xlRange.Cells[i, 10].Value2 != null)
                         {
-                            var arr = string.Empty;
+                            var unitCode = string.Empty;
                             listGoodsCO.UoM = xlRange.Cells[i, 10].Value2.ToString();
-                            // CheckUOM hands back the matched unit through arr. An unrecognised unit
+                            // CheckUOM hands back the matched unit's code. An unrecognised unit
                             // ends the import, as a missing one does.
-                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.UoM, ref arr))
+                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.UoM, ref unitCode))
                                 break;
                             else
-                                listGoodsCO.UoM = arr;
+                                listGoodsCO.UoM = unitCode;
                         } else
                             break;
                         listGoodsCO.UoM = listGoodsCO.UoM.Trim();
@@ -142,11 +142,11 @@ namespace RaldaNo
                         // the import.
                         if (xlRange.Cells[i, 12] != null && xlRange.Cells[i, 12].Value2 != null)
                         {
-                            var arr = string.Empty;
+                            var unitCode = string.Empty;
                             listGoodsCO.WeightType = xlRange.Cells[i, 12].Value2.ToString();
-                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.WeightType, ref arr))
+                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.WeightType, ref unitCode))
                                 listGoodsCO.WeightType = string.Empty;
-                            listGoodsCO.WeightType = arr;
+                            listGoodsCO.WeightType = unitCode;
                         }
                         else
                             listGoodsCO.WeightType = string.Empty;
@@ -158,11 +158,11 @@ namespace RaldaNo
                         // The package unit is optional in the same way as the weight unit.
                         if (xlRange.Cells[i, 14] != null && xlRange.Cells[i, 14].Value2 != null)
                         {
-                            var arr = string.Empty;
+                            var unitCode = string.Empty;
                             listGoodsCO.PackageType = xlRange.Cells[i, 14].Value2.ToString();
-                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.PackageType, ref arr))
+                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.PackageType, ref unitCode))
                                 listGoodsCO.PackageType = string.Empty;
-                            listGoodsCO.PackageType = arr;
+                            listGoodsCO.PackageType = unitCode;
                         }
                         else
                             listGoodsCO.PackageType = string.Empty;
