@@ -350,9 +350,9 @@ namespace RaldaNo
                         // server.
                         if (listId != null && listId.Count > 0)
                         {
-                            foreach (int i in listId)
+                            foreach (int goodId in listId)
                             {
-                                listGood.DeleteListGoodsCO(new DeleteListGoodsCORequest(new ListGoodCOAPI.AuthHeader(), i)
+                                listGood.DeleteListGoodsCO(new DeleteListGoodsCORequest(new ListGoodCOAPI.AuthHeader(), goodId)
                                     {
                                         AuthHeader =
                                             {
@@ -594,8 +594,8 @@ namespace RaldaNo
                 }
 
                 //load danh sách bình luận
-                CommentServiceSoap note = new CommentServiceSoapClient("CommentServiceSoap");
-                Comments[] listComment = note.GetAllComment(new GetAllCommentRequest(new CommentAPI.AuthHeader(), detailCO.ID)
+                CommentServiceSoap commentService = new CommentServiceSoapClient("CommentServiceSoap");
+                Comments[] listComment = commentService.GetAllComment(new GetAllCommentRequest(new CommentAPI.AuthHeader(), detailCO.ID)
                     {
                         AuthHeader =
                             {
@@ -685,11 +685,11 @@ namespace RaldaNo
                                 Token = Constants.TOKEN
                             }
                     }).GetAllAttachmentResult;
-                foreach (Attachments atms in listAttachment)
+                foreach (Attachments attachment in listAttachment)
                 {
                     // Attachments with FileID <= 0 are added on save, so zeroing FileID makes the
                     // copy add each attachment as a new record under the new application.
-                    atms.FileID = 0;
+                    attachment.FileID = 0;
                 }
                 grvAttachment.AutoGenerateColumns = false;
                 grvAttachment.DataSource = listAttachment;
