@@ -52,7 +52,7 @@ namespace RaldaNo
                         // stops the loop at the first empty row under the data.
                         if (oRng.Cells[rCnt, 1] != null && oRng.Cells[rCnt, 1].Value2 != null && FuntionLib.IsNumber(oRng.Cells[rCnt, 1].Value2.ToString()))
                         {
-                            listGoodsCO.Code = (string)oRng.Cells[rCnt, 1].Value2.ToString();
+                            listGoodsCO.Code = oRng.Cells[rCnt, 1].Value2.ToString();
                             listGoodsCO.Code = listGoodsCO.Code.Trim();
                             if (String.IsNullOrEmpty(listGoodsCO.Code))
                             {
@@ -66,7 +66,7 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 2] != null && oRng.Cells[rCnt, 2].Value2 != null)
                         {
-                            listGoodsCO.Name = (string)oRng.Cells[rCnt, 2].Value2.ToString();
+                            listGoodsCO.Name = oRng.Cells[rCnt, 2].Value2.ToString();
                             listGoodsCO.Name = listGoodsCO.Name.Trim();
                         }
                         else
@@ -76,13 +76,13 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 3] != null && oRng.Cells[rCnt, 3].Value2 != null)
                         {
-                            listGoodsCO.NameVi = (string)oRng.Cells[rCnt, 3].Value2.ToString();
+                            listGoodsCO.NameVi = oRng.Cells[rCnt, 3].Value2.ToString();
                             listGoodsCO.NameVi = listGoodsCO.NameVi.Trim();
                         }
 
                         if (oRng.Cells[rCnt, 4].Value2 != null && !string.IsNullOrEmpty(oRng.Cells[rCnt, 4].Value2.ToString()))
                         {
-                            string x = (string)oRng.Cells[rCnt, 4].Value2.ToString();
+                            string x = oRng.Cells[rCnt, 4].Value2.ToString();
                             x = x.Trim();
                             listGoodsCO.OriginCriteriaCode = x;
                             listGoodsCO.OriginCriteriaId = GetOriginCriteria(originCriteriaAPI, x.Trim());
@@ -90,7 +90,7 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 5].Value2 != null)
                         {
-                            listGoodsCO.DeclarationNo = (string)oRng.Cells[rCnt, 5].Value2.ToString();
+                            listGoodsCO.DeclarationNo = oRng.Cells[rCnt, 5].Value2.ToString();
                             listGoodsCO.DeclarationNo = listGoodsCO.DeclarationNo.Trim();
                         }
                         else
@@ -100,7 +100,7 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 6].Value2 != null)
                         {
-                            string x = (string)oRng.Cells[rCnt, 6].Value2.ToString();
+                            string x = oRng.Cells[rCnt, 6].Value2.ToString();
                             // Excel hands real dates over as OLE Automation serial numbers, where the
                             // whole part counts days and the fraction is the time of day, so 2.5 means
                             // noon two days after the base. Text cells fall back to fr-FR, which reads
@@ -113,7 +113,7 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 7].Value2 != null)
                         {
-                            listGoodsCO.OrderNo = (string)oRng.Cells[rCnt, 7].Value2.ToString();
+                            listGoodsCO.OrderNo = oRng.Cells[rCnt, 7].Value2.ToString();
                             listGoodsCO.OrderNo = listGoodsCO.OrderNo.Trim();
                         }
                         else
@@ -123,7 +123,7 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 8].Value2 != null)
                         {
-                            string x = (string)oRng.Cells[rCnt, 8].Value2.ToString();
+                            string x = oRng.Cells[rCnt, 8].Value2.ToString();
                             // Same date rule as the delivery date, but here an empty cell or text that
                             // is no date ends the import.
                             if (double.TryParse(x, out y))
@@ -152,7 +152,7 @@ namespace RaldaNo
                         if (oRng.Cells[rCnt, 10] != null && oRng.Cells[rCnt, 10].Value2 != null)
                         {
                             string arrMessage = string.Empty;
-                            listGoodsCO.UoM = (string)oRng.Cells[rCnt, 10].Value2.ToString();
+                            listGoodsCO.UoM = oRng.Cells[rCnt, 10].Value2.ToString();
                             // A unit missing from listUnit ends the import. Otherwise the value
                             // CheckUOM returns through arrMessage replaces the cell text.
                             if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.UoM, ref arrMessage))
@@ -183,7 +183,7 @@ namespace RaldaNo
                         if (oRng.Cells[rCnt, 12] != null && oRng.Cells[rCnt, 12].Value2 != null)
                         {
                             string arrMessage = string.Empty;
-                            listGoodsCO.WeightType = (string)oRng.Cells[rCnt, 12].Value2.ToString();
+                            listGoodsCO.WeightType = oRng.Cells[rCnt, 12].Value2.ToString();
                             if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.WeightType, ref arrMessage))
                                 listGoodsCO.WeightType = string.Empty;
                             listGoodsCO.WeightType = arrMessage;
@@ -207,7 +207,7 @@ namespace RaldaNo
                         if (oRng.Cells[rCnt, 14] != null && oRng.Cells[rCnt, 14].Value2 != null)
                         {
                             string arrMessage = string.Empty;
-                            listGoodsCO.PackageType = (string)oRng.Cells[rCnt, 14].Value2.ToString();
+                            listGoodsCO.PackageType = oRng.Cells[rCnt, 14].Value2.ToString();
                             if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.PackageType, ref arrMessage))
                                 listGoodsCO.PackageType = string.Empty;
                             listGoodsCO.PackageType = arrMessage;
@@ -223,7 +223,7 @@ namespace RaldaNo
                             listGoodsCO.TotalValue = Convert.ToDouble(oRng.Cells[rCnt, 15].Value2, CultureInfo.CreateSpecificCulture("en-us"));
                             // The ToString here uses the machine's current culture, so TotalAmount may
                             // show a ',' decimal separator even though the cell was parsed as en-us.
-                            listGoodsCO.TotalAmount = (string)Convert.ToDouble(oRng.Cells[rCnt, 15].Value2, CultureInfo.CreateSpecificCulture("en-us")).ToString();
+                            listGoodsCO.TotalAmount = Convert.ToDouble(oRng.Cells[rCnt, 15].Value2, CultureInfo.CreateSpecificCulture("en-us")).ToString();
                         }
                         else
                         {
@@ -233,7 +233,7 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 16] != null && oRng.Cells[rCnt, 16].Value2 != null)
                         {
-                            listGoodsCO.ForeignCurrency = (string)oRng.Cells[rCnt, 16].Value2.ToString();
+                            listGoodsCO.ForeignCurrency = oRng.Cells[rCnt, 16].Value2.ToString();
                             listGoodsCO.ForeignCurrency = listGoodsCO.ForeignCurrency.Trim();
                         }
                         else
