@@ -19,8 +19,8 @@ namespace RaldaNo
             List<UnitCache> listUnit = FuntionLib.LoadUnit();
             List<CurrencyCache> listCurrency = FuntionLib.LoadCurrency();
 
-            OriginCriteriaAPI.OriginCriteria[] originCriteriaAPI = FuntionLib.LoadOriginCriteria(-1);
-            double y;
+            OriginCriteriaAPI.OriginCriteria[] originCriteria = FuntionLib.LoadOriginCriteria(-1);
+            double oaDate;
 
             String filename = string.Empty;
             if (ofdImportExcel.ShowDialog() == DialogResult.OK)
@@ -82,10 +82,10 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 4].Value2 != null && !string.IsNullOrEmpty(oRng.Cells[rCnt, 4].Value2.ToString()))
                         {
-                            string x = oRng.Cells[rCnt, 4].Value2.ToString();
-                            x = x.Trim();
-                            listGoodsCO.OriginCriteriaCode = x;
-                            listGoodsCO.OriginCriteriaId = GetOriginCriteria(originCriteriaAPI, x.Trim());
+                            string criteriaCode = oRng.Cells[rCnt, 4].Value2.ToString();
+                            criteriaCode = criteriaCode.Trim();
+                            listGoodsCO.OriginCriteriaCode = criteriaCode;
+                            listGoodsCO.OriginCriteriaId = GetOriginCriteria(originCriteria, criteriaCode.Trim());
                         }
 
                         if (oRng.Cells[rCnt, 5].Value2 != null)
@@ -100,14 +100,14 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 6].Value2 != null)
                         {
-                            string x = oRng.Cells[rCnt, 6].Value2.ToString();
+                            string dateText = oRng.Cells[rCnt, 6].Value2.ToString();
                             // Excel hands real dates over as OLE Automation serial numbers, where the
                             // whole part counts days and the fraction is the time of day, so 2.5 means
                             // noon two days after the base. Text cells fall back to fr-FR, which reads
                             // day before month. Text that fits neither leaves the date empty.
-                            if (double.TryParse(x, out y))
-                                listGoodsCO.DeliveryDate = DateTime.FromOADate(Convert.ToDouble(x));
-                            else if (DateTime.TryParse(x, CultureInfo.CreateSpecificCulture("fr-FR"), DateTimeStyles.None, out DateTime date))
+                            if (double.TryParse(dateText, out oaDate))
+                                listGoodsCO.DeliveryDate = DateTime.FromOADate(Convert.ToDouble(dateText));
+                            else if (DateTime.TryParse(dateText, CultureInfo.CreateSpecificCulture("fr-FR"), DateTimeStyles.None, out DateTime date))
                                 listGoodsCO.DeliveryDate = date;
                         }
 
@@ -123,12 +123,12 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 8].Value2 != null)
                         {
-                            string x = oRng.Cells[rCnt, 8].Value2.ToString();
+                            string dateText = oRng.Cells[rCnt, 8].Value2.ToString();
                             // Same date rule as the delivery date, but here an empty cell or text that
                             // is no date ends the import.
-                            if (double.TryParse(x, out y))
-                                listGoodsCO.OrderDate = DateTime.FromOADate(Convert.ToDouble(x));
-                            else if (DateTime.TryParse(x, CultureInfo.CreateSpecificCulture("fr-FR"), DateTimeStyles.None, out DateTime date))
+                            if (double.TryParse(dateText, out oaDate))
+                                listGoodsCO.OrderDate = DateTime.FromOADate(Convert.ToDouble(dateText));
+                            else if (DateTime.TryParse(dateText, CultureInfo.CreateSpecificCulture("fr-FR"), DateTimeStyles.None, out DateTime date))
                                 listGoodsCO.OrderDate = date;
                             else
                                 break;
@@ -151,17 +151,17 @@ namespace RaldaNo
                     
                         if (oRng.Cells[rCnt, 10] != null && oRng.Cells[rCnt, 10].Value2 != null)
                         {
-                            string arrMessage = string.Empty;
+                            string unitCode = string.Empty;
                             listGoodsCO.UoM = oRng.Cells[rCnt, 10].Value2.ToString();
                             // A unit missing from listUnit ends the import. Otherwise the value
-                            // CheckUOM returns through arrMessage replaces the cell text.
-                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.UoM, ref arrMessage))
+                            // CheckUOM returns through unitCode replaces the cell text.
+                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.UoM, ref unitCode))
                             {
                                 break;
                             }
                             else
                             {
-                                listGoodsCO.UoM = arrMessage;
+                                listGoodsCO.UoM = unitCode;
                             }
                         }
                         else
@@ -182,11 +182,11 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 12] != null && oRng.Cells[rCnt, 12].Value2 != null)
                         {
-                            string arrMessage = string.Empty;
+                            string unitCode = string.Empty;
                             listGoodsCO.WeightType = oRng.Cells[rCnt, 12].Value2.ToString();
-                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.WeightType, ref arrMessage))
+                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.WeightType, ref unitCode))
                                 listGoodsCO.WeightType = string.Empty;
-                            listGoodsCO.WeightType = arrMessage;
+                            listGoodsCO.WeightType = unitCode;
                         }
                         else
                         {
@@ -206,11 +206,11 @@ namespace RaldaNo
 
                         if (oRng.Cells[rCnt, 14] != null && oRng.Cells[rCnt, 14].Value2 != null)
                         {
-                            string arrMessage = string.Empty;
+                            string unitCode = string.Empty;
                             listGoodsCO.PackageType = oRng.Cells[rCnt, 14].Value2.ToString();
-                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.PackageType, ref arrMessage))
+                            if (!FuntionLib.CheckUOM(listUnit, listGoodsCO.PackageType, ref unitCode))
                                 listGoodsCO.PackageType = string.Empty;
-                            listGoodsCO.PackageType = arrMessage;
+                            listGoodsCO.PackageType = unitCode;
                         }
                         else
                         {
