@@ -163,8 +163,7 @@ namespace RaldaNo
         private FormCOAPI.FormCO[] LoadFormCO(int countryId)
         {
             FormCOAPI.FormCOServiceSoap proxyFormCO = new FormCOAPI.FormCOServiceSoapClient("FormCOServiceSoap");
-            var list = proxyFormCO.GetAllFormCOByCountry(countryId);
-            return list;
+            return proxyFormCO.GetAllFormCOByCountry(countryId);
         }
 
         /// <summary>
@@ -176,8 +175,7 @@ namespace RaldaNo
             ImportCompanyAPI.ImportCompanyServiceSoap proxyImportCompany = new ImportCompanyAPI.ImportCompanyServiceSoapClient("ImportCompanyServiceSoap");
             ImportCompanyAPI.GetAllImportCompanyRequest importRequest = new ImportCompanyAPI.GetAllImportCompanyRequest(new ImportCompanyAPI.AuthHeader());
             importRequest.AuthHeader.Token = Lib.Constants.TOKEN;
-            var results = proxyImportCompany.GetAllImportCompany(importRequest).GetAllImportCompanyResult;
-            return results;
+            return proxyImportCompany.GetAllImportCompany(importRequest).GetAllImportCompanyResult;
         }
 
         private int GetCountryId(List<Models.CounTryCache> list, string countryName)

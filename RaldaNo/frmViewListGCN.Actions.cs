@@ -197,9 +197,7 @@ namespace RaldaNo
         private RaldaNo.FormCOAPI.FormCO[] LoadFormCO(int countryId)
         {
             RaldaNo.FormCOAPI.FormCOServiceSoapClient service = new RaldaNo.FormCOAPI.FormCOServiceSoapClient("FormCOServiceSoap");
-            RaldaNo.FormCOAPI.FormCO[] formCollections = service.GetAllFormCOByCountry(countryId);
-
-            return formCollections;
+            return service.GetAllFormCOByCountry(countryId);
         }
         //load importcompany
         private RaldaNo.ImportCompanyAPI.ImportCompany[] LoadImportCompany()
@@ -207,8 +205,7 @@ namespace RaldaNo
             RaldaNo.ImportCompanyAPI.ImportCompanyServiceSoapClient service = new RaldaNo.ImportCompanyAPI.ImportCompanyServiceSoapClient("ImportCompanyServiceSoap");
             RaldaNo.ImportCompanyAPI.GetAllImportCompanyRequest request = new RaldaNo.ImportCompanyAPI.GetAllImportCompanyRequest(new RaldaNo.ImportCompanyAPI.AuthHeader());
             request.AuthHeader.Token = Lib.Constants.TOKEN;
-            RaldaNo.ImportCompanyAPI.ImportCompany[] importCompany = service.GetAllImportCompany(request).GetAllImportCompanyResult;
-            return importCompany;
+            return service.GetAllImportCompany(request).GetAllImportCompanyResult;
         }
         //get CountryId
         private int GetCountryId(List<CounTryCache> list, string countryName)
