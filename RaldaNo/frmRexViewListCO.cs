@@ -336,18 +336,18 @@ namespace RaldaNo
                     // Rows are picked by the checkbox in column 5. A checked row whose
                     // status_order is 1 or above and that is certified is skipped without notice,
                     // as the delete column refuses it.
-                    for (int count = 0; count < this.grvCO.RowCount; count++)
+                    for (int i = 0; i < this.grvCO.RowCount; i++)
                     {
-                        bool isDelete = Convert.ToBoolean(this.grvCO.Rows[count].Cells[5].Value);
+                        bool isDelete = Convert.ToBoolean(this.grvCO.Rows[i].Cells[5].Value);
                         if (isDelete == true)
                         {
-                            int id = Convert.ToInt32((this.grvCO.Rows[count].Cells[0]).Value.ToString());
-                            int status_order = Convert.ToInt32((this.grvCO.Rows[count].Cells[1]).Value.ToString());
+                            int id = Convert.ToInt32((this.grvCO.Rows[i].Cells[0]).Value.ToString());
+                            int status_order = Convert.ToInt32((this.grvCO.Rows[i].Cells[1]).Value.ToString());
                             int deleted = 0;
-                            if (this.grvCO.Rows[count].Cells[2].Value != null)
-                                deleted = Convert.ToInt32((this.grvCO.Rows[count].Cells[2]).Value.ToString());
+                            if (this.grvCO.Rows[i].Cells[2].Value != null)
+                                deleted = Convert.ToInt32((this.grvCO.Rows[i].Cells[2]).Value.ToString());
 
-                            int certification_status = Convert.ToInt32((this.grvCO.Rows[count].Cells[3]).Value.ToString());
+                            int certification_status = Convert.ToInt32((this.grvCO.Rows[i].Cells[3]).Value.ToString());
 
                             if (status_order >= 1 && certification_status == 1)
                             {
