@@ -73,7 +73,7 @@ namespace RaldaNo {
                         co.CompanyTaxCode = Constants.companyInfo.TaxCode;
                         co.CompanyName = Constants.companyInfo.Name_Vi;
                         co.GroupCoID = Constants.companyInfo.GroupCoID;
-                        string countryName = "";
+                        string name = "";
                         if (exRange.Cells[i, 1].Value2 != null) {
                             co.GoodsType = exRange.Cells[i, 1].Value2.ToString();
                         }
@@ -82,8 +82,8 @@ namespace RaldaNo {
                         }
                         // Column 3 is required; a row without it stops the import.
                         if (exRange.Cells[i, 3].Value2 != null && exRange.Cells[i, 3] != null && exRange.Cells[i, 10] != null && exRange.Cells[i, 10].Value2 != null) {
-                            countryName = exRange.Cells[i, 3].Value2.ToString();
-                            co.CountryID = GetCountryId(coutry, countryName);
+                            name = exRange.Cells[i, 3].Value2.ToString();
+                            co.CountryID = GetCountryId(coutry, name);
                         }
                         else {
                             break;
@@ -91,8 +91,8 @@ namespace RaldaNo {
                         // Column 4 is matched against the import companies loaded above, not against
                         // countries.
                         if (exRange.Cells[i, 4].Value2 != null) {
-                            countryName = exRange.Cells[i, 4].Value2.ToString();
-                            co.ImportCompanyID = GetImportCompanyId(importCompanies, countryName);
+                            name = exRange.Cells[i, 4].Value2.ToString();
+                            co.ImportCompanyID = GetImportCompanyId(importCompanies, name);
                         }
                         if (exRange.Cells[i, 5].Value2 != null) {
                             co.NumberTrips = exRange.Cells[i, 5].Value2.ToString();
@@ -178,14 +178,14 @@ namespace RaldaNo {
                             break;
                         }
                         if (exRange.Cells[i, 17] != null && exRange.Cells[i, 17].Value2 != null) {
-                            string quocgia = string.Empty;
+                            string storedUnit = string.Empty;
                             detail.UoM = exRange.Cells[i, 17].Value2.ToString();
-                            // CheckUOM returns the stored unit through quocgia, and that value
+                            // CheckUOM returns the stored unit through storedUnit, and that value
                             // replaces the text typed in the sheet.
-                            if (!FuntionLib.CheckUOM(Unitcache, detail.UoM, ref quocgia)) {
+                            if (!FuntionLib.CheckUOM(Unitcache, detail.UoM, ref storedUnit)) {
                                 break;
                             }
-                            detail.UoM = quocgia;
+                            detail.UoM = storedUnit;
                         }
                         // Column 18 is required and is kept both as a number and as its text form.
                         if (exRange.Cells[i, 18] != null && exRange.Cells[i, 18].Value2 != null) {
