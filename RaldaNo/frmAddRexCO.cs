@@ -219,14 +219,14 @@ namespace RaldaNo
                 {
                     // The signed text is these values joined with no separators, in this fixed
                     // order. Adding, removing or reordering a field changes the signed bytes.
-                    string something = ddlCountryID.SelectedValue + txtLoadingPort.Text + txtGoodsType.Text + txtNumberTrips.Text + cbbGroup.SelectedValue
+                    string stringToSign = ddlCountryID.SelectedValue + txtLoadingPort.Text + txtGoodsType.Text + txtNumberTrips.Text + cbbGroup.SelectedValue
                             + ddlCompanyImport.SelectedValue + txtDischargePort.Text + ddlTransportMode.SelectedValue + txtShippingMark.Text;
-                    string base64Text = CAPICOMSignature.Base64Encode(something);
+                    string base64Text = CAPICOMSignature.Base64Encode(stringToSign);
                     // The Base64 round trip turns the joined text into the byte array that SignRSA
                     // expects.
-                    byte[] b = System.Convert.FromBase64String(base64Text);
+                    byte[] plainToSign = System.Convert.FromBase64String(base64Text);
                     SignRSA256.Sign256 sgn = new SignRSA256.Sign256();
-                    string signature = sgn.SignRSA(b, certificate);
+                    string signature = sgn.SignRSA(plainToSign, certificate);
                     // The certificate is first checked against the company's own registered
                     // serial. Only if that fails are the registered persons tried below.
                     bool isSuccess = client.VerifySHA256(sgn.GetCertBase64(certificate), serial, Constants.companyInfo.SerialNumber);
