@@ -11,24 +11,22 @@ namespace RaldaNo
         /// </summary>
         private double SumTotal(List<APICommodityList.CommodityDetail> list)
         {
-            double num = 0.0;
+            double sum = 0.0;
             foreach (APICommodityList.CommodityDetail commodityDetail in list)
             {
                 double? totalAmount = commodityDetail.TotalAmount;
-                // True only when TotalAmount holds a value above zero; null, zero or negative
-                // falls through to TotalAmount1.
-                if ((totalAmount.GetValueOrDefault() <= 0.0 ? 0 : (totalAmount.HasValue ? 1 : 0)) != 0)
+                if (totalAmount > 0.0)
                 {
-                    num += Convert.ToDouble(commodityDetail.TotalAmount);
+                    sum += Convert.ToDouble(commodityDetail.TotalAmount);
                 }
                 else
                 {
                     totalAmount = commodityDetail.TotalAmount1;
-                    if ((totalAmount.GetValueOrDefault() <= 0.0 ? 0 : (totalAmount.HasValue ? 1 : 0)) != 0)
-                        num += Convert.ToDouble(commodityDetail.TotalAmount1);
+                    if (totalAmount > 0.0)
+                        sum += Convert.ToDouble(commodityDetail.TotalAmount1);
                 }
             }
-            return num;
+            return sum;
         }
 
         /// <summary>
@@ -36,11 +34,11 @@ namespace RaldaNo
         /// </summary>
         private double SumDomestic(List<APICommodityList.CommodityDetail> list)
         {
-            double num = 0.0;
+            double sum = 0.0;
             foreach (APICommodityList.CommodityDetail commodityDetail in list)
                 if (commodityDetail.TotalAmount > 0)
-                    num += Convert.ToDouble(commodityDetail.TotalAmount);
-            return num;
+                    sum += Convert.ToDouble(commodityDetail.TotalAmount);
+            return sum;
         }
     }
 }
