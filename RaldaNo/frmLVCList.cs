@@ -357,19 +357,19 @@ namespace RaldaNo
             List<Models.UnitCache> units = new List<Models.UnitCache>();
             if (Lib.Constants.Unit == null || Lib.Constants.Unit.Count == 0)
             {
-                string directory = Application.StartupPath + "\\CacheData\\Unit.xml";
+                string path = Application.StartupPath + "\\CacheData\\Unit.xml";
                 // The cache file must exist even when it has no items. It is loaded here, and
                 // loaded again below when it has to be filled, and a missing file throws in both
                 // places.
-                var xdoc = System.Xml.Linq.XDocument.Load(directory);
-                var results3 = from rows in xdoc.Descendants("Root").Descendants("Item")
-                               select rows;
-                List<System.Xml.Linq.XElement> ss = results3.ToList();
+                var xdoc = System.Xml.Linq.XDocument.Load(path);
+                var query = from element in xdoc.Descendants("Root").Descendants("Item")
+                            select element;
+                List<System.Xml.Linq.XElement> elements = query.ToList();
                 // The service is called only when the file has no Item elements. The rows it
                 // returns are then written to the file, so later starts read from disk.
-                if (ss.Count > 0)
+                if (elements.Count > 0)
                 {
-                    foreach (var item in ss)
+                    foreach (var item in elements)
                     {
                         Models.UnitCache row = new Models.UnitCache();
                         // Single() throws if an Item lacks one of these child elements or has more
@@ -383,15 +383,15 @@ namespace RaldaNo
                 }
                 else
                 {
-                    UnitAPI.UnitServiceSoap serviceLVC = new UnitAPI.UnitServiceSoapClient("UnitServiceSoap");
-                    var lvcs = serviceLVC.GetAllUnits();
+                    UnitAPI.UnitServiceSoap service = new UnitAPI.UnitServiceSoapClient("UnitServiceSoap");
+                    var allUnits = service.GetAllUnits();
 
                     System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                     // The same file is reopened for writing, and new items are appended under the
                     // existing Root node.
-                    doc.Load(directory);// load file vào
+                    doc.Load(path);// load file vào
                     System.Xml.XmlNode rootNode = doc.SelectSingleNode("Root");
-                    foreach (var item in lvcs)
+                    foreach (var item in allUnits)
                     {
                         Models.UnitCache row = new Models.UnitCache();
                         row.Id = item.ID;
@@ -409,7 +409,7 @@ namespace RaldaNo
                         XMLUtils.AddNode(doc, Item, "NameDisplay", item.Code + " - " + item.Name);
                         rootNode.AppendChild(Item);
                     }
-                    doc.Save(directory);
+                    doc.Save(path);
                 }
                 // The list is kept in Lib.Constants.Unit, so later forms skip both the file and
                 // the service while it is non-empty.
@@ -421,24 +421,24 @@ namespace RaldaNo
         }
         private void LoadCurrency()
         {
-            List<Models.CurrencyCache> units = new List<Models.CurrencyCache>();
+            List<Models.CurrencyCache> currencies = new List<Models.CurrencyCache>();
             if (Lib.Constants.Currency == null || Lib.Constants.Currency.Count == 0)
             {
-                string directory = Application.StartupPath + "\\CacheData\\Currency.xml";
-                var xdoc = System.Xml.Linq.XDocument.Load(directory);
-                var results3 = from rows in xdoc.Descendants("Root").Descendants("Item")
-                               select rows;
-                List<System.Xml.Linq.XElement> ss = results3.ToList();
-                if (ss.Count > 0)
+                string path = Application.StartupPath + "\\CacheData\\Currency.xml";
+                var xdoc = System.Xml.Linq.XDocument.Load(path);
+                var query = from element in xdoc.Descendants("Root").Descendants("Item")
+                            select element;
+                List<System.Xml.Linq.XElement> elements = query.ToList();
+                if (elements.Count > 0)
                 {
-                    foreach (var item in ss)
+                    foreach (var item in elements)
                     {
                         Models.CurrencyCache row = new Models.CurrencyCache();
                         row.Id = Convert.ToInt32(item.Descendants("Id").Single().Value);
                         row.Code = item.Descendants("Code").Single().Value;
                         row.Name = item.Descendants("Name").Single().Value;
                         row.NameDisplay = item.Descendants("NameDisplay").Single().Value;
-                        units.Add(row);
+                        currencies.Add(row);
                     }
                 }
                 else
@@ -450,7 +450,7 @@ namespace RaldaNo
                     var response = service.GetAll(request);
 
                     System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
-                    doc.Load(directory);// load file vào
+                    doc.Load(path);// load file vào
                     System.Xml.XmlNode rootNode = doc.SelectSingleNode("Root");
 
                     foreach (var item in response.GetAllResult)
@@ -462,7 +462,7 @@ namespace RaldaNo
                         // Currency display puts the code first, e.g. "USD - US Dollar". This is
                         // the reverse of the unit display.
                         row.NameDisplay = item.Code + " - " + item.Name;
-                        units.Add(row);
+                        currencies.Add(row);
 
                         System.Xml.XmlElement Item = doc.CreateElement("Item");
                         XMLUtils.AddNode(doc, Item, "Id", item.ID.ToString());
@@ -473,14 +473,14 @@ namespace RaldaNo
                     }
                     // Saving writes back the file plus the appended items, so the service is
                     // called again only if the file is emptied.
-                    doc.Save(directory);
+                    doc.Save(path);
                 }
                 // Later forms reuse this list from Lib.Constants.Currency while it is non-empty.
-                Lib.Constants.Currency = units;
+                Lib.Constants.Currency = currencies;
             }
             else
-                units = Lib.Constants.Currency;
-            ddlCurrency.DataSource = units;
+                currencies = Lib.Constants.Currency;
+            ddlCurrency.DataSource = currencies;
         }
         private void SetComboboxUnit(string unit)
         {
@@ -495,13 +495,12 @@ namespace RaldaNo
                 }
             }
         }
-        private void SetComboboxCurrency(string UoM)
+        private void SetComboboxCurrency(string currencyCode)
         {
             foreach (Models.CurrencyCache item in ddlCurrency.Items)
             {
-                // The parameter holds a currency code. A code that is not in the list leaves the
-                // current selection unchanged.
-                if (item.Code == UoM)
+                // A code that is not in the list leaves the current selection unchanged.
+                if (item.Code == currencyCode)
                 {
                     ddlCurrency.SelectedItem = item;
                     break;
