@@ -266,7 +266,7 @@ namespace RaldaNo
                 // The list is saved before export, so the export uses the id returned by Update.
                 int Id = Update();
                 // Criterion id 9 goes to ExportTT, and every other criterion goes to ExportGT.
-                if (originCriteriaId == 9)
+                if (originCriteriaId == Lib.Constants.TieuChi.LVCTT)
                     ExportTT(Id, "LVC", "LVC");
                 else
                     ExportGT(Id, "LVC", "LVC");
