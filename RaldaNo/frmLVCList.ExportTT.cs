@@ -30,7 +30,7 @@ namespace RaldaNo
             // get_Item(1) then picks up. It changes the setting on the Excel instance, not just on
             // this workbook.
             excel.Application.SheetsInNewWorkbook = 1;
-            Microsoft.Office.Interop.Excel.Workbooks books = (Microsoft.Office.Interop.Excel.Workbooks)excel.Workbooks;
+            Microsoft.Office.Interop.Excel.Workbooks books = excel.Workbooks;
             Microsoft.Office.Interop.Excel.Sheets sheets;
             Microsoft.Office.Interop.Excel.Workbook workbook = excel.Workbooks.Add(System.Reflection.Missing.Value);
             sheets = workbook.Worksheets;
