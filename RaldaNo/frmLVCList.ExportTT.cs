@@ -538,17 +538,17 @@ namespace RaldaNo
             }
 
             // Row IV is always added, even when groups I–III are empty, and then shows 0.
-            CommodityDetail five = new CommodityDetail
+            CommodityDetail four = new CommodityDetail
             {
                 TypeName = "IV",
                 Id = 0,
             };
             // Ex-works cost: I=100, II=20, III=10 gives IV=130.
             TongThreeLast = TongOneAmount + TongTwoAmount + TongThreeAmount;
-            five.TotalAmount = TongThreeLast;
-            five.IngredientName = "Chi phí xuất xưởng (Tổng I+II+III):";
+            four.TotalAmount = TongThreeLast;
+            four.IngredientName = "Chi phí xuất xưởng (Tổng I+II+III):";
 
-            CommodityDetailsNewList.Add(five);
+            CommodityDetailsNewList.Add(four);
 
             st = 0;
             foreach (CommodityDetail CommodityDetails in commodityFiveList)
@@ -564,17 +564,17 @@ namespace RaldaNo
             }
 
             // Row VI is always added. With IV=130 and V=15 it shows 145.
-            CommodityDetail seven = new CommodityDetail
+            CommodityDetail six = new CommodityDetail
             {
                 TypeName = "VI",
                 Id = 0,
             };
 
             TongAsIs = TongThreeLast + TongFiveAmount;
-            seven.TotalAmount = TongAsIs;
-            seven.IngredientName = "Giá xuất xưởng (Tổng IV+V)";
+            six.TotalAmount = TongAsIs;
+            six.IngredientName = "Giá xuất xưởng (Tổng IV+V)";
 
-            CommodityDetailsNewList.Add(seven);
+            CommodityDetailsNewList.Add(six);
             st = 0;
             foreach (CommodityDetail CommodityDetails in commoditySevenList)
             {
@@ -590,15 +590,15 @@ namespace RaldaNo
 
 
             // Row VIII is always added. With VI=145 and VII=5 it shows FOB 150.
-            CommodityDetail ten = new CommodityDetail
+            CommodityDetail eight = new CommodityDetail
             {
                 TypeName = "VIII",
                 Id = 0,
             };
             TongEight = TongAsIs + TongSevenAmount;
-            ten.TotalAmount = TongEight;
-            ten.IngredientName = "Trị giá FOB (Tổng VI+VII)";
-            CommodityDetailsNewList.Add(ten);
+            eight.TotalAmount = TongEight;
+            eight.IngredientName = "Trị giá FOB (Tổng VI+VII)";
+            CommodityDetailsNewList.Add(eight);
 
             // Because IV, VI and VIII are always appended, the array has at least 3 rows. The data
             // range computed below is therefore never empty.
@@ -690,32 +690,32 @@ namespace RaldaNo
             MN1.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
             MN1.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
 
-            var observer = sheet.Cells[z + 3, 3];
+            var D2 = sheet.Cells[z + 3, 3];
             var B2 = sheet.Cells[z + 3, 6];
-            Microsoft.Office.Interop.Excel.Range observer1 = sheet.Range[observer, B2];
-            observer1.MergeCells = true;
-            observer1.Value2 = TongEight.ToString();
-            observer1.WrapText = true;
-            observer1.NumberFormat = "@";
-            observer1.Font.Name = "Times New Roman";
-            observer1.Font.Size = "10";
-            observer1.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
-            observer1.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
+            Microsoft.Office.Interop.Excel.Range denominator = sheet.Range[D2, B2];
+            denominator.MergeCells = true;
+            denominator.Value2 = TongEight.ToString();
+            denominator.WrapText = true;
+            denominator.NumberFormat = "@";
+            denominator.Font.Name = "Times New Roman";
+            denominator.Font.Size = "10";
+            denominator.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
+            denominator.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
 
 
             var C2 = sheet.Cells[z + 2, 7];
             var E2 = sheet.Cells[z + 3, 9];
-            Microsoft.Office.Interop.Excel.Range Glue = sheet.Range[C2, E2];
-            Glue.MergeCells = true;
+            Microsoft.Office.Interop.Excel.Range percentage = sheet.Range[C2, E2];
+            percentage.MergeCells = true;
             // The percentage is rounded to two decimals: 87.456 prints "87.46" and 100 prints
             // "100". When every group is empty the division is 0/0, and NaN is written as text.
-            Glue.Value2 = " x 100% = " + ((TongOneOrigin + TongTwoAmount + TongThreeAmount + TongFiveAmount + TongSevenAmount) / TongEight * 100).ToString("#,###.##") + "%";
-            Glue.WrapText = true;
-            Glue.NumberFormat = "@";
-            Glue.Font.Name = "Times New Roman";
-            Glue.Font.Size = "10";
-            Glue.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignLeft;
-            Glue.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
+            percentage.Value2 = " x 100% = " + ((TongOneOrigin + TongTwoAmount + TongThreeAmount + TongFiveAmount + TongSevenAmount) / TongEight * 100).ToString("#,###.##") + "%";
+            percentage.WrapText = true;
+            percentage.NumberFormat = "@";
+            percentage.Font.Name = "Times New Roman";
+            percentage.Font.Size = "10";
+            percentage.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignLeft;
+            percentage.VerticalAlignment = Microsoft.Office.Interop.Excel.XlVAlign.xlVAlignCenter;
 
             // The conclusion, at z+5, and the commitment line, at z+6, are single cells whose text
             // runs on across the empty cells to the right.
@@ -754,13 +754,13 @@ namespace RaldaNo
             bien2.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
             var P = sheet.Cells[z + 9, 8];
             var Q = sheet.Cells[z + 9, 11];
-            Microsoft.Office.Interop.Excel.Range signCode = sheet.Range[P, Q];
-            signCode.MergeCells = true;
-            signCode.Font.Bold = true;
-            signCode.Value2 = "Người đại diện theo pháp luật của thương nhân";
-            signCode.Font.Name = "Times New Roman";
-            signCode.Font.Size = "11";
-            signCode.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
+            Microsoft.Office.Interop.Excel.Range signerTitle = sheet.Range[P, Q];
+            signerTitle.MergeCells = true;
+            signerTitle.Font.Bold = true;
+            signerTitle.Value2 = "Người đại diện theo pháp luật của thương nhân";
+            signerTitle.Font.Name = "Times New Roman";
+            signerTitle.Font.Size = "11";
+            signerTitle.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
 
             //ký
             var R = sheet.Cells[z + 10, 8];
