@@ -503,15 +503,15 @@ namespace RaldaNo
             }
             // Rows IV, VI and VIII are always added, even when every group is empty, so the table
             // has at least three rows.
-            CommodityDetail _cOIngredientX = new CommodityDetail();
-            _cOIngredientX.TypeName = "IV";
-            _cOIngredientX.Id = 0;
+            CommodityDetail _cOIngredientIV = new CommodityDetail();
+            _cOIngredientIV.TypeName = "IV";
+            _cOIngredientIV.Id = 0;
             // Row IV is the sum of groups I, II and III, with empty groups counting as zero.
             // Example: I = 400, II = 200 and III = 100 give IV = 700.
             sumXuatXuong = sumI + sumII + sumIII;
-            _cOIngredientX.TotalAmount = sumXuatXuong;
-            _cOIngredientX.IngredientName = "Chi phí xuất xưởng (Tổng I+II+III):";
-            pList.Add(_cOIngredientX);
+            _cOIngredientIV.TotalAmount = sumXuatXuong;
+            _cOIngredientIV.IngredientName = "Chi phí xuất xưởng (Tổng I+II+III):";
+            pList.Add(_cOIngredientIV);
 
             type = 0;
             foreach (CommodityDetail item in oListV)
