@@ -67,20 +67,20 @@ namespace RaldaNo
             // Each name passed here must match a parameter field defined in FormA.rpt. Form A has
             // no Text4 field, so none is set.
             report.SetParameterValue("NumberCO", numberCO);
-            report.SetParameterValue("Text1", (string)text1);
-            report.SetParameterValue("Text2", (string)text2);
-            report.SetParameterValue("Text3", (string)text3);
-            report.SetParameterValue("Text5", (string)text5);
-            report.SetParameterValue("Text6", (string)text6);
-            report.SetParameterValue("Text7", (string)text7);
-            report.SetParameterValue("Text8", (string)text8);
-            report.SetParameterValue("Text9", (string)text9);
-            report.SetParameterValue("Text10", (string)text10);
-            report.SetParameterValue("Text11", (string)text11);
-            report.SetParameterValue("Text12", (string)text12);
-            report.SetParameterValue("Text12a", (string)text12a);
-            report.SetParameterValue("Text12b", (string)text12b);
-            report.SetParameterValue("Issued", (string)issued);
+            report.SetParameterValue("Text1", text1);
+            report.SetParameterValue("Text2", text2);
+            report.SetParameterValue("Text3", text3);
+            report.SetParameterValue("Text5", text5);
+            report.SetParameterValue("Text6", text6);
+            report.SetParameterValue("Text7", text7);
+            report.SetParameterValue("Text8", text8);
+            report.SetParameterValue("Text9", text9);
+            report.SetParameterValue("Text10", text10);
+            report.SetParameterValue("Text11", text11);
+            report.SetParameterValue("Text12", text12);
+            report.SetParameterValue("Text12a", text12a);
+            report.SetParameterValue("Text12b", text12b);
+            report.SetParameterValue("Issued", issued);
             // The source is assigned only after every parameter is filled. Refresh then redraws
             // the viewer with those values.
             crystalReportViewer1.ReportSource = report;
@@ -96,17 +96,17 @@ namespace RaldaNo
             string url = path + filename;
             report.Load(url);
             report.SetParameterValue("NumberCO", numberCO);
-            report.SetParameterValue("Text1", (string)text1);
-            report.SetParameterValue("Text2", (string)text2);
-            report.SetParameterValue("Text3", (string)text3);
-            report.SetParameterValue("Text4", (string)text4);
-            report.SetParameterValue("Text5", (string)text5);
-            report.SetParameterValue("Text6", (string)text6);
-            report.SetParameterValue("Text7", (string)text7);
-            report.SetParameterValue("Text8", (string)text8);
-            report.SetParameterValue("Text9", (string)text9);
-            report.SetParameterValue("Text10a", (string)text10a);
-            report.SetParameterValue("Text10", (string)text10);
+            report.SetParameterValue("Text1", text1);
+            report.SetParameterValue("Text2", text2);
+            report.SetParameterValue("Text3", text3);
+            report.SetParameterValue("Text4", text4);
+            report.SetParameterValue("Text5", text5);
+            report.SetParameterValue("Text6", text6);
+            report.SetParameterValue("Text7", text7);
+            report.SetParameterValue("Text8", text8);
+            report.SetParameterValue("Text9", text9);
+            report.SetParameterValue("Text10a", text10a);
+            report.SetParameterValue("Text10", text10);
             crystalReportViewer1.ReportSource = report;
             crystalReportViewer1.Refresh();
 
@@ -121,17 +121,17 @@ namespace RaldaNo
             string url = path + filename;
             report.Load(url);
             report.SetParameterValue("NumberCO", numberCO);
-            report.SetParameterValue("Text1", (string)text1);
-            report.SetParameterValue("Text2", (string)text2);
-            report.SetParameterValue("Text3", (string)text3);
-            report.SetParameterValue("Text4", (string)text4);
-            report.SetParameterValue("Text5", (string)text5);
-            report.SetParameterValue("Text6", (string)text6);
-            report.SetParameterValue("Text7", (string)text7);
-            report.SetParameterValue("Text8", (string)text8);
-            report.SetParameterValue("Text9", (string)text9);
-            report.SetParameterValue("Text9a", (string)text9a);
-            report.SetParameterValue("Text10", (string)text10);
+            report.SetParameterValue("Text1", text1);
+            report.SetParameterValue("Text2", text2);
+            report.SetParameterValue("Text3", text3);
+            report.SetParameterValue("Text4", text4);
+            report.SetParameterValue("Text5", text5);
+            report.SetParameterValue("Text6", text6);
+            report.SetParameterValue("Text7", text7);
+            report.SetParameterValue("Text8", text8);
+            report.SetParameterValue("Text9", text9);
+            report.SetParameterValue("Text9a", text9a);
+            report.SetParameterValue("Text10", text10);
             // These three names do not follow the TextN pattern. They must still match the fields
             // in FormX.rpt exactly.
             report.SetParameterValue("txtTextGroupName", textGroupName);
@@ -149,13 +149,13 @@ namespace RaldaNo
             string url = path + filename;
             report.Load(url);
             report.SetParameterValue("NumberCO", numberCO);
-            report.SetParameterValue("Text1", (string)text1);
-            report.SetParameterValue("Text3", (string)text3);
-            report.SetParameterValue("Text4", (string)text4);
-            report.SetParameterValue("Text5", (string)text5);
-            report.SetParameterValue("Text6", (string)text6);
-            report.SetParameterValue("Text7", (string)text7);
-            report.SetParameterValue("Text8", (string)text8);
+            report.SetParameterValue("Text1", text1);
+            report.SetParameterValue("Text3", text3);
+            report.SetParameterValue("Text4", text4);
+            report.SetParameterValue("Text5", text5);
+            report.SetParameterValue("Text6", text6);
+            report.SetParameterValue("Text7", text7);
+            report.SetParameterValue("Text8", text8);
             crystalReportViewer1.ReportSource = report;
             crystalReportViewer1.Refresh();
         }
@@ -185,21 +185,21 @@ namespace RaldaNo
                     report.Load(url);
                     // Only the certificate number is filled here. "Số CO" must exist as a
                     // parameter name in the loaded template.
-                    report.SetParameterValue("Số CO", (string)certificateOrigin.NumberCO);
+                    report.SetParameterValue("Số CO", certificateOrigin.NumberCO);
                 }
                 else if (certificateOrigin.FormCOName == "B")
                 {
                     filename = "\\Report\\FormB.rpt";
                     url = path + filename;
                     report.Load(url);
-                    report.SetParameterValue("Số CO", (string)certificateOrigin.NumberCO);
+                    report.SetParameterValue("Số CO", certificateOrigin.NumberCO);
                 }
                 else
                 {
                     filename = "\\Report\\FormB.rpt";
                     url = path + filename;
                     report.Load(url);
-                    report.SetParameterValue("Số CO", (string)certificateOrigin.NumberCO);
+                    report.SetParameterValue("Số CO", certificateOrigin.NumberCO);
                 }
             }
             
