@@ -319,7 +319,7 @@ namespace RaldaNo
             {
                 // The form closes only after CheckForm passes. Otherwise it stays open with the
                 // user's entries.
-                var resIp = Update();
+                Update();
                 this.Close();
             }
         }
@@ -328,10 +328,10 @@ namespace RaldaNo
         {
             if (CheckForm())
             {
-                var resIp = Update();
+                var savedId = Update();
                 // The print form gets the result of Update, so printing always follows a completed
                 // save.
-                frmPrintWOKHD frm = new frmPrintWOKHD(resIp);
+                frmPrintWOKHD frm = new frmPrintWOKHD(savedId);
                 frm.ShowDialog();
                 this.Close();
             }
@@ -342,9 +342,9 @@ namespace RaldaNo
             if (CheckForm())
             {
                 // Unlike the other save buttons, this one leaves the form open after exporting.
-                var resIp = Update();
-                this.Export(resIp, "WO KHONG HĐ", "WO KHONG HĐ");
-                LoadDetails(resIp);
+                var savedId = Update();
+                this.Export(savedId, "WO KHONG HĐ", "WO KHONG HĐ");
+                LoadDetails(savedId);
             }
         }
 
@@ -384,11 +384,11 @@ namespace RaldaNo
             }
         }
 
-        private void SetComboboxCurrency(string UoM)
+        private void SetComboboxCurrency(string currency)
         {
             foreach (Models.CurrencyCache item in ddlCurrency.Items)
             {
-                if (item.Code == UoM)
+                if (item.Code == currency)
                 {
                     ddlCurrency.SelectedItem = item;
                     break;
