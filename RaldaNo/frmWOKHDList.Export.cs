@@ -20,10 +20,10 @@ namespace RaldaNo
         /// </summary>
         void Export(int id, string sheetName, string title)
         {            
-            RaldaNo.APICommodityList.CommodityListService frm = new APICommodityList.CommodityListService();
+            RaldaNo.APICommodityList.CommodityListService service = new APICommodityList.CommodityListService();
             APICommodityList.CommodityListInfo dataInfo;
             // Info holds the header fields of the declaration, and List holds the purchase rows.
-            dataInfo = frm.GetAll(id);
+            dataInfo = service.GetAll(id);
 
             APICommodityList.CommodityList  data = dataInfo.Info;
             APICommodityList.CommodityDetail[] details = dataInfo.List;
