@@ -53,7 +53,7 @@ namespace RaldaNo
             workSheet.PageSetup.Zoom = false;
 
             // Rows 1 to 4 are merged across A to K, the same eleven columns as the detail table.
-            Excel.Range myRange = (Excel.Range)workSheet.Range["A1", "K1"];
+            Excel.Range myRange = workSheet.Range["A1", "K1"];
             myRange.MergeCells = true;
             myRange.Value2 = "Phụ lục II";
             myRange.Font.Bold = true;
@@ -61,7 +61,7 @@ namespace RaldaNo
             myRange.Font.Size = "11";
             myRange.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 
-            Excel.Range myRange2 = (Excel.Range)workSheet.Range["A2", "K2"];
+            Excel.Range myRange2 = workSheet.Range["A2", "K2"];
             myRange2.MergeCells = true;
             myRange2.Value2 = "BẢNG KÊ KHAI HÀNG HÓA XUẤT KHẨU ĐẠT TIÊU CHÍ 'WO'";
             myRange2.Font.Bold = true;
@@ -69,7 +69,7 @@ namespace RaldaNo
             myRange2.Font.Size = "11";
             myRange2.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 
-            Excel.Range myRange3 = (Excel.Range)workSheet.Range["A3", "K3"];
+            Excel.Range myRange3 = workSheet.Range["A3", "K3"];
             myRange3.MergeCells = true;
             myRange3.Value2 = "(sử dụng nguyên liệu thu mua trong nước, không có hóa đơn giá trị gia tăng)";
             myRange3.Font.Bold = true;
@@ -77,7 +77,7 @@ namespace RaldaNo
             myRange3.Font.Size = "11";
             myRange3.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 
-            Excel.Range myRange4 = (Excel.Range)workSheet.Range["A4", "K4"];
+            Excel.Range myRange4 = workSheet.Range["A4", "K4"];
             myRange4.MergeCells = true;
             myRange4.Value2 = "(ban hành kèm theo Thông tư số 05/2018/TT-BCT ngày 03 tháng 4 năm 2018 quy định về xuất xứ hàng hóa)";
             myRange4.Font.Bold = false;
@@ -87,7 +87,7 @@ namespace RaldaNo
 
             // The trader block uses A to E on rows 5 to 9 and the goods block uses G to K. Column
             // F is left as a gap between them.
-            Excel.Range myRange5 = (Excel.Range)workSheet.Range["A5", "E5"];
+            Excel.Range myRange5 = workSheet.Range["A5", "E5"];
             myRange5.MergeCells = true;
             myRange5.Value2 = "Tên thương nhân: " + RaldaNo.Lib.Constants.companyInfo.Name_Vi;
             // Text format keeps each label and value exactly as concatenated, with no number or
@@ -98,7 +98,7 @@ namespace RaldaNo
             myRange5.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             myRange5.VerticalAlignment = XlVAlign.xlVAlignTop;
 
-            Excel.Range myRange6 = (Excel.Range)workSheet.Range["A6", "E6"];
+            Excel.Range myRange6 = workSheet.Range["A6", "E6"];
             myRange6.MergeCells = true;
             myRange6.Value2 = "Mã số thuế: " + RaldaNo.Lib.Constants.companyInfo.TaxCode;
             myRange6.NumberFormat = "@";
@@ -107,7 +107,7 @@ namespace RaldaNo
             myRange6.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             myRange6.VerticalAlignment = XlVAlign.xlVAlignTop;
 
-            Excel.Range myRange7 = (Excel.Range)workSheet.Range["A7", "E7"];
+            Excel.Range myRange7 = workSheet.Range["A7", "E7"];
             myRange7.MergeCells = true;
             myRange7.Value2 = "Tờ khai Hải quan xuất khẩu số: " + data.CustomsDeclaration;
             myRange7.NumberFormat = "@";
@@ -116,7 +116,7 @@ namespace RaldaNo
             myRange7.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             myRange7.VerticalAlignment = XlVAlign.xlVAlignTop;
 
-            Excel.Range myRange8 = (Excel.Range)workSheet.Range["A8", "E8"];
+            Excel.Range myRange8 = workSheet.Range["A8", "E8"];
             myRange8.MergeCells = true;
             myRange8.WrapText = true;
             // Wrapped with a taller row for long purchase addresses. The height applies to all of
@@ -129,7 +129,7 @@ namespace RaldaNo
             myRange8.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             myRange8.VerticalAlignment = XlVAlign.xlVAlignTop;
 
-            Excel.Range myRange9 = (Excel.Range)workSheet.Range["A9", "E9"];
+            Excel.Range myRange9 = workSheet.Range["A9", "E9"];
             myRange9.MergeCells = true;
             myRange9.Value2 = "Người phụ trách thu mua: " + data.PurchasePerson +  " - CMND/CCCD: " + data.PurchaseIdentityCard;
             myRange9.NumberFormat = "@";
@@ -138,7 +138,7 @@ namespace RaldaNo
             myRange9.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             myRange9.VerticalAlignment = XlVAlign.xlVAlignTop;
 
-            Excel.Range myRange10 = (Excel.Range)workSheet.Range["G5", "K5"];
+            Excel.Range myRange10 = workSheet.Range["G5", "K5"];
             myRange10.MergeCells = true;
             myRange10.Value2 = "Tiêu chí áp dụng: " + data.OriginCriteriaName;
             myRange10.NumberFormat = "@";
@@ -147,7 +147,7 @@ namespace RaldaNo
             myRange10.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             myRange10.VerticalAlignment = XlVAlign.xlVAlignTop;
 
-            Excel.Range myRange11 = (Excel.Range)workSheet.Range["G6", "K6"];
+            Excel.Range myRange11 = workSheet.Range["G6", "K6"];
             myRange11.MergeCells = true;
             myRange11.Value2 = "Tên hàng hóa: " + data.HSName;
             myRange11.NumberFormat = "@";
@@ -156,7 +156,7 @@ namespace RaldaNo
             myRange11.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             myRange11.VerticalAlignment = XlVAlign.xlVAlignTop;
 
-            Excel.Range myRange12 = (Excel.Range)workSheet.Range["G7", "K7"];
+            Excel.Range myRange12 = workSheet.Range["G7", "K7"];
             myRange12.MergeCells = true;
             myRange12.Value2 = "Mã HS của hàng hóa(6 số): " + data.HSCode;
             myRange12.NumberFormat = "@";
@@ -165,7 +165,7 @@ namespace RaldaNo
             myRange12.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             myRange12.VerticalAlignment = XlVAlign.xlVAlignTop;
 
-            Excel.Range myRange13 = (Excel.Range)workSheet.Range["G8", "K8"];
+            Excel.Range myRange13 = workSheet.Range["G8", "K8"];
             myRange13.MergeCells = true;
             // A zero or negative quantity prints only the label. The format groups thousands and
             // keeps at most two decimals, so 1234567.891 becomes "1,234,567.89". Separators follow
@@ -180,7 +180,7 @@ namespace RaldaNo
             myRange13.HorizontalAlignment = XlHAlign.xlHAlignLeft;
             myRange13.VerticalAlignment = XlVAlign.xlVAlignTop;
 
-            Excel.Range myRange14 = (Excel.Range)workSheet.Range["G9", "K9"];
+            Excel.Range myRange14 = workSheet.Range["G9", "K9"];
             myRange14.MergeCells = true;
             // Same rule as quantity: the amount and currency appear only when the FOB value is
             // positive.
@@ -197,7 +197,7 @@ namespace RaldaNo
             // The column header occupies rows 11 to 13. A and K span all three rows, B to D share
             // "Người bán" and E to J share the materials heading on row 11, with their own titles
             // merged over rows 12 and 13.
-            Excel.Range myRange15 = (Excel.Range)workSheet.Range["A11", "A13"];
+            Excel.Range myRange15 = workSheet.Range["A11", "A13"];
             myRange15.MergeCells = true;
             myRange15.Value2 = "Ngày tháng năm mua hàng";
             myRange15.WrapText = true;
@@ -209,7 +209,7 @@ namespace RaldaNo
             myRange15.ColumnWidth = 15;
             myRange15.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 
-            Excel.Range myRange16 = (Excel.Range)workSheet.Range["B11", "D11"];
+            Excel.Range myRange16 = workSheet.Range["B11", "D11"];
             myRange16.MergeCells = true;
             myRange16.Value2 = "Người bán";
             myRange16.WrapText = true;
@@ -218,7 +218,7 @@ namespace RaldaNo
             myRange16.Font.Size = "10";
             myRange16.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 
-            Excel.Range myRange17 = (Excel.Range)workSheet.Range["E11", "J11"];
+            Excel.Range myRange17 = workSheet.Range["E11", "J11"];
             myRange17.MergeCells = true;
             myRange17.Value2 = "Nguyên liệu thu mua trong nước";
             myRange17.WrapText = true;
@@ -227,7 +227,7 @@ namespace RaldaNo
             myRange17.Font.Size = "10";
             myRange17.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 
-            Excel.Range myRange18 = (Excel.Range)workSheet.Range["K11", "K13"];
+            Excel.Range myRange18 = workSheet.Range["K11", "K13"];
             myRange18.MergeCells = true;
             myRange18.Value2 = "Ghi chú";
             myRange18.WrapText = true;
@@ -236,7 +236,7 @@ namespace RaldaNo
             myRange18.Font.Size = "10";
             myRange18.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 
-            Excel.Range myRange19 = (Excel.Range)workSheet.Range["B12", "B13"];
+            Excel.Range myRange19 = workSheet.Range["B12", "B13"];
             myRange19.MergeCells = true;
             myRange19.Value2 = "Tên người bán";
             myRange19.WrapText = true;
@@ -247,7 +247,7 @@ namespace RaldaNo
             myRange19.HorizontalAlignment = XlHAlign.xlHAlignCenter;
             myRange19.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
-            Excel.Range myRange20 = (Excel.Range)workSheet.Range["C12", "C13"];
+            Excel.Range myRange20 = workSheet.Range["C12", "C13"];
             myRange20.MergeCells = true;
             myRange20.Value2 = "Địa chỉ";
             myRange20.WrapText = true;
@@ -258,7 +258,7 @@ namespace RaldaNo
             myRange20.HorizontalAlignment = XlHAlign.xlHAlignCenter;
             myRange20.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
-            Excel.Range myRange21 = (Excel.Range)workSheet.Range["D12", "D13"];
+            Excel.Range myRange21 = workSheet.Range["D12", "D13"];
             myRange21.MergeCells = true;
             myRange21.Value2 = "Số CMND và Ngày cấp";
             myRange21.WrapText = true;
@@ -269,7 +269,7 @@ namespace RaldaNo
             myRange21.HorizontalAlignment = XlHAlign.xlHAlignCenter;
             myRange21.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
-            Excel.Range myRange22 = (Excel.Range)workSheet.Range["E12", "E13"];
+            Excel.Range myRange22 = workSheet.Range["E12", "E13"];
             myRange22.MergeCells = true;
             myRange22.Value2 = "Tên nguyên liệu";
             myRange22.WrapText = true;
@@ -280,7 +280,7 @@ namespace RaldaNo
             myRange22.HorizontalAlignment = XlHAlign.xlHAlignCenter;
             myRange22.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
-            Excel.Range myRange23 = (Excel.Range)workSheet.Range["F12", "F13"];
+            Excel.Range myRange23 = workSheet.Range["F12", "F13"];
             myRange23.MergeCells = true;
             myRange23.Value2 = "Mã HS";
             myRange23.WrapText = true;
@@ -291,7 +291,7 @@ namespace RaldaNo
             myRange23.HorizontalAlignment = XlHAlign.xlHAlignCenter;
             myRange23.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
-            Excel.Range myRange24 = (Excel.Range)workSheet.Range["G12", "G13"];
+            Excel.Range myRange24 = workSheet.Range["G12", "G13"];
             myRange24.MergeCells = true;
             myRange24.Value2 = "Nơi khai thác/Đánh bắt/Nuôi trồng";
             myRange24.WrapText = true;
@@ -302,7 +302,7 @@ namespace RaldaNo
             myRange24.HorizontalAlignment = XlHAlign.xlHAlignCenter;
             myRange24.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
-            Excel.Range myRange25 = (Excel.Range)workSheet.Range["H12", "H13"];
+            Excel.Range myRange25 = workSheet.Range["H12", "H13"];
             myRange25.MergeCells = true;
             myRange25.Value2 = "Số lượng và Đơn vị tính";
             myRange25.WrapText = true;
@@ -313,7 +313,7 @@ namespace RaldaNo
             myRange25.HorizontalAlignment = XlHAlign.xlHAlignCenter;
             myRange25.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
-            Excel.Range myRange26 = (Excel.Range)workSheet.Range["I12", "I13"];
+            Excel.Range myRange26 = workSheet.Range["I12", "I13"];
             myRange26.MergeCells = true;
             myRange26.Value2 = "Đơn giá";
             myRange26.WrapText = true;
@@ -324,7 +324,7 @@ namespace RaldaNo
             myRange26.HorizontalAlignment = XlHAlign.xlHAlignCenter;
             myRange26.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
-            Excel.Range myRange27 = (Excel.Range)workSheet.Range["J12", "J13"];
+            Excel.Range myRange27 = workSheet.Range["J12", "J13"];
             myRange27.MergeCells = true;
             myRange27.Value2 = "Tổng trị giá";
             myRange27.WrapText = true;
@@ -336,7 +336,7 @@ namespace RaldaNo
             myRange27.VerticalAlignment = XlVAlign.xlVAlignCenter;
 
             //set border
-            Excel.Range myRange28 = (Excel.Range)workSheet.Range["A11", "K13"];
+            Excel.Range myRange28 = workSheet.Range["A11", "K13"];
             // This borders only the header block. The data and total rows get their borders from
             // myRange30 once the footer row is known.
             myRange28.Borders.LineStyle = Excel.Constants.xlBoth;
@@ -387,7 +387,7 @@ namespace RaldaNo
             int col2 = 11;
             Excel.Range myRange29 = (ExcelIop.Range)workSheet.Cells[row1, 1];
             Excel.Range myRange30 = (ExcelIop.Range)workSheet.Cells[row2, col2];
-            Excel.Range myRange31 = (ExcelIop.Range)workSheet.get_Range(myRange29, myRange30);
+            Excel.Range myRange31 = workSheet.get_Range(myRange29, myRange30);
             myRange31.WrapText = true;
             // Text format must be set before Value2 is assigned. Otherwise Excel turns the
             // dd/MM/yyyy strings into dates and HS codes into numbers, dropping any leading zeros.
@@ -400,10 +400,10 @@ namespace RaldaNo
             row2++;
             // This spans from the first data row through the total row, columns A to K. The
             // borders and top alignment applied below cover this block.
-            myRange30 = (ExcelIop.Range)workSheet.get_Range(myRange29, workSheet.Cells[row2, col2]);
+            myRange30 = workSheet.get_Range(myRange29, workSheet.Cells[row2, col2]);
             // The "Tổng" label covers A to G so the quantity total sits in H and the amount total
             // in J, the same columns as list indices 7 and 9.
-            myRange31 = (ExcelIop.Range)workSheet.get_Range(workSheet.Cells[row2,1],workSheet.Cells[row2,7]);
+            myRange31 = workSheet.get_Range(workSheet.Cells[row2,1],workSheet.Cells[row2,7]);
             myRange31.MergeCells = true;
             myRange31.Font.Bold = true; 
             myRange31.Value2 = "Tổng";
@@ -411,7 +411,7 @@ namespace RaldaNo
             myRange31.Font.Size = "11";
             myRange31.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 
-            myRange31 = (ExcelIop.Range)workSheet.get_Range(workSheet.Cells[row2, 8], workSheet.Cells[row2, 8]);
+            myRange31 = workSheet.get_Range(workSheet.Cells[row2, 8], workSheet.Cells[row2, 8]);
             myRange31.MergeCells = true;
             myRange31.Font.Bold = true; 
             // Zero formats as an empty string under "#,###.##", so the total cell is blank when no
@@ -424,7 +424,7 @@ namespace RaldaNo
             myRange30.VerticalAlignment = XlVAlign.xlVAlignTop;
             myRange30.Borders.LineStyle = Excel.Constants.xlBoth;
 
-            myRange31 = (ExcelIop.Range)workSheet.get_Range(workSheet.Cells[row2, 10], workSheet.Cells[row2, 10]);
+            myRange31 = workSheet.get_Range(workSheet.Cells[row2, 10], workSheet.Cells[row2, 10]);
             myRange31.MergeCells = true;
             myRange31.Font.Bold = true;
             myRange31.Value2 = amt.ToString("#,###.##");
@@ -437,11 +437,11 @@ namespace RaldaNo
 
             // Right-aligns quantity, unit price and amount (H to J) for every data row and the
             // total row.
-            myRange31 = (ExcelIop.Range)workSheet.get_Range(workSheet.Cells[row1, 8], workSheet.Cells[row2, 10]);
+            myRange31 = workSheet.get_Range(workSheet.Cells[row1, 8], workSheet.Cells[row2, 10]);
             myRange31.HorizontalAlignment = XlHAlign.xlHAlignRight;
 
             // Leaves one empty row between the total row and the conclusion.
-            myRange31 = (ExcelIop.Range)workSheet.get_Range(workSheet.Cells[row2 + 2, 1], workSheet.Cells[row2 + 2, 1]);
+            myRange31 = workSheet.get_Range(workSheet.Cells[row2 + 2, 1], workSheet.Cells[row2 + 2, 1]);
             myRange31.MergeCells = true;
             myRange31.Value2 = "Kết luận: Hàng hóa đáp ứng tiêu chí “WO”";
             myRange31.Font.Bold = true;
@@ -449,7 +449,7 @@ namespace RaldaNo
             myRange31.Font.Size = "13";
             myRange31.HorizontalAlignment = XlHAlign.xlHAlignLeft;
 
-            myRange31 = (ExcelIop.Range)workSheet.get_Range(workSheet.Cells[row2 + 3, 1], workSheet.Cells[row2 + 3, 1]);
+            myRange31 = workSheet.get_Range(workSheet.Cells[row2 + 3, 1], workSheet.Cells[row2 + 3, 1]);
             myRange31.MergeCells = true;
             myRange31.Value2 = "Công ty cam kết số liệu, thông tin khai báo trên là đúng và chịu trách nhiệm trước pháp luật về thông tin, số liệu đã khai.";
             myRange31.Font.Name = "Times New Roman";
@@ -458,7 +458,7 @@ namespace RaldaNo
 
             // The signature block sits in H to K, leaving one blank row after the commitment
             // statement.
-            myRange30 = (ExcelIop.Range)workSheet.get_Range(workSheet.Cells[row2 + 5, 8], workSheet.Cells[row2 + 5, col2]);
+            myRange30 = workSheet.get_Range(workSheet.Cells[row2 + 5, 8], workSheet.Cells[row2 + 5, col2]);
             myRange30.MergeCells = true;
             myRange30.Font.Italic = true;
             // Without a signing place, a dotted blank is printed to be filled in by hand. The date
@@ -471,7 +471,7 @@ namespace RaldaNo
             myRange30.Font.Size = "11";
             myRange30.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 
-            myRange30 = (ExcelIop.Range)workSheet.get_Range(workSheet.Cells[row2 + 6, 8], workSheet.Cells[row2 + 6, col2]);
+            myRange30 = workSheet.get_Range(workSheet.Cells[row2 + 6, 8], workSheet.Cells[row2 + 6, col2]);
             myRange30.MergeCells = true;
             myRange30.Font.Bold = true;
             myRange30.Value2 = "Người đại diện theo pháp luật của thương nhân";
@@ -479,7 +479,7 @@ namespace RaldaNo
             myRange30.Font.Size = "11";
             myRange30.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 
-            myRange30 = (ExcelIop.Range)workSheet.get_Range(workSheet.Cells[row2 + 7, 8], workSheet.Cells[row2 + 7, col2]);
+            myRange30 = workSheet.get_Range(workSheet.Cells[row2 + 7, 8], workSheet.Cells[row2 + 7, col2]);
             myRange30.MergeCells = true;
             myRange30.Font.Italic = true;
             myRange30.Value2 = "(Ký, đóng dấu, ghi rõ họ, tên)";
