@@ -70,11 +70,11 @@ namespace RaldaNo
                 }
 
 
-                CompanyServiceSoap cs1 = new CompanyServiceSoapClient("CompanyServiceSoap");
-                GetCompanyRequest r1 = new GetCompanyRequest(new CompanyAPI.AuthHeader());
-                r1.AuthHeader.Token = Constants.TOKEN;
+                CompanyServiceSoap companyService = new CompanyServiceSoapClient("CompanyServiceSoap");
+                GetCompanyRequest companyRequest = new GetCompanyRequest(new CompanyAPI.AuthHeader());
+                companyRequest.AuthHeader.Token = Constants.TOKEN;
 
-                Company com = cs1.GetCompany(r1).GetCompanyResult ?? new Company();
+                Company com = companyService.GetCompany(companyRequest).GetCompanyResult ?? new Company();
 
                 rptDoc.SetParameterValue("lancap", "Lần cấp: " + level);
                 rptDoc.SetParameterValue("SoCO", coDComp.CoDcompNumber);
@@ -91,7 +91,7 @@ namespace RaldaNo
                 else
                     rptDoc.SetParameterValue("NumberCO", "Không đính kèm theo C/O");
 
-                rptDoc.SetParameterValue("Tentiengviet", Convert.ToString(com.Name_Vi));
+                rptDoc.SetParameterValue("Tentiengviet", com.Name_Vi);
                 rptDoc.SetParameterValue("Tentienganh", com.Name_Us);
                 rptDoc.SetParameterValue("Ghichu", coDComp.Description);
                 rptDoc.SetParameterValue("Diachi", com.Address);
@@ -110,7 +110,7 @@ namespace RaldaNo
                     rptDoc.SetParameterValue("ReleaseDate", "Ngày ");
 
                 if (!string.IsNullOrEmpty(com.Code))
-                    rptDoc.SetParameterValue("txtMaDonVi", com.Code.ToString());
+                    rptDoc.SetParameterValue("txtMaDonVi", com.Code);
                 else
                     rptDoc.SetParameterValue("txtMaDonVi", "");
 
