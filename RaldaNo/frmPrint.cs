@@ -175,7 +175,7 @@ namespace RaldaNo
 
                 rpt.SetParameterValue("lancap", "Lần cấp: " + lancap);
                 rpt.SetParameterValue("SoCO", certificateorg.NumberCO);
-                rpt.SetParameterValue("lydo", Convert.ToString(certificateorg.Notes));
+                rpt.SetParameterValue("lydo", certificateorg.Notes);
                 rpt.SetParameterValue("ToCap", certificateorg.GroupName);
                 rpt.SetParameterValue("Form", certificateorg.FormCOName);
                 rpt.SetParameterValue("Tentiengviet", certificateorg.CompanyName.ToString());
@@ -281,7 +281,7 @@ namespace RaldaNo
                 else
                     rpt.SetParameterValue("diachisanxuat", "");
                 if (!string.IsNullOrEmpty(company.Code))
-                    rpt.SetParameterValue("txtMaDonVi", company.Code.ToString());
+                    rpt.SetParameterValue("txtMaDonVi", company.Code);
                 else
                     rpt.SetParameterValue("txtMaDonVi", "");
             }
@@ -318,41 +318,41 @@ namespace RaldaNo
             dt.Columns.Add("CAT", typeof(string));
             int i = 0;
 
-            foreach (ListGoodCOAPI.ListGoodsCO list in listgoods)
+            foreach (ListGoodCOAPI.ListGoodsCO item in listgoods)
             {
                 i++;
                 DataRow dr = dt.NewRow();
-                dr["Code"] = list.Code;
-                dr["Name"] = list.Name;
+                dr["Code"] = item.Code;
+                dr["Name"] = item.Name;
                 // A quantity of 1 or less is printed without the pattern. "#,###.##" turns 0 into
                 // an empty string and 0.5 into ".5". Larger values get group separators, so 1234.5
                 // prints as "1,234.5" under an en-US culture.
-                if (list.Quantity > 1)
-                    dr["Soluong"] = list.Quantity.ToString("#,###.##") + " " + list.UoM;
+                if (item.Quantity > 1)
+                    dr["Soluong"] = item.Quantity.ToString("#,###.##") + " " + item.UoM;
                 else
-                    dr["Soluong"] = list.Quantity + " " + list.UoM;
-                dr["UoM"] = list.UoM;
+                    dr["Soluong"] = item.Quantity + " " + item.UoM;
+                dr["UoM"] = item.UoM;
                 // TotalAmount is read with en-US rules and then formatted with the current
                 // culture. A total of 0 prints as just the currency, because the pattern drops a
                 // zero.
-                dr["Tongtien"] = (Convert.ToDouble(list.TotalAmount, CultureInfo.CreateSpecificCulture("en-us"))).ToString("#,###.##") + " " + list.ForeignCurrency;
+                dr["Tongtien"] = (Convert.ToDouble(item.TotalAmount, CultureInfo.CreateSpecificCulture("en-us"))).ToString("#,###.##") + " " + item.ForeignCurrency;
 
 
                 // OrderNo stays empty for the row when OrderDate is null. Dates use a two-digit
                 // year here.
-                if (list.OrderDate != null)
+                if (item.OrderDate != null)
                 {
-                    dr["OrderNo"] = list.OrderNo + " - " + (Convert.ToDateTime(list.OrderDate)).ToString("dd/MM/yy");
+                    dr["OrderNo"] = item.OrderNo + " - " + (Convert.ToDateTime(item.OrderDate)).ToString("dd/MM/yy");
                 }
 
                 // This column is filled only when DeliveryDate is present, using DeclarationNo and
                 // DeliveryDate.
-                if (list.DeliveryDate != null)
+                if (item.DeliveryDate != null)
                 {
-                    dr["DeclarationNo"] = list.DeclarationNo + " - " + (Convert.ToDateTime(list.DeliveryDate)).ToString("dd/MM/yy");
+                    dr["DeclarationNo"] = item.DeclarationNo + " - " + (Convert.ToDateTime(item.DeliveryDate)).ToString("dd/MM/yy");
                 }
-                dr["ForeignCurrency"] = list.ForeignCurrency;
-                dr["CAT"] = list.CAT;
+                dr["ForeignCurrency"] = item.ForeignCurrency;
+                dr["CAT"] = item.CAT;
                 dt.Rows.Add(dr);
             }
             // The table is padded with empty rows to at least seven. Three goods get four blank
