@@ -100,11 +100,11 @@ namespace RaldaNo
             }
             else if (Constants.companyInfo.TaxCode.Contains(taxCode))
             {
-                string signedText = ddlCountryID.SelectedValue + txtLoadingPort.Text + txtGoodsType.Text + txtNumberTrips.Text + cbbGroup.SelectedValue
+                string stringToSign = ddlCountryID.SelectedValue + txtLoadingPort.Text + txtGoodsType.Text + txtNumberTrips.Text + cbbGroup.SelectedValue
                         + ddlCompanyImport.SelectedValue + txtDischargePort.Text + ddlTransportMode.SelectedValue + txtShippingMark.Text;
-                byte[] signedData = Convert.FromBase64String(CAPICOMSignature.Base64Encode(signedText));
+                byte[] plainToSign = Convert.FromBase64String(CAPICOMSignature.Base64Encode(stringToSign));
                 SignRSA256.Sign256 sgn = new SignRSA256.Sign256();
-                string signature = sgn.SignRSA(signedData, certificate);
+                string signature = sgn.SignRSA(plainToSign, certificate);
                 // The company's registered serial first, then each registered person's.
                 bool isSuccess = client.VerifySHA256(sgn.GetCertBase64(certificate), serial, Constants.companyInfo.SerialNumber);
                 if (!isSuccess)

@@ -384,11 +384,11 @@ namespace RaldaNo
             }
         }
 
-        private void SetComboboxCurrency(string currency)
+        private void SetComboboxCurrency(string currencyCode)
         {
             foreach (Models.CurrencyCache item in ddlCurrency.Items)
             {
-                if (item.Code == currency)
+                if (item.Code == currencyCode)
                 {
                     ddlCurrency.SelectedItem = item;
                     break;
