@@ -3,8 +3,6 @@ using RaldaNo.Lib;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 namespace RaldaNo
 {
     public partial class frmPrintForm : Form
