@@ -14,15 +14,13 @@ namespace RaldaNo
             double sum = 0.0;
             foreach (APICommodityList.CommodityDetail commodityDetail in list)
             {
-                double? totalAmount = commodityDetail.TotalAmount;
-                if (totalAmount > 0.0)
+                if (commodityDetail.TotalAmount > 0.0)
                 {
                     sum += Convert.ToDouble(commodityDetail.TotalAmount);
                 }
                 else
                 {
-                    totalAmount = commodityDetail.TotalAmount1;
-                    if (totalAmount > 0.0)
+                    if (commodityDetail.TotalAmount1 > 0.0)
                         sum += Convert.ToDouble(commodityDetail.TotalAmount1);
                 }
             }
